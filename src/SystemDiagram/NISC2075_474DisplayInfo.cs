@@ -1,0 +1,30 @@
+using System.ComponentModel.Composition;
+using NationalInstruments.SourceModel;
+using NationalInstruments.DAQmx.SystemDesign.Controls;
+using NationalInstruments.SystemDiagram.SourceModel;
+using NationalInstruments.DAQmx.SystemDesign.SctWindow;
+using NationalInstruments.SourceModel.Execution;
+using NationalInstruments.MetaDiagram.SourceModel;
+using NationalInstruments.DAQmx.SystemDesign.SystemModel;
+
+namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
+{
+    /// <summary> The following contains the disply information for the NISC2075_474 to identify
+    /// 	icons for search and parts list</summary>
+    [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}")]
+    [AddMetadataToCatalog(typeof(NISC2075_474DisplayInfo))]
+    [WithPaletteDisplayInfoMetadata(typeof(NISC2075_474DisplayInfo), "NISC2075_474",
+        SmallIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/TableView_Accessory_16x16.xml",
+        PaletteIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/Palette_Accessory_40x40.xml",
+        ParentCategory = typeof(NotInPaletteCategory),
+        Weight = 0.009)]
+    [WithDiagramIconsMetadata(
+        SearchIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/Palette_Accessory_40x40.xml",
+        PartsViewIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/PartsView_Accessory_16x16.xml",
+        IconViewIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/Palette_Accessory_40x40.xml")]
+    [WithContextHelpMetadata("OEM", "Model")]
+    public class NISC2075_474DisplayInfo : ICatalogMetadataAddendum<NISC2075_474CatalogItem>
+    {
+
+    }
+}

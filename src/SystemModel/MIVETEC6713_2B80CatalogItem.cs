@@ -1,0 +1,94 @@
+using System.ComponentModel.Composition;
+using System.Xml.Linq;
+using NationalInstruments.DAQmx.SystemDesigner.Plugin;
+using NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources;
+using NationalInstruments.Pxi.SystemModel;
+using NationalInstruments.SoftFrontPanel.SystemModel;
+using NationalInstruments.SourceModel;
+using NationalInstruments.SystemManagement;
+using NationalInstruments.SystemModel;
+
+namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
+{
+    /// <summary>
+    /// The MIVETEC6713_2B80 Catalog Item.
+    /// </summary>
+    [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}")]
+    [WithHardwareIdentifierMetadata(0x001, 0x1093, 0x2B80)]
+    [WithHardwareDetectionMetadata(HardwareDetection.None)]
+    [WithModuleMetadata(typeof(PxiHybridConnectorCatalogItem), (int) ModuleConnector.Connector0, (int) ModuleAttachMode.Default)]
+    [ExportItemToCatalog(typeof(MIVETEC6713_2B80CatalogItem))]
+    public class MIVETEC6713_2B80CatalogItem : ICatalogItemExport<AOSeriesPXIModuleKind>
+    {
+        /// <summary>
+        /// The local name doubles as the element name in the DAQmx namespace and as the module
+        /// identifier given to the builder.
+        /// </summary>
+        private const string LocalName = "MIVETEC6713_2B80";
+
+        /// <summary>
+        /// The type name of the Catalog Item.
+        /// </summary>
+        public static readonly XName Name = XName.Get(LocalName, CatalogItemUtilities.DAQmxNamespace);
+
+        /// <summary>
+        /// Builds the process that represents this Catalog Item.
+        /// </summary>
+        /// <param name="builder">The builder responsible for constructing the SourceModel Process that will be added to a SystemModel.</param>
+        public void Build(ICatalogItemBuilder builder)
+        {
+            // The process must be built first, since every later step writes onto it.
+            IProcess process = builder.BuildPxi1Module(AOSeriesPXIModuleKind.Name, LocalizedStrings.PXIAnalogOutputModule, LocalName);
+
+            // Analog Output Channels
+            string[] aoChannels = CatalogItemUtilities.GetAnalogOutputNames(8);
+            // Eight analog output channels, named by the shared helper.
+            builder.SetValue(process, DAQmxSymbols.AOChannels, aoChannels);
+
+            // Counter Input Channels
+            string[] ciChannels = { "ctr0", "ctr1" };
+            builder.SetValue(process, DAQmxSymbols.CIChannels, ciChannels);
+
+            // Counter Output Channels
+            string[] coChannels = { "ctr0", "ctr1", "freqout" };
+            // Counter output adds "freqout" to the two counters, so it has three entries while
+            // counter input has two.
+            builder.SetValue(process, DAQmxSymbols.COChannels, coChannels);
+
+            // Digital Input/Output Channels - Port 0
+            string[] lines = CatalogItemUtilities.GetLineNames((0, 8));
+            string[] ports = { "port0" };
+            // One shared line array and port array serve both directions of bidirectional port 0.
+            builder.SetValue(process, DAQmxSymbols.DILines, lines);
+            builder.SetValue(process, DAQmxSymbols.DIPorts, ports);
+            builder.SetValue(process, DAQmxSymbols.DOLines, lines);
+            builder.SetValue(process, DAQmxSymbols.DOPorts, ports);
+
+            // Supported soft front panels
+            var supportedSoftFrontPanels = new[] {
+                "NationalInstruments.InstrumentFramework.AnalogOutput"
+                , "NationalInstruments.InstrumentFramework.CounterInput"
+                , "NationalInstruments.InstrumentFramework.CounterOutput"
+                , "NationalInstruments.InstrumentFramework.DigitalInput"
+                , "NationalInstruments.InstrumentFramework.DigitalOutput"
+            };
+            // The panels match the channel kinds set above; there is no analog input panel because
+            // there is no analog input.
+            builder.SetValue(process, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
+
+            // Self-test is included for this module.
+            CatalogItemUtilities.AddDiagnosticSupport(builder, process, includeSelfTest: true);
+
+            // Add the cable accessory slot
+            var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
+            // The terminal options here are the same three as on the other analog output module.
+            var moduleTerminals = new string[] {
+                "68-Pin TB"
+                , "Base 68-Pin BNC"
+                , "TB Requires PXI HD68"
+            };
+            // The slot name and index 0 match the Connector0 declared in the module metadata.
+            moduleHelper.AddAccessorySlot(process, "Connector0", 0, moduleTerminals, LocalizedStrings.Connector0);
+        }
+    }
+}

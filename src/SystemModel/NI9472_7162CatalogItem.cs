@@ -1,0 +1,68 @@
+using System;
+using System.ComponentModel.Composition;
+using System.Xml.Linq;
+using NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources;
+using NationalInstruments.Restricted;
+using NationalInstruments.SourceModel;
+using NationalInstruments.SourceModel.Persistence;
+using NationalInstruments.SourceModel.Sets;
+using NationalInstruments.SystemManagement;
+using NationalInstruments.SystemModel;
+using NationalInstruments.SoftFrontPanel.SystemModel;
+
+namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
+{
+    /// <summary>
+    /// NI9472_7162 catalog item
+    /// </summary>
+    [ExportItemToCatalog(typeof(NI9472_7162CatalogItem))]
+    [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}")]
+    [WithHardwareIdentifierMetadata(9, 4243, 29026)]
+    [WithHardwareDetectionMetadata(HardwareDetection.None)]
+    [WithModuleMetadata(typeof(CompactDaqConnectorCatalogItem), 1, 0)]
+    public class NI9472_7162CatalogItem : ICatalogItemExport<CompactDAQModuleKind>
+    {
+        private const string LocalName = "NI9472_7162";
+
+        /// <summary>
+        /// Name of the catalog item.
+        /// </summary>
+        public static readonly XName Name = XName.Get(LocalName, CatalogItemUtilities.DAQmxPluginNamespaceUrl);
+
+        /// <summary>
+        /// Builds the catalog item.
+        /// </summary>
+        /// <param name="builder">The builder.</param>
+        public void Build(ICatalogItemBuilder builder)
+        {
+            var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
+
+            IProcess moduleProcess = moduleHelper.CreateRoot(CompactDAQModuleKind.Name, //Type of process
+                                                             LocalizedStrings.CSeriesDigitalModule,  // UI name
+                                                             LocalName,            // Unique name
+                                                             null, //Hardware identifier
+                                                             1);              // Slot
+
+
+            // Counter outputs include "freqout" in addition to ctr0 through ctr3, for five in
+            // total.
+            builder.SetValue(moduleProcess, DAQmxSymbols.COChannels, new string[]
+                             {"ctr0", "ctr1", "ctr2", "ctr3", "freqout"});
+            // The tuple (0, 8) is passed to GetLineNames for eight digital output lines, all on
+            // port0.
+            builder.SetValue(moduleProcess, DAQmxSymbols.DOLines, CatalogItemUtilities.GetLineNames((0, 8)));
+            builder.SetValue(moduleProcess, DAQmxSymbols.DOPorts, new string[] { "port0" });
+            // Both output panels are offered because the module exposes counter outputs and
+            // digital lines.
+            var supportedSoftFrontPanels = new string[] { "NationalInstruments.InstrumentFramework.CounterOutput", "NationalInstruments.InstrumentFramework.DigitalOutput" };
+            builder.SetValue(moduleProcess, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, moduleContainer: false);
+
+            moduleHelper.AddModuleConnector(moduleProcess, new CSeriesSlotConnectorInfo());
+
+            var fpgaSdHelper = new CSeriesFpgaSdHelper(builder);
+            // "NI_9472" falls to the "Mod" process name in the helper's switch.
+            fpgaSdHelper.TryAddFpgaInternals(moduleProcess, "NI_9472", LocalizedStrings.CSeriesDigitalModule);
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.ComponentModel.Composition;
+using System.Xml.Linq;
+using NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources;
+using NationalInstruments.Resources;
+using NationalInstruments.SourceModel;
+using NationalInstruments.SourceModel.Sockets;
+using NationalInstruments.SourceModel.Suppliers;
+using NationalInstruments.SystemApi.SystemManagement;
+using NationalInstruments.SystemManagement;
+using NationalInstruments.SystemModel;
+
+namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
+{
+	/// <summary>
+	/// Defines "DAQAccessory" 
+	/// </summary>
+    [ExportItemToCatalogAttribute(typeof(NICB37FV_7186CatalogItem))]
+	[WithHardwareIdentifierMetadata(13, 0x1093, 0x7186)]
+	[WithHardwareDetectionMetadata(HardwareDetection.WithOS)]
+	[WithAccessoryMetadata(new string []{"37-Pin TB"})]
+    [System.ComponentModel.Composition.PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}")]
+    public class NICB37FV_7186CatalogItem : ICatalogItemExport<DAQAccessoryKind>
+	{
+        // Catalog key for this accessory. Its suffix 7186 matches product ID 0x7186 in the
+        // identifier attribute; edit the two together.
+        private const string LocalName = "NICB37FV_7186";
+		// Qualified name from LocalName in the plugin's system-model namespace.
+		public static readonly XName Name = XName.Get(LocalName, "http://www.ni.com/DAQmx.SystemDesigner.Plugin/SystemModel");
+		public void Build(ICatalogItemBuilder builder)
+		{
+            // Build the root before the diagnostic step, which takes the created node as input.
+            // LocalName is passed here too.
+            var accessory = builder.GetHighLevelHelper<IAccessoryHighLevelHelper>()
+                                        .CreateRoot(DAQAccessoryKind.Name, LocalizedStrings.DAQAccessory, LocalName);
+			CatalogItemUtilities.ClearDiagnosticSupport(builder, accessory);
+        }
+    } 
+}

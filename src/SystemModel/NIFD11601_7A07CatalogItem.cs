@@ -1,0 +1,53 @@
+namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
+{
+    using System.ComponentModel.Composition;
+    using System.Xml.Linq;
+    using NationalInstruments.Core;
+    using NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources;
+    using NationalInstruments.SourceModel;
+    using NationalInstruments.SystemManagement;
+    using NationalInstruments.SystemModel;
+
+    /// <summary>
+    ///   Catalog item for the FD-11601 FieldDAQ voltage input device.
+    /// </summary>
+    [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}")]
+    [ExportItemToCatalog(typeof(NIFD11601_7A07CatalogItem))]
+    [WithHardwareIdentifierMetadata(6, 14627, 31239)]
+    [WithHardwareDetectionMetadata(HardwareDetection.AutoDetectable)]
+    [WithPlatformSupportMetadata(PlatformSupportType.DataNotPackaged)]
+    public class NIFD11601_7A07CatalogItem : ICatalogItemExport<FieldDAQChassisKind>
+    {
+        /// <summary>
+        ///   The XML name of this catalog item.
+        /// </summary>
+        public static readonly XName Name = XName.Get("NIFD11601_7A07", "http://www.daq-vendor.example/DAQmx.SystemDesigner.Plugin/SystemModel");
+
+        /// <summary>
+        /// Must match the local part of Name; the two are separate literals and are not checked
+        /// against each other.
+        /// </summary>
+        private const string LocalName = "NIFD11601_7A07";
+
+        #region ICatalogItemExport<FieldDAQChassisKind> Members
+
+        /// <inheritdoc />
+        public void Build(ICatalogItemBuilder builder)
+        {
+            // The display string is passed here and again to AddFieldDaqSubprocesses below; both
+            // must be changed together.
+            var chassis = builder.BuildNetworkChassis(FieldDAQChassisKind.Name, LocalizedStrings.FieldDAQVoltageInputDevice, LocalName, IsTransient: true);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, chassis, IsSubSystem: false);
+            builder.CreateSubprocess<NetworkControllerKind>(chassis, "NetworkController");
+            
+            // Two slot connectors, and two bank names are passed on the next line; the two counts
+            // agree.
+            CatalogItemUtilities.AddCompactDaqSlotConnectors(builder, chassis, 2);
+            // Runs last, after the chassis and its slot connectors exist. Both banks are the same
+            // NIFD11601_7A06 item, so the name is passed twice.
+            CatalogItemUtilities.AddFieldDaqSubprocesses(builder, chassis, LocalizedStrings.FieldDAQVoltageInputDevice, NIFD11601_7A06CatalogItem.Name, NIFD11601_7A06CatalogItem.Name);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,59 @@
+using NationalInstruments.SourceModel;
+using NationalInstruments.SourceModel.Envoys;
+using NationalInstruments.SystemManagement;
+using NationalInstruments.SystemModel;
+using NationalInstruments.Pxi.SystemModel;
+using NationalInstruments.VariableModel.SystemModel;
+using NationalInstruments.SoftFrontPanel.SystemModel;
+using System.ComponentModel.Composition;
+using System.Xml.Linq;
+using static NationalInstruments.DAQmx.SystemDesign.SystemModel.CatalogItemUtilities;
+using NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources;
+
+namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
+{
+    /// <summary>
+    /// Builds the NIPXIe4481_7845C4C4 catalog item.
+    /// </summary>
+    [ExportItemToCatalog(typeof(NIPXIe4481_7845C4C4CatalogItem))]
+    [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}")]
+    [WithModuleMetadata(typeof(PxiePeripheralConnectorCatalogItem), 1, 0)]
+    [WithHardwareIdentifierMetadata(1, 4243, 2017838276, 30789)]
+    [WithHardwareDetectionMetadata(HardwareDetection.Absent)]
+    public class NIPXIe4481_7845C4C4CatalogItem : ICatalogItemExport<DSAPXIeModuleKind>
+    {
+        /// <summary>
+        /// Builds a six-channel module with no accessory slot; the code matches the 4480 entry
+        /// except for the description string.
+        /// </summary>
+        public void Build(ICatalogItemBuilder builder)
+        {
+            // The kind has to match the ICatalogItemExport type argument, DSAPXIeModuleKind.
+            var m = builder.BuildPxieModule(DSAPXIeModuleKind.Name, LocalizedStrings.PXIAnalogInputModule, LocalName);
+
+            // Six analog input names come from the shared helper.
+            builder.SetValue(m, DAQmxSymbols.AIChannels, GetAnalogInputNames(6));
+
+            // Only analog input is listed, because no other channel symbols are set.
+            builder.SetValue(m, SoftFrontPanelSymbols.SupportedSoftFrontPanels, new[]
+                    {
+                        "NationalInstruments.InstrumentFramework.AnalogInput",
+                    });
+
+            // Add diagnostics
+            CatalogItemUtilities.AddDiagnosticSupport(builder, m, false);
+
+
+        }
+
+        /// <summary>
+        /// Local Item Name
+        /// </summary>
+        private const string LocalName = "NIPXIe4481_7845C4C4";
+
+        /// <summary>
+        /// Catalog item name
+        /// </summary>
+        public static readonly XName Name = XName.Get(LocalName, "http://www.vendor.example/DAQmx.SystemDesigner.Plugin/SystemModel");
+    }
+}

@@ -1,0 +1,37 @@
+using System.ComponentModel.Composition;
+using System.Xml.Linq;
+using NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources;
+using NationalInstruments.Resources;
+using NationalInstruments.SourceModel;
+using NationalInstruments.SourceModel.Sockets;
+using NationalInstruments.SourceModel.Suppliers;
+using NationalInstruments.SystemApi.SystemManagement;
+using NationalInstruments.SystemManagement;
+using NationalInstruments.SystemModel;
+
+namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
+{
+	/// <summary>
+	/// Defines "DAQAccessory" 
+	/// </summary>
+    [ExportItemToCatalogAttribute(typeof(NITB4353_74B3CatalogItem))]
+	[WithHardwareIdentifierMetadata(13, 0x1093, 0x74B3)]
+	[WithHardwareDetectionMetadata(HardwareDetection.WithoutOS)]
+	[WithAccessoryMetadata(new string []{"PXIe SC 32-chan thermocouple"})]
+    [System.ComponentModel.Composition.PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}")]
+    public class NITB4353_74B3CatalogItem : ICatalogItemExport<DAQAccessoryKind>
+	{
+        // Catalog key for this accessory. Its suffix 74B3 matches product ID 0x74B3 in the
+        // identifier attribute. This item uses WithoutOS detection, unlike the WithOS entries.
+        private const string LocalName = "NITB4353_74B3";
+		// Qualified name from LocalName in the plugin namespace.
+		public static readonly XName Name = XName.Get(LocalName, "http://www.ni.com/DAQmx.SystemDesigner.Plugin/SystemModel");
+		public void Build(ICatalogItemBuilder builder)
+		{
+            // The root is created before the diagnostic step, which needs this node.
+            var accessory = builder.GetHighLevelHelper<IAccessoryHighLevelHelper>()
+                                        .CreateRoot(DAQAccessoryKind.Name, LocalizedStrings.DAQAccessory, LocalName);
+			CatalogItemUtilities.ClearDiagnosticSupport(builder, accessory);
+        }
+    } 
+}

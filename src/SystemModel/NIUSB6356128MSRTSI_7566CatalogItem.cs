@@ -1,0 +1,81 @@
+using System.ComponentModel.Composition;
+using System.Xml.Linq;
+using NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources;
+using NationalInstruments.DAQmx.SystemDesigner.SystemModel;
+using NationalInstruments.SoftFrontPanel.SystemModel;
+using NationalInstruments.SourceModel;
+using NationalInstruments.SystemManagement;
+using NationalInstruments.SystemModel;
+using static System.FormattableString;
+
+namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
+{
+    /// <summary>
+    /// Exported through MEF with a public access modifier, and matched to hardware by the
+    /// identifier values below; Windows only.
+    /// </summary>
+    [ExportItemToCatalog(typeof(NIUSB6356128MSRTSI_7566CatalogItem), AccessModifier = CatalogAccessModifier.Public)]
+    [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}")]
+    [WithHardwareIdentifierMetadata(2, 0x3923, 0x7566)]
+    [WithHardwareDetectionMetadata(SystemManagement.HardwareDetection.CompatibleDriversPresent)]
+    [WithPlatformSupportMetadata(SystemManagement.PlatformSupportType.Windows)]
+    public class NIUSB6356128MSRTSI_7566CatalogItem : ICatalogItemExport<XSeriesUSBDeviceKind>
+    {
+        /// <summary>
+        /// Used both for the exported XName and as the local name passed to BuildUsbDevice, so the
+        /// two stay the same.
+        /// </summary>
+        private const string LocalName = "NIUSB6356128MSRTSI_7566";
+
+        /// <summary>
+        /// The reserved name of the catalog item to be exported to the system.
+        /// </summary>
+        public static readonly XName Name = XName.Get(LocalName, "http://www.ni.com/DAQmx.SystemDesigner.Plugin/SystemModel");
+
+        /// <summary>
+        /// Builds the catalog items during the export operation.
+        /// </summary>
+        /// <param name="builder">The builder used to create the export.</param>
+        public void Build(ICatalogItemBuilder builder)
+        {
+            // Built before any SetValue call, because each value below is attached to this
+            // element.
+            var er = builder.BuildUsbDevice(XSeriesUSBDeviceKind.Name, LocalizedStrings.MultifunctionIODevice, LocalName);
+
+            // Each pair is (port, line count): three ports of 8 lines, 24 names in total.
+            var portLines = CatalogItemUtilities.GetLineNames((0, 8), (1, 8), (2, 8));
+            var ports = new string[] { "port0", "port1", "port2" };
+
+            // Eight analog input channel names.
+            builder.SetValue(er, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(8));
+            builder.SetValue(er, DAQmxSymbols.AOChannels, new string[] { "ao0", "ao1" });
+            builder.SetValue(er, DAQmxSymbols.CIChannels, new string[] { "ctr0", "ctr1", "ctr2", "ctr3" });
+            // freqout appears only among output counters, not among input counters.
+            builder.SetValue(er, DAQmxSymbols.COChannels, new string[] { "ctr0", "ctr1", "ctr2", "ctr3", "freqout" });
+
+            // Digital input and output reuse one set of line and port names.
+            builder.SetValue(er, DAQmxSymbols.DILines, portLines);
+            builder.SetValue(er, DAQmxSymbols.DIPorts, ports);
+            builder.SetValue(er, DAQmxSymbols.DOLines, portLines);
+            builder.SetValue(er, DAQmxSymbols.DOPorts, ports);
+
+            var instrumentTypes = new string[]
+            {
+                "NationalInstruments.InstrumentFramework.AnalogInput",
+                "NationalInstruments.InstrumentFramework.AnalogOutput",
+                "NationalInstruments.InstrumentFramework.CounterInput",
+                "NationalInstruments.InstrumentFramework.CounterOutput",
+                "NationalInstruments.InstrumentFramework.DigitalInput",
+                "NationalInstruments.InstrumentFramework.DigitalOutput"
+            };
+
+            // One soft front panel for each channel type set above.
+            builder.SetValue(er, SoftFrontPanelSymbols.SupportedSoftFrontPanels, instrumentTypes);
+
+            CatalogItemUtilities.AddDiagnosticSupport(builder, er, true);
+            // The 24 High states line up one to one with the 24 names in portLines, so both counts
+            // must change together.
+            CatalogItemUtilities.SetDigitalPowerUpStates(builder, er, portLines, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.High, 24));
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using System.Xml.Linq;
+using NationalInstruments.SourceModel;
+using NationalInstruments.SourceModel.Persistence;
+using NationalInstruments.SourceModel.Sockets;
+using NationalInstruments.SystemManagement;
+using NationalInstruments.SystemModel;
+using NationalInstruments.SoftFrontPanel.SystemModel;
+using NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources;
+
+namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
+{
+	/// <summary>
+	/// Only the last identifier value separates this board from the neighbouring entries; keep it
+	/// unique so board id detection resolves to this item.
+	/// </summary>
+	[WithHardwareIdentifierMetadata(2, 14627, 30173
+              )]
+[WithHardwareDetectionMetadata(HardwareDetection.TypeAndBoardId)]
+[WithPlatformSupportMetadata(PlatformSupportType.WindowsAndRT)]
+[PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}")]
+    [ExportItemToCatalog(typeof(NIUSB6363BNC_75DDCatalogItem))]
+
+	/// <summary>
+    /// Identifies a XSeries USB Multifunction DAQmx device item in the catalog. This catalog item contains the information necessary for defining a XSeriesUSBDeviceKind under a device in the system model.
+    /// </summary>
+    public class NIUSB6363BNC_75DDCatalogItem : ICatalogItemExport<XSeriesUSBDeviceKind>
+	{
+		/// <summary>
+		/// The Name of this type of Catalog item. All catalog items of this type will be defined under a catalog item with this name in the catalog item hierarchy.
+		/// The name is more useful for client code when specifying platform support of a device, e.g. <see cref="WithPlatformSupportMetadataAttribute"/>.
+		/// </summary>
+		public static readonly XName Name = XName.Get("NIUSB6363BNC_75DD", "http://www.ni.com/DAQmx.SystemDesigner.Plugin/SystemModel");
+		/// <summary>
+		/// Must match the local part of Name, since Build registers the device under this string
+		/// and other code refers to the item through Name.
+		/// </summary>
+		private const string LocalName = "NIUSB6363BNC_75DD";
+		/// <summary>
+		/// This method is called by the 'Catalog' plug-in to retrieve properties of this hardware device.
+		///</summary>
+		/// <param name="builder">The catalog builder for this catalog item that defines the resource's properties.</param>
+		public void Build(ICatalogItemBuilder builder)
+		{
+			var device = builder.BuildUsbDevice(XSeriesUSBDeviceKind.Name, LocalizedStrings.MultifunctionIODevice, LocalName);
+			// Port0 has 32 lines here while the other two ports have 8, giving 32 + 8 + 8 = 48
+			// line names.
+			var lines = CatalogItemUtilities.GetLineNames((0, 32), (1, 8), (2, 8));
+			var ports = (new[]{"port0", "port1", "port2"});
+
+			builder.SetValue(device, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(32));
+			// This list adds aisense2 and the ao2/ao3 references, matching the four analog outputs
+			// and the wider input count on this board.
+			builder.SetValue(device, DAQmxSymbols.AIInternalChannels, new[]{"_ai0_vs_calSrcHi", "_ai8_vs_calSrcHi", "_aignd_vs_aignd", "_aignd_vs_aisense", "_aignd_vs_aisense2", "_aignd_vs_calSrcHi", "_ao0_vs_aognd", "_ao1_vs_aognd", "_ao2_vs_aognd", "_ao3_vs_aognd", "_boardTempSensor_vs_aignd", "_calSrcHi_vs_aignd", "_calSrcHi_vs_calSrcHi", "_calSrcLo_vs_aignd", "_calSrcMid_vs_aignd", "_calref_vs_aignd", "_calref_vs_calSrcHi"});
+			// Four analog outputs here; the internal channel list above contains a ground
+			// reference for each of them.
+			builder.SetValue(device, DAQmxSymbols.AOChannels, new string[]{"ao0", "ao1", "ao2", "ao3"});
+			builder.SetValue(device, DAQmxSymbols.CIChannels, new string[]{"ctr0", "ctr1", "ctr2", "ctr3"});
+			builder.SetValue(device, DAQmxSymbols.COChannels, new string[]{"ctr0", "ctr1", "ctr2", "ctr3", "freqout"});
+			builder.SetValue(device, DAQmxSymbols.DILines, lines);
+			builder.SetValue(device, DAQmxSymbols.DIPorts, ports);
+			builder.SetValue(device, DAQmxSymbols.DOLines, lines);
+			builder.SetValue(device, DAQmxSymbols.DOPorts, ports);
+			var supportedSoftFrontPanels = new string[]{"NationalInstruments.InstrumentFramework.AnalogInput", "NationalInstruments.InstrumentFramework.AnalogOutput", "NationalInstruments.InstrumentFramework.CounterInput", "NationalInstruments.InstrumentFramework.CounterOutput", "NationalInstruments.InstrumentFramework.DigitalInput", "NationalInstruments.InstrumentFramework.DigitalOutput"};
+			builder.SetValue(device, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
+			CatalogItemUtilities.AddDiagnosticSupport(builder, device, true);
+			// 48 equals the 32 + 8 + 8 lines built above, so every line gets exactly one High
+			// power-up state.
+			CatalogItemUtilities.SetDigitalPowerUpStates(builder, device, lines, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.High, 48));
+		}
+	}
+}

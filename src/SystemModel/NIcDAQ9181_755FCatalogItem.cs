@@ -1,0 +1,52 @@
+namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
+{
+    using System.ComponentModel.Composition;
+    using System.Xml.Linq;
+    using NationalInstruments.Core;
+    using NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources;
+    using NationalInstruments.SourceModel;
+    using NationalInstruments.SystemManagement;
+    using NationalInstruments.SystemModel;
+
+    /// <summary>
+    ///   Catalog item for the cDAQ-9181 one-slot network CompactDAQ chassis.
+    /// </summary>
+    [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}")]
+    [ExportItemToCatalog(typeof(NIcDAQ9181_755FCatalogItem))]
+    [WithHardwareIdentifierMetadata(6, 14627, 30047)]
+    [WithHardwareDetectionMetadata(HardwareDetection.AutoDetectable)]
+    [WithPlatformSupportMetadata(PlatformSupportType.DataNotPackaged)]
+    public class NIcDAQ9181_755FCatalogItem : ICatalogItemExport<CompactDAQNetworkChassisKind>
+    {
+        /// <summary>
+        ///   The XML name of this catalog item.
+        /// </summary>
+        public static readonly XName Name = XName.Get("NIcDAQ9181_755F", "http://www.daq-vendor.example/DAQmx.SystemDesigner.Plugin/SystemModel");
+
+        /// <summary>
+        /// Must match the local part of Name; the two are separate literals and are not checked
+        /// against each other.
+        /// </summary>
+        private const string LocalName = "NIcDAQ9181_755F";
+
+        #region ICatalogItemExport<CompactDAQNetworkChassisKind> Members
+
+        /// <inheritdoc />
+        public void Build(ICatalogItemBuilder builder)
+        {
+            // The chassis is built first because the diagnostic, controller and slot steps below
+            // all take it as their target.
+            var chassis = builder.BuildNetworkChassis(CompactDAQNetworkChassisKind.Name, LocalizedStrings.CompactDAQChassis, LocalName, IsTransient: true);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, chassis, IsSubSystem: false);
+            // Every network chassis item here adds a NetworkController subprocess under this same
+            // literal name.
+            builder.CreateSubprocess<NetworkControllerKind>(chassis, "NetworkController");
+            
+            // One slot, matching the one-slot chassis in the summary; Build is otherwise the same
+            // as the four- and eight-slot items.
+            CatalogItemUtilities.AddCompactDaqSlotConnectors(builder, chassis, 1);
+        }
+
+        #endregion
+    }
+}
