@@ -7,7 +7,7 @@ using NationalInstruments.DAQmx.Api.Interfaces;
 
 namespace NationalInstruments.DAQmx.Api.Test.Internal
 {
-    class DaqTask : IDaqTask
+    partial class DaqTask : IDaqTask
     {
         /// <summary>
         /// Timed writes report how many samples per channel were actually written through the out

@@ -1,0 +1,25 @@
+// The start: does the host's part for the plug-in (load, licence gate, compose) and runs one job area per command.
+using System.ComponentModel.Composition.Primitives;
+using System.Reflection;
+using NationalInstruments.Hosting;
+
+var plugin = Assembly.Load("NationalInstruments.DAQmx.SystemDesign.Plugin");
+using var host = PluginHost.Load(plugin, new LicenseService());
+
+var command = args.Length > 0 ? args[0] : "parts";
+switch (command)
+{
+    case "parts":
+        var parts = host.Container.Catalog.Parts.ToList();
+        Console.WriteLine($"Composed {parts.Count} parts from {host.ComposedTypes.Count} loadable types:");
+        foreach (var part in parts)
+        {
+            var exports = string.Join(", ", part.ExportDefinitions.Select(e => e.ContractName));
+            Console.WriteLine($"  {part}: {exports}");
+        }
+        Console.WriteLine($"The licence left out {host.RefusedCount} parts.");
+        return 0;
+    default:
+        Console.Error.WriteLine($"Unknown command '{command}'. Commands: parts");
+        return 2;
+}
