@@ -42,7 +42,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
         /// <summary>
         /// Reverses keys and values
         /// </summary>
-        public static IReadOnlyDictionary<TValue, TKey> Reverse<TKey, TValue>(IReadOnlyDictionary<TKey, TValue> original)
+        public static IReadOnlyDictionary<TValue, TKey> Reverse<TKey, TValue>(this IReadOnlyDictionary<TKey, TValue> original)
         {
             var reversed = new Dictionary<TValue, TKey>();
             foreach (var current in original)
@@ -61,7 +61,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
             return new SortedSet<int>(Enumerable.Range(0, valuesA.Length).Where(i => !comparer.Equals(valuesA[i], valuesB[i])));
         }
 
-        public static Task DeployListValuesAsync<T>(ISystemModelContent content, DynamicPropertySymbol symbol, List<T> values)
+        public static Task DeployListValuesAsync<T>(this ISystemModelContent content, DynamicPropertySymbol symbol, List<T> values)
         {
             // The cast throws unless the symbol is typed as IReadOnlyList<T>.
             var dynamicSymbol = (DynamicPropertySymbol<IReadOnlyList<T>>)symbol;

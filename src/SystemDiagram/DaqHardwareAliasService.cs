@@ -125,7 +125,7 @@ internal class DaqHardwareAliasService : HardwareAliasService
             message = LocalizedStrings.NameInUse;
             valid = false;
         }
-        else if (NameValidator.ValidateName(hardwareAlias, NameValidationType.Device) != NameValidationResult.Success)
+        else if (NameValidator.ValidateName(hardwareAlias, NameValidationType.Device) != NameValidationErrorCode.NoError)
         {
             message = LocalizedStrings.InvalidHardwareAlias;
             valid = false;

@@ -8,7 +8,7 @@ using NationalInstruments.DAQmx.SysAPI.Internal;
 using NationalInstruments.DAQmx.SystemDesigner.SctWindow;
 using NationalInstruments.DAQmx.SystemDesign.SystemModel;
 using NationalInstruments.DAQmx.SystemDesigner.Controls;
-using NationalInstruments.DAQmx.SystemDesigner.Controls.TableCommon;
+using static NationalInstruments.DAQmx.SystemDesigner.Controls.TableCommon;
 using NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources;
 using NationalInstruments.Design;
 using NationalInstruments.DataManagement;
@@ -522,7 +522,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
             {
                 // The port choice is looked up again only when a line's name moves off the current
                 // port; lines of the same port reuse it.
-                if (!lineName.Contains(currentPortName))
+                if (!lineName.Contains(currentPortName + "/"))
                 {
                     // The trailing '/' keeps a port name from matching a longer port name that
                     // starts with it. First throws if no row matches.

@@ -244,7 +244,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
 
                 // The editable value is limited to the device-reported range in volts, taken per
                 // channel from the min and max lists.
-                var powerValue = new PhysicalValue(poweredSensorValues[index], new Range<double>(poweredSensorMinValues[index], poweredSensorMaxValues[index]), TableCommon.Units.Volts);
+                var powerValue = new PhysicalValue(poweredSensorValues[index], new Range<double>(poweredSensorMinValues[index], poweredSensorMaxValues[index]), TableCommon.Units.Volt);
 
                 var typeBitmask = poweredSensorSupportedTypes[index];
                 // Each set bit becomes one option, in enum declaration order. For example, a mask
@@ -274,10 +274,10 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
                 var analogValues = new List<double>();
                 var powerTypes = new List<SensorPowerTypesEnum>();
 
-                // Rows are matched to a content by its alias appearing in the row name, which is
-                // built as "<alias>-<line>" above. Row order is kept, so the written lists follow
-                // the same line order they were read in.
-                foreach (var result in results.Where(r => r.ChannelName.Contains(deviceName)))
+                // Rows are matched to a content by the alias before the last '-' of the row name,
+                // which is built as "<alias>-<line>" above, so an alias inside another never matches.
+                // Row order is kept, so the written lists follow the same line order they were read in.
+                foreach (var result in results.Where(r => r.ChannelName.Substring(0, r.ChannelName.LastIndexOf('-')) == deviceName))
                 {
                     enabledStates.Add(_stringToSensorPowerEnabledState[result.EnabledState.SelectedItem]);
                     analogValues.Add(result.PhysicalValue.Value);

@@ -122,7 +122,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
         PartsViewIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/PartsView_DigitalIO_24x24.xml",
         IconViewIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/Palette_DigitalIO_40x40.xml")]
     [WithContextHelpMetadata("9401", "Model")]
-    public class NI9401DisplayInfo : ICatalogMetadataAddendum<NI9401CatalogItem>
+    public class NI9401DisplayInfo : ICatalogMetadataAddendum<NI9401_7165CatalogItem>
     {
 
     }

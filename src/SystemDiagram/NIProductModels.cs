@@ -13,13 +13,13 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
 /// AddMetadataToCatalog, and the first argument of WithPaletteDisplayInfoMetadata, must both be
 /// this class itself. A copied block that still points at its neighbour would attach this metadata
 /// to the wrong entry. The generic argument of ICatalogMetadataAddendum must be the matching
-/// CatalogItem type, and the nameof argument must be the matching model type. Because nameof is
-/// used, renaming the model type keeps the name in step, and deleting that type stops the build.
+/// CatalogItem type, and the name string must be that catalog item's LocalName, as in every other
+/// display info.
 /// </summary>
 [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}"), AddMetadataToCatalog(typeof(NIUSB6356128MSRTSI_7566DisplayInfo))]
 [WithPaletteDisplayInfoMetadata(
     typeof(NIUSB6356128MSRTSI_7566DisplayInfo),
-    nameof(NIUSB6356128MSRTSI_7566),
+    "NIUSB6356128MSRTSI_7566",
     ParentCategory = typeof(DAQmxHiddenPaletteCategory),
     SmallIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/TableView_GenericImage_16x16.xml",
     PaletteIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/Palette_GenericImage_40x40.xml",
@@ -43,7 +43,7 @@ public class NIUSB6356128MSRTSI_7566DisplayInfo : ICatalogMetadataAddendum<NIUSB
 [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}"), AddMetadataToCatalog(typeof(NIUSB636632MSRTSI_7568DisplayInfo))]
 [WithPaletteDisplayInfoMetadata(
     typeof(NIUSB636632MSRTSI_7568DisplayInfo),
-    nameof(NIUSB636632MSRTSI_7568),
+    "NIUSB636632MSRTSI_7568",
     ParentCategory = typeof(DAQmxHiddenPaletteCategory),
     SmallIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/TableView_GenericImage_16x16.xml",
     PaletteIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/Palette_GenericImage_40x40.xml",
@@ -67,7 +67,7 @@ public class NIUSB636632MSRTSI_7568DisplayInfo : ICatalogMetadataAddendum<NIUSB6
 [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}"), AddMetadataToCatalog(typeof(NIUSB636664MSRTSI_756ADisplayInfo))]
 [WithPaletteDisplayInfoMetadata(
     typeof(NIUSB636664MSRTSI_756ADisplayInfo),
-    nameof(NIUSB636664MSRTSI_756A),
+    "NIUSB636664MSRTSI_756A",
     ParentCategory = typeof(DAQmxHiddenPaletteCategory),
     SmallIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/TableView_GenericImage_16x16.xml",
     PaletteIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/Palette_GenericImage_40x40.xml",
@@ -89,7 +89,7 @@ public class NIUSB636664MSRTSI_756ADisplayInfo : ICatalogMetadataAddendum<NIUSB6
 [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}"), AddMetadataToCatalog(typeof(NIUSB6366128MS_756BDisplayInfo))]
 [WithPaletteDisplayInfoMetadata(
     typeof(NIUSB6366128MS_756BDisplayInfo),
-    nameof(NIUSB6366128MS_756B),
+    "NIUSB6366128MS_756B",
     ParentCategory = typeof(DAQmxHiddenPaletteCategory),
     SmallIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/TableView_GenericImage_16x16.xml",
     PaletteIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/Palette_GenericImage_40x40.xml",
@@ -112,7 +112,7 @@ public class NIUSB6366128MS_756BDisplayInfo : ICatalogMetadataAddendum<NIUSB6366
 [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}"), AddMetadataToCatalog(typeof(NIUSB6366128MSRTSI_756CDisplayInfo))]
 [WithPaletteDisplayInfoMetadata(
     typeof(NIUSB6366128MSRTSI_756CDisplayInfo),
-    nameof(NIUSB6366128MSRTSI_756C),
+    "NIUSB6366128MSRTSI_756C",
     ParentCategory = typeof(DAQmxHiddenPaletteCategory),
     SmallIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/TableView_GenericImage_16x16.xml",
     PaletteIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/Palette_GenericImage_40x40.xml",
@@ -134,7 +134,7 @@ public class NIUSB6366128MSRTSI_756CDisplayInfo : ICatalogMetadataAddendum<NIUSB
 [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}"), AddMetadataToCatalog(typeof(NIUSB6341OEM_7599DisplayInfo))]
 [WithPaletteDisplayInfoMetadata(
     typeof(NIUSB6341OEM_7599DisplayInfo),
-    nameof(NIUSB6341OEM_7599),
+    "NIUSB6341OEM_7599",
     ParentCategory = typeof(DAQmxHiddenPaletteCategory),
     SmallIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/TableView_GenericImage_16x16.xml",
     PaletteIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/Palette_GenericImage_40x40.xml",
@@ -156,7 +156,7 @@ public class NIUSB6341OEM_7599DisplayInfo : ICatalogMetadataAddendum<NIUSB6341OE
 [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}"), AddMetadataToCatalog(typeof(NIUSB6343OEM_759ADisplayInfo))]
 [WithPaletteDisplayInfoMetadata(
     typeof(NIUSB6343OEM_759ADisplayInfo),
-    nameof(NIUSB6343OEM_759A),
+    "NIUSB6343OEM_759A",
     ParentCategory = typeof(DAQmxHiddenPaletteCategory),
     SmallIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/TableView_GenericImage_16x16.xml",
     PaletteIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/Palette_GenericImage_40x40.xml",
@@ -178,7 +178,7 @@ public class NIUSB6343OEM_759ADisplayInfo : ICatalogMetadataAddendum<NIUSB6343OE
 [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}"), AddMetadataToCatalog(typeof(NIUSB6361OEM_759BDisplayInfo))]
 [WithPaletteDisplayInfoMetadata(
     typeof(NIUSB6361OEM_759BDisplayInfo),
-    nameof(NIUSB6361OEM_759B),
+    "NIUSB6361OEM_759B",
     ParentCategory = typeof(DAQmxHiddenPaletteCategory),
     SmallIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/TableView_GenericImage_16x16.xml",
     PaletteIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/Palette_GenericImage_40x40.xml",
@@ -199,7 +199,7 @@ public class NIUSB6361OEM_759BDisplayInfo : ICatalogMetadataAddendum<NIUSB6361OE
 [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}"), AddMetadataToCatalog(typeof(NIUSB6363OEM_759CDisplayInfo))]
 [WithPaletteDisplayInfoMetadata(
     typeof(NIUSB6363OEM_759CDisplayInfo),
-    nameof(NIUSB6363OEM_759C),
+    "NIUSB6363OEM_759C",
     ParentCategory = typeof(DAQmxHiddenPaletteCategory),
     SmallIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/TableView_GenericImage_16x16.xml",
     PaletteIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/Palette_GenericImage_40x40.xml",
@@ -220,7 +220,7 @@ public class NIUSB6363OEM_759CDisplayInfo : ICatalogMetadataAddendum<NIUSB6363OE
 [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}"), AddMetadataToCatalog(typeof(NIUSB635632MSOEM_759FDisplayInfo))]
 [WithPaletteDisplayInfoMetadata(
     typeof(NIUSB635632MSOEM_759FDisplayInfo),
-    nameof(NIUSB635632MSOEM_759F),
+    "NIUSB635632MSOEM_759F",
     ParentCategory = typeof(DAQmxHiddenPaletteCategory),
     SmallIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/TableView_GenericImage_16x16.xml",
     PaletteIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/Palette_GenericImage_40x40.xml",
@@ -241,7 +241,7 @@ public class NIUSB635632MSOEM_759FDisplayInfo : ICatalogMetadataAddendum<NIUSB63
 [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}"), AddMetadataToCatalog(typeof(NIUSB636664MSOEM_75A0DisplayInfo))]
 [WithPaletteDisplayInfoMetadata(
     typeof(NIUSB636664MSOEM_75A0DisplayInfo),
-    nameof(NIUSB636664MSOEM_75A0),
+    "NIUSB636664MSOEM_75A0",
     ParentCategory = typeof(DAQmxHiddenPaletteCategory),
     SmallIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/TableView_GenericImage_16x16.xml",
     PaletteIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/Palette_GenericImage_40x40.xml",
@@ -267,7 +267,7 @@ public class NIUSB636664MSOEM_75A0DisplayInfo : ICatalogMetadataAddendum<NIUSB63
 [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}"), AddMetadataToCatalog(typeof(NICAL4353_75A8DisplayInfo))]
 [WithPaletteDisplayInfoMetadata(
     typeof(NICAL4353_75A8DisplayInfo),
-    nameof(NICAL4353_75A8),
+    "NICAL4353_75A8",
     ParentCategory = typeof(NotInPaletteCategory),
     SmallIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/TableView_Accessory_16x16.xml",
     PaletteIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/Palette_Accessory_40x40.xml",
@@ -289,7 +289,7 @@ public class NICAL4353_75A8DisplayInfo : ICatalogMetadataAddendum<NICAL4353_75A8
 [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}"), AddMetadataToCatalog(typeof(NITC4353_75A9DisplayInfo))]
 [WithPaletteDisplayInfoMetadata(
     typeof(NITC4353_75A9DisplayInfo),
-    nameof(NITC4353_75A9),
+    "NITC4353_75A9",
     ParentCategory = typeof(NotInPaletteCategory),
     SmallIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/TableView_Accessory_16x16.xml",
     PaletteIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/Palette_Accessory_40x40.xml",
@@ -311,7 +311,7 @@ public class NITC4353_75A9DisplayInfo : ICatalogMetadataAddendum<NITC4353_75A9Ca
 [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}"), AddMetadataToCatalog(typeof(NITB4357_75D0DisplayInfo))]
 [WithPaletteDisplayInfoMetadata(
     typeof(NITB4357_75D0DisplayInfo),
-    nameof(NITB4357_75D0),
+    "NITB4357_75D0",
     ParentCategory = typeof(NotInPaletteCategory),
     SmallIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/TableView_Accessory_16x16.xml",
     PaletteIconPath = "pack://application:,,,/NationalInstruments.DAQmx.SystemDesign.Plugin;component/Resources/NineGridImages/Palette_Accessory_40x40.xml",

@@ -31,7 +31,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
 	[Export(typeof (IOwnedContentService))]
 	[Export(typeof (RtsiCommandContentService))]
 	[ContentServiceMetadata(LinkOptions.SourceAndTarget, new string[] {"DAQmx", "Device"})]
-	[Shared]
+	[PartCreationPolicy(CreationPolicy.Shared)]
 	internal sealed class RtsiCommandContentService : CommandContentService
 	{
 		#region Command Definitions
@@ -169,7 +169,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
 
 			// The number of line reservations sets how many per-line combo boxes appear; a cable
 			// without the symbol gets none.
-			var maxConnections = rtsiCable.GetSymbolValueOrDefault(DAQmxSymbols.StaticSyncReservations)?.Count ?? 0;
+			var maxConnections = rtsiCable.GetSymbolValueOrDefault(DAQmxSymbols.StaticSyncReservations, default)?.Count ?? 0;
 
 			using (context.AddConfigurationPaneContent())
 			{
@@ -234,7 +234,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
 			var choiceCommandParameter = (ChoiceCommandParameter)parameter;
 			var i = (int)choiceCommandParameter.Parameter!;
 
-			var existingReservations = rtsiCable.GetSymbolValueOrDefault(DAQmxSymbols.StaticSyncReservations);
+			var existingReservations = rtsiCable.GetSymbolValueOrDefault(DAQmxSymbols.StaticSyncReservations, default);
 			choiceCommandParameter.Choices = _lineReservationChoices;
 			// A cable without reservations shows AutoRouted; an index past the end of an existing
 			// list throws.
@@ -254,7 +254,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
 			var i = (int)choiceCommandParameter.Parameter!;
 			var chosenType = (SyncReservationType)(choiceCommandParameter.Chosen!);
 
-			var existingReservations = rtsiCable.GetSymbolValueOrDefault(DAQmxSymbols.StaticSyncReservations);
+			var existingReservations = rtsiCable.GetSymbolValueOrDefault(DAQmxSymbols.StaticSyncReservations, default);
 			// Writes only when the choice differs, so setting a combo box to its current value
 			// causes no change. The list is copied because the stored value must not be mutated in
 			// place.
@@ -279,7 +279,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
 		{
 			//Build a collection of RtsiDeviceSelectionDataItems
 			var matchingMxContents = rtsiCable.GetRtsiCapableDevicesInSameDesktop().ToList();
-			var cableName = rtsiCable.GetSymbolValueOrDefault(DAQmxSymbols.ProvidesSyncName);
+			var cableName = rtsiCable.GetSymbolValueOrDefault(DAQmxSymbols.ProvidesSyncName, default);
 
 			var dataItems = new List<RtsiDeviceSelectionDataItem>();
 			bool? rtsiCableIsSimulated = null;
@@ -339,7 +339,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
 		/// <remarks>internal for testing</remarks>
 		internal static string? GetConnectedRtsiCableName(ISystemModelContent module)
 		{
-			var connectedCables = module.GetSymbolValueOrDefault(DAQmxSymbols.ConnectsToSyncNames);
+			var connectedCables = module.GetSymbolValueOrDefault(DAQmxSymbols.ConnectsToSyncNames, default);
 			var rtsiIndex = GetRtsiIndex(module);
 
 			// A missing symbol or no RTSI link type both mean the device does not support RTSI,
@@ -415,7 +415,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
 		{
 			// The name is read from the cable's discovery content so the device refers to the same
 			// name the cable provides.
-			var cableName = cable.GetMatchingDiscoveryContent().GetSymbolValueOrDefault(DAQmxSymbols.ProvidesSyncName);
+			var cableName = cable.GetMatchingDiscoveryContent().GetSymbolValueOrDefault(DAQmxSymbols.ProvidesSyncName, default);
 			return SetConnectedCableOnDeviceAsync(device, cableName);
 		}
 
@@ -424,7 +424,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
 			var discoveryContent = DiagramDiscoveryUtilities.FindMatchingDiscoveryContent(device);
 			// Assumes the discovery content has both the link list and an RTSI link type; a
 			// missing symbol or index -1 throws here.
-			var newCables = new List<string>(discoveryContent.GetSymbolValueOrDefault(DAQmxSymbols.ConnectsToSyncNames)!);
+			var newCables = new List<string>(discoveryContent.GetSymbolValueOrDefault(DAQmxSymbols.ConnectsToSyncNames, default)!);
 			var rtsiIndex = GetRtsiIndex(discoveryContent);
 			newCables[rtsiIndex] = cableNameOrEmpty;
 
@@ -440,7 +440,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
 
 		private static int GetRtsiIndex(ISystemModelContent device)
 		{
-			var linkTypes = device.GetSymbolValueOrDefault(DAQmxSymbols.ConnectsToSyncTypes);
+			var linkTypes = device.GetSymbolValueOrDefault(DAQmxSymbols.ConnectsToSyncTypes, default);
 			// Gives the position of the RTSI entry in the device's parallel link lists, or -1 when
 			// there is none. For types [X, Rtsi] the index is 1.
 			return linkTypes?.IndexOf(SyncLinkType.Rtsi) ?? -1;

@@ -36,7 +36,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
     /// This is supposed to be a temporary solution until we have a way for added-content to dynamically
     /// build up the content models that it needs to contribute.
     /// </remarks>
-    public static void RemoveRefreshCommand(ICommandPresentationContext context)
+    public static void RemoveRefreshCommand(this ICommandPresentationContext context)
       {
       // The remove call must be issued inside the same configuration pane and advanced group
       // scopes the command was added under, or it will not find it.
@@ -92,7 +92,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
     /// <remarks>
     /// All returned devices are guaranteed to support RTSI.
     /// </remarks>
-    public static IEnumerable<ISystemModelContent> GetRtsiCapableDevicesInSameDesktop(ISystemModelContent hardwareInDesktop)
+    public static IEnumerable<ISystemModelContent> GetRtsiCapableDevicesInSameDesktop(this ISystemModelContent hardwareInDesktop)
       {
       // The nearest desktop ancestor, or the content itself if it is a desktop, bounds the search;
       // null when the content has no desktop.
@@ -116,7 +116,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
     /// <summary>
     /// Get all devices in the desktop that are attached to the given <paramref name="rtsiCable"/>.
     /// </summary>
-    public static IEnumerable<ISystemModelContent> GetDevicesConnectedToRtsiCable(ISystemModelContent rtsiCable)
+    public static IEnumerable<ISystemModelContent> GetDevicesConnectedToRtsiCable(this ISystemModelContent rtsiCable)
       {
       // A cable with no sync name gives null here, and IsDeviceAttached then matches only a device
       // whose list holds a null entry.

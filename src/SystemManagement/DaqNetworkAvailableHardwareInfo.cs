@@ -95,12 +95,12 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemManagement
             var isHardwareAddedButUnreserved =
                 DaqNetworkPropertyBagHelpers.IsAddedButNotReservedDaqNetworkDeviceBag(bag);
 
-            // A device that fails the support predicate is marked NotCompatible, and its bag's own
+            // A device that fails the support predicate is marked Unsupported, and its bag's own
             // registration state is never read. The identifier is fetched from the bag again here
             // rather than reusing the one checked above.
             var registrationState = hardwareSupportPredicate(bag.GetHardwareIdentifier())
                 ? DaqNetworkPropertyBagHelpers.GetBagRegistrationState(bag)
-                : RegistrationState.NotCompatible;
+                : RegistrationState.Unsupported;
 
             return new DaqNetworkAvailableHardwareInfo(
                 hardwareIdentifier,

@@ -13,7 +13,7 @@ using NationalInstruments.SystemApi;
 using NationalInstruments.SystemApi.SystemManagement;
 using NationalInstruments.SystemManagement;
 using NationalInstruments.SystemModel;
-using DaqPlugin = NationalInstruments.DAQmx.SystemDesign.Plugin;
+using DaqPlugin = NationalInstruments.DAQmx.SystemDesign.SystemManagement;
 
 namespace NationalInstruments.DAQmx.SystemDesign.SystemManagement
 {

@@ -155,7 +155,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemManagement
             (29028, 28834, NI9481_7164CatalogItem.Name),
             (30453, 30435, NI9482_76F5CatalogItem.Name),
             (29374, 29174, NI9485_72BECatalogItem.Name),
-            (30857, 30880, NI9775_78A0CatalogItem.Name),
+            (30880, 30857, NI9775_78A0CatalogItem.Name),
         };
 
         /// <summary>
