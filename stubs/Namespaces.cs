@@ -1,3 +1,37 @@
 // Stand-in: host namespaces that the plug-in imports but takes no type from. A namespace exists in an
 // assembly only through its types, so each holds one internal marker.
 namespace NationalInstruments.DataManagement.SourceModel.Plugin { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SystemApi { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SystemApi.SystemManagement { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SystemApi.Core { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SourceModel.Sockets { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SourceModel.Envoys { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SourceModel.Suppliers { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SourceModel.SystemModelHelpers { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SourceModel.Design { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SourceModel.Catalog { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SourceModel.CodeGeneration { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SourceModel.Sets { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SourceModel.GenericHelpers { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SourceModel.Transactions { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SourceModel.Serialization { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SourceModel.Implementation { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SourceModel.Persistence.Catalog { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SystemModel.Strings { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SystemModel.ModuleTypes { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SystemModel.Catalog { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SystemModel.Persistence { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SystemModel.Envoys { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SystemManagement.Symbols { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SystemDesigner { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SystemDesigner.SystemModel { internal static class NamespaceMarker { } }
+namespace NationalInstruments.PlatformFramework { internal static class NamespaceMarker { } }
+namespace NationalInstruments.Restricted { internal static class NamespaceMarker { } }
+namespace NationalInstruments.VariableModel.SystemModel { internal static class NamespaceMarker { } }
+namespace NationalInstruments.InstrumentFramework { internal static class NamespaceMarker { } }
+namespace NationalInstruments.ProjectExplorer { internal static class NamespaceMarker { } }
+namespace NationalInstruments.Pxi.Design.Plugin { internal static class NamespaceMarker { } }
+namespace NationalInstruments.Tools { internal static class NamespaceMarker { } }
+namespace NationalInstruments.SystemDiagram.SourceModel { internal static class NamespaceMarker { } }
+namespace NationalInstruments.ReferenceModel { internal static class NamespaceMarker { } }
+namespace NationalInstruments.DesignFramework.ApplicationFramework { internal static class NamespaceMarker { } }

@@ -5,6 +5,7 @@ using NationalInstruments.DAQmx.SystemDesign.SystemModel;
 using NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources;
 using NationalInstruments.SourceModel;
 using NationalInstruments.SourceModel.Persistence;
+using NationalInstruments.SystemModel;
 using NationalInstruments.Tools;
 using NationalInstruments.Restricted;
 

@@ -54,7 +54,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             };
             builder.SetValue(root, SoftFrontPanelSymbols.SupportedSoftFrontPanels, softFrontPanels);
             // This board passes true for diagnostics, while every digital-only board passes false.
-            AddDiagnosticSupport(builder, root, true);
+            builder.AddDiagnosticSupport(root, true);
 
             // Only one connector slot exists here, and its lineup is narrower than the
             // multifunction board's, with no SC or extended BNC entries.
@@ -105,11 +105,11 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                 "NationalInstruments.InstrumentFramework.DigitalOutput"
             };
             builder.SetValue(root, SoftFrontPanelSymbols.SupportedSoftFrontPanels, softFrontPanels);
-            AddDiagnosticSupport(builder, root, true);
+            builder.AddDiagnosticSupport(root, true);
             // The 48 power-up states must match the line array one for one: the port groups (0,
             // 32), (1, 8) and (2, 8) add up to 32 + 8 + 8 = 48. Change the port layout and this
             // count must change with it.
-            SetDigitalPowerUpStates(builder, root, defaultBusLinesAll, CreateArray(DigitalPowerUpStatesEnum.Tristate, 48));
+            builder.SetDigitalPowerUpStates(root, defaultBusLinesAll, CreateArray(DigitalPowerUpStatesEnum.Tristate, 48));
 
             // One lineup array is shared by both connector slots, so an accessory added here
             // becomes available on both connectors.

@@ -51,6 +51,13 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         public const string CounterOutputPanel = "NationalInstruments.InstrumentFramework.CounterOutput";
 
         /// <summary>
+        /// The plug-in's system model XML namespace, read under these names by some catalog items.
+        /// </summary>
+        public const string DAQmxNamespace = DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName;
+        public const string DAQmxPluginNamespaceUrl = DAQmxNamespace;
+        public const string DeviceCatalogItemNamespaceName = DAQmxNamespace;
+
+        /// <summary>
         /// Returns first <paramref name="count"/> analog input channel names, named "ai0" - "ai&lt;<paramref name="count"/>-1&gt;"
         /// </summary>
         public static string[] GetAnalogInputNames(int count) => GetChannelNames(_analogInputChannels, count);
@@ -272,9 +279,9 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// See DAQmxDevice_GetDigitalPowerUpStateLines(), DAQmxDevice_GetDigitalPowerUpStates(), et al.
         /// in DAQmx.h for more information concerning power-up types.
         /// </remarks>
-        public static void SetDigitalPowerUpStates(ICatalogItemBuilder builder, ISystemModelContent content,
+        public static void SetDigitalPowerUpStates(this ICatalogItemBuilder builder, ISystemModelContent content,
                                                 IReadOnlyList<string> lines,
-                                                IReadOnlyList<DigitalPowerUpStatesEnum> states)
+                                                params IReadOnlyList<DigitalPowerUpStatesEnum> states)
         {
             // states[i] applies to lines[i]; keep both lists the same length.
             builder.SetValue(content, DAQmxSymbols.IsDigitalPowerUpStateSupported, true);
@@ -296,7 +303,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// <summary>
         /// Populates all digital pull-up-pull-down properties.
         /// </summary>
-        public static void SetDigitalPullUpPullDownStates(ICatalogItemBuilder builder, ISystemModelContent content,
+        public static void SetDigitalPullUpPullDownStates(this ICatalogItemBuilder builder, ISystemModelContent content,
                                                           IReadOnlyList<string> lines,
                                                           IReadOnlyList<DigitalPullUpPullDownEnum> states)
         {
@@ -310,7 +317,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// <summary>
         /// Adds all CompactDAQ-style slot connectors to the <paramref name="chassis"/> <see cref="IProcess"/>
         /// </summary>
-        public static void AddCompactDaqSlotConnectors(ICatalogItemBuilder builder, IProcess chassis, int slotCount)
+        public static void AddCompactDaqSlotConnectors(this ICatalogItemBuilder builder, IProcess chassis, int slotCount)
         {
             // Slots are numbered from 1, and the names "Slot{n}" are what AddFieldDaqSubprocesses
             // looks up.
@@ -397,7 +404,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// <remarks>
         /// Reset modes are added by default.
         /// </remarks>
-        public static void AddDiagnosticSupport(ICatalogItemBuilder builder, IProcess root, bool selfCalibration)
+        public static void AddDiagnosticSupport(this ICatalogItemBuilder builder, IProcess root, bool selfCalibration = true)
         {
             // Always sets reset and self-test modes to 1; only self-calibration depends on the
             // caller.

@@ -172,7 +172,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
             // Passing connectorCount: 1 reserves one connector slot. AddModuleConnector at the end
             // of Build fills that slot.
-            var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScaleVoltageInputModule, LocalName, connectorCount: 1);
+            var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScaleVoltageInputModule, LocalName, organizerVersion: 1);
 
             // AI channels
             builder.SetValue(module, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(32));
@@ -226,7 +226,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
             // The root is created with one connector, and AddModuleConnector at the end of Build
             // fills it.
-            var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScaleVoltageOutputModule, LocalName, connectorCount: 1);
+            var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScaleVoltageOutputModule, LocalName, organizerVersion: 1);
 
             // The four output channels are listed by hand and must match the device's physical
             // channels.
@@ -276,7 +276,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
             // The single connector declared here is filled by AddModuleConnector at the end of
             // Build.
-            var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScaleDigitalModule, LocalName, connectorCount: 1);
+            var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScaleDigitalModule, LocalName, organizerVersion: 1);
 
             // The one (0, 32) range matches the single "port0" entry below. The same line and port
             // arrays serve both input and output, because the module uses identical names in both
@@ -332,7 +332,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
             // The single connector declared here is filled by AddModuleConnector at the end of
             // Build.
-            var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScaleDigitalModule, LocalName, connectorCount: 1);
+            var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScaleDigitalModule, LocalName, organizerVersion: 1);
 
             // This module is output only, so no DI lines or ports are set. The (0, 32) range goes
             // with the single "port0" entry.
@@ -383,7 +383,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
             // The single connector declared here is filled by AddModuleConnector at the end of
             // Build.
-            var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScalePowerModule, LocalName, connectorCount: 1);
+            var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScalePowerModule, LocalName, organizerVersion: 1);
 
             // AI channels
             builder.SetValue(module, DAQmxSymbols.AIChannels, new string[] { "power" });
@@ -432,7 +432,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
             // The single connector declared here is filled by AddModuleConnector at the end of
             // Build.
-            var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScaleDigitalModule, LocalName, connectorCount: 1);
+            var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScaleDigitalModule, LocalName, organizerVersion: 1);
 
             // The counter and digital channels share the one module. The (0, 8) range goes with
             // the single "port0" entry, and DI and DO reuse these same arrays.

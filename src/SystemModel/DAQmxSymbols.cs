@@ -32,6 +32,22 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// match any symbol.
         /// </summary>
         private static readonly XNamespace _xmlNamespace = ((XNamespace)DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
+
+        /// <summary>
+        /// The soft front panel identifiers, read under these names by some catalog items.
+        /// </summary>
+        public const string AnalogInputName = CatalogItemUtilities.AnalogInputPanel;
+        public const string AnalogOutputName = CatalogItemUtilities.AnalogOutputPanel;
+        public const string CounterInputName = CatalogItemUtilities.CounterInputPanel;
+        public const string CounterOutputName = CatalogItemUtilities.CounterOutputPanel;
+        public const string DigitalInputName = CatalogItemUtilities.DigitalInputPanel;
+        public const string DigitalOutputName = CatalogItemUtilities.DigitalOutputPanel;
+
+        /// <summary>
+        /// The driver package of the USB devices that name it in [PackageIdentifierString]; the same
+        /// package id as DaqPackageData.StandardDriverPackage.
+        /// </summary>
+        public const string PackageIdentifierString = "ni-daqmx";
 		
         /// <summary>
         /// The channel and line lists default to a single entry "0" rather than an empty list, so a

@@ -44,7 +44,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             IProcess moduleProcess = moduleHelper.CreateRoot(CompactDAQModuleKind.Name, LocalizedStrings.CSeriesDigitalModule, LocalName, null, 1);
 
-            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, moduleContainer: false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, selfCalibration: false);
 
             moduleHelper.AddModuleConnector(moduleProcess, new CSeriesSlotConnectorInfo());
 
@@ -79,7 +79,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             IProcess moduleProcess = moduleHelper.CreateRoot(CompactDAQModuleKind.Name, LocalizedStrings.CSeriesDigitalModule, LocalName, null, 1);
 
-            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, moduleContainer: false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, selfCalibration: false);
 
             moduleHelper.AddModuleConnector(moduleProcess, new CSeriesSlotConnectorInfo());
 
@@ -114,7 +114,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             IProcess moduleProcess = moduleHelper.CreateRoot(CompactDAQModuleKind.Name, LocalizedStrings.CSeriesDigitalModule, LocalName, null, 1);
 
-            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, moduleContainer: false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, selfCalibration: false);
 
             moduleHelper.AddModuleConnector(moduleProcess, new CSeriesSlotConnectorInfo());
 
@@ -149,7 +149,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             IProcess moduleProcess = moduleHelper.CreateRoot(CompactDAQModuleKind.Name, LocalizedStrings.CSeriesDigitalModule, LocalName, null, 1);
 
-            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, moduleContainer: false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, selfCalibration: false);
 
             moduleHelper.AddModuleConnector(moduleProcess, new CSeriesSlotConnectorInfo());
 
@@ -184,7 +184,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             IProcess moduleProcess = moduleHelper.CreateRoot(CompactDAQModuleKind.Name, LocalizedStrings.CSeriesDigitalModule, LocalName, null, 1);
 
-            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, moduleContainer: false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, selfCalibration: false);
 
             moduleHelper.AddModuleConnector(moduleProcess, new CSeriesSlotConnectorInfo());
 
@@ -227,7 +227,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(moduleProcess, DAQmxSymbols.DOPorts, new string[] { "port0" });
             var supportedSoftFrontPanels = new string[] { "NationalInstruments.InstrumentFramework.CounterOutput", "NationalInstruments.InstrumentFramework.DigitalOutput" };
             builder.SetValue(moduleProcess, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
-            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, moduleContainer: false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, selfCalibration: false);
 
             moduleHelper.AddModuleConnector(moduleProcess, new CSeriesSlotConnectorInfo());
 
@@ -262,7 +262,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             IProcess moduleProcess = moduleHelper.CreateRoot(CompactDAQModuleKind.Name, LocalizedStrings.CSeriesDigitalModule, LocalName, null, 1);
 
-            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, moduleContainer: false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, selfCalibration: false);
 
             moduleHelper.AddModuleConnector(moduleProcess, new CSeriesSlotConnectorInfo());
 

@@ -60,7 +60,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // The panels match the two channel kinds set above: analog input and output.
             builder.SetValue(process, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
             // Self-test is included; this module has no digital lines or accessory slot.
-            CatalogItemUtilities.AddDiagnosticSupport(builder, process, includeSelfTest: true);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, process, selfCalibration: true);
         }
     }
 }

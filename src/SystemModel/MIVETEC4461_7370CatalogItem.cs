@@ -1,3 +1,4 @@
+using System.ComponentModel.Composition;
 using System.Xml.Linq;
 using NationalInstruments;
 using NationalInstruments.DAQmx.SystemDesigner.Plugin;
@@ -56,7 +57,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedFrontPanels);
 
             // Add Diagnostics Support
-            builder.AddDiagnosticSupport(module, hasPowerOverPxiSupport: true);
+            builder.AddDiagnosticSupport(module, selfCalibration: true);
         }
     }
 }

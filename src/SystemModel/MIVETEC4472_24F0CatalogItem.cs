@@ -55,7 +55,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(process, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
 
             // Self-test is included even though this module has no accessory slot.
-            CatalogItemUtilities.AddDiagnosticSupport(builder, process, includeSelfTest: true);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, process, selfCalibration: true);
         }
     }
 }

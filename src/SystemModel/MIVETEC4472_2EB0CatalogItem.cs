@@ -37,7 +37,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             var moduleResource = builder.BuildPxi1Module(DSAPXIModuleKind.Name, Resources.LocalizedStrings.PXISoundAndVibrationModule, LocalName);
             // Analog input names come from GetAnalogInputNames(numChannels: 8); no digital,
             // counter or accessory entries are added.
-            builder.SetValue(moduleResource, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(numChannels: 8));
+            builder.SetValue(moduleResource, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(count: 8));
             // Only the analog input front panel is listed, matching the single channel kind set
             // above.
             string[] registeredSFP = { "NationalInstruments.InstrumentFramework.AnalogInput" };

@@ -1,3 +1,4 @@
+using System.ComponentModel.Composition;
 using System.Xml.Linq;
 using NationalInstruments;
 using NationalInstruments.DAQmx.SystemDesigner.Plugin;
@@ -57,7 +58,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, new[] { "NationalInstruments.InstrumentFramework.AnalogInput" });
 
             // Add Diagnostics Support
-            builder.AddDiagnosticSupport(module, hasPowerOverPxiSupport: true);
+            builder.AddDiagnosticSupport(module, selfCalibration: true);
         }
     }
 }

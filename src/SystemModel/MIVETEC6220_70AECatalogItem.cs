@@ -86,7 +86,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 			};
 			builder.SetValue(moduleProcess, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
 			// This module passes true for the M component flag, unlike the digital-only module.
-			CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, isMComponentCard: true);
+			CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, selfCalibration: true);
 			// Power-up states must match portLines: 3 ports of 8 lines gives 24 entries, all
 			// Tristate.
 			CatalogItemUtilities.SetDigitalPowerUpStates(builder, moduleProcess, portLines, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Tristate, 24));

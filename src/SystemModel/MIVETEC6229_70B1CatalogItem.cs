@@ -88,7 +88,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 				"NationalInstruments.InstrumentFramework.DigitalOutput"
 			};
 			builder.SetValue(moduleProcess, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
-			CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, isMComponentCard: true);
+			CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, selfCalibration: true);
 			// The count 48 must equal the line total above, 32 + 8 + 8; a mismatch leaves lines
 			// without a power-up state.
 			CatalogItemUtilities.SetDigitalPowerUpStates(builder, moduleProcess, portLines, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Tristate, 48));

@@ -65,7 +65,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(process, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
 
             // This is the only module here that leaves self-test out.
-            CatalogItemUtilities.AddDiagnosticSupport(builder, process, includeSelfTest: false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, process, selfCalibration: false);
 
             // Power-up states cover the output lines only, and the array is sized to match them:
             // 24 entries, all Low, one per line of ports 3 to 5.

@@ -62,7 +62,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 				"NationalInstruments.InstrumentFramework.DigitalOutput"
 			};
 			builder.SetValue(moduleProcess, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
-			CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, isMComponentCard: false);
+			CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, selfCalibration: false);
 			// The state array length must match portLines: three ports of eight lines gives 24
 			// entries, all Low.
 			CatalogItemUtilities.SetDigitalPowerUpStates(builder, moduleProcess, portLines, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Low, 24));

@@ -1,3 +1,4 @@
+using System.ComponentModel.Composition;
 using System.Xml.Linq;
 using NationalInstruments;
 using NationalInstruments.DAQmx.SystemDesigner.Plugin;
@@ -60,7 +61,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedFrontPanels);
 
             // Add Diagnostics Support
-            builder.AddDiagnosticSupport(module, hasPowerOverPxiSupport: false);
+            builder.AddDiagnosticSupport(module, selfCalibration: false);
         }
     }
 }

@@ -42,7 +42,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(moduleResource, DAQmxSymbols.CIChannels, new string[] { "ctr0", "ctr1", "ctr2", "ctr3", "ctr4", "ctr5", "ctr6", "ctr7", "gpsTimestampCtr0", "gpsTimestampCtr1" });
             // Counter output names come from GetCounterNames(numCounters: 8) rather than a
             // literal, so they cover only the eight plain counters.
-            builder.SetValue(moduleResource, DAQmxSymbols.COChannels, CatalogItemUtilities.GetCounterNames(numCounters: 8));
+            builder.SetValue(moduleResource, DAQmxSymbols.COChannels, CatalogItemUtilities.GetCounterNames(count: 8));
             builder.SetValue(moduleResource, DAQmxSymbols.DILines, lines);
             builder.SetValue(moduleResource, DAQmxSymbols.DIPorts, port);
             builder.SetValue(moduleResource, DAQmxSymbols.DOLines, lines);

@@ -80,7 +80,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(process, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
 
             // Self-test is included for this module.
-            CatalogItemUtilities.AddDiagnosticSupport(builder, process, includeSelfTest: true);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, process, selfCalibration: true);
 
             // Add the cable accessory slot
             var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();

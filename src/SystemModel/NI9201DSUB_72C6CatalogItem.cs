@@ -46,7 +46,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue<IReadOnlyList<string>>(root, DAQmxSymbols.AIChannels,
                 CatalogItemUtilities.GetAnalogInputNames(8));
             // Soft Front Panel Support
-            var supportedSoftFrontPanels = new[] {SoftFrontPanelFullNames.AnalogInput};
+            var supportedSoftFrontPanels = new[] {CatalogItemUtilities.AnalogInputPanel};
             // The analog input panel matches the 8 AI channels declared above.
             builder.SetValue<IEnumerable<string>>(root, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
             //Add DAQmx diagnostic action for this module

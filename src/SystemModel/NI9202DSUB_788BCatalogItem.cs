@@ -50,7 +50,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// A const needs no runtime initialization, so reading LocalName here is safe whatever the
         /// field order.
         /// </summary>
-        public static readonly XName Name = DAQmxSystemDesignDefinition.Component.GetName(LocalName);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
         private const string LocalName = "NI9202DSUB_788B";
     }
 }

@@ -48,7 +48,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// <summary>
         /// Name derives from LocalName. Renaming the const changes the exported component name.
         /// </summary>
-        public static readonly XName Name = DAQmxSystemDesignDefinition.Component.GetName(LocalName);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
         private const string LocalName = "NI9202_788D";
     }
 }

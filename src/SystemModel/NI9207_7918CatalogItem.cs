@@ -47,7 +47,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// This literal must stay identical to LocalName, so that Name matches the root's local
         /// name.
         /// </summary>
-        public static readonly XName Name = DAQmxSystemDesignDefinition.Component.GetName("NI9207_7918");
+        public static readonly XName Name = XName.Get("NI9207_7918", DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
         private const string LocalName = "NI9207_7918";
     }
 }

@@ -47,7 +47,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// <summary>
         /// Name is derived from LocalName, so the two cannot drift apart.
         /// </summary>
-        public static readonly XName Name = DAQmxSystemDesignDefinition.Component.GetName(LocalName);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
         private const string LocalName = "NI9208_7919";
     }
 }

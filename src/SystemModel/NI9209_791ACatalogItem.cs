@@ -47,7 +47,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// <summary>
         /// Name is derived from LocalName, so renaming the const renames the exported component.
         /// </summary>
-        public static readonly XName Name = DAQmxSystemDesignDefinition.Component.GetName(LocalName);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
         private const string LocalName = "NI9209_791A";
     }
 }

@@ -54,7 +54,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// <summary>
         /// Renaming LocalName changes this exported XName along with it.
         /// </summary>
-        public static readonly XName Name = DAQmxSystemDesignDefinition.Component.GetName(LocalName);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
         private const string LocalName = "NI9210miniTC_78B2";
     }
 }

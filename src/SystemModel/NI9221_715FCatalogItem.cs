@@ -51,7 +51,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // offered for this module.
             var supportedSoftFrontPanels = new string[] { "NationalInstruments.InstrumentFramework.AnalogInput" };
             builder.SetValue(moduleProcess, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
-            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, moduleContainer: false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, selfCalibration: false);
 
             // The connector is added after the channels and panels are set. The FPGA step comes
             // last so that it augments a module that is already complete.

@@ -23,7 +23,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// <summary>
         /// The identifying XName of the module this initilization code is for.
         /// </summary>
-        public static readonly XName Name = XHardware.Get(LocalName);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
 
         /// <summary>
         /// Local name of the hardware.

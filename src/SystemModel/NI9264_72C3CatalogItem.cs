@@ -46,7 +46,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue<IReadOnlyList<string>>(root, DAQmxSymbols.AOChannels,
                 CatalogItemUtilities.GetAnalogOutputNames(16));
             // Soft Front Panel Support
-            var supportedSoftFrontPanels = new[] {SoftFrontPanelFullNames.AnalogOutput};
+            var supportedSoftFrontPanels = new[] {CatalogItemUtilities.AnalogOutputPanel};
             // The analog output panel matches the 16 AO channels generated just above.
             builder.SetValue<IEnumerable<string>>(root, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
             //Add DAQmx diagnostic action for this module

@@ -49,7 +49,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // by GetAnalogOutputNames as in the 16-channel voltage output item.
             builder.SetValue<IReadOnlyList<string>>(root, DAQmxSymbols.AOChannels, aoChannels);
             // Soft Front Panel Support
-            var supportedSoftFrontPanels = new[] {SoftFrontPanelFullNames.AnalogOutput};
+            var supportedSoftFrontPanels = new[] {CatalogItemUtilities.AnalogOutputPanel};
             // The analog output panel matches the AO channel list above.
             builder.SetValue<IEnumerable<string>>(root, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
             //Add DAQmx diagnostic action for this module

@@ -74,6 +74,11 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
       /// </summary>
       public static readonly XName Name = XName.Get("CompactDAQDefinition", "http://www.vendor.example/DAQmx.SystemDesigner.Plugin/SystemModel");
 
+      /// <summary>
+      /// The plug-in's system model XML namespace, read by the C Series module items.
+      /// </summary>
+      public static readonly XNamespace ModelNamespace = DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName;
+
       /// <inheritdoc />
       public void Build(ICatalogItemBuilder builder)
       {

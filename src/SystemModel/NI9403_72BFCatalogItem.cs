@@ -57,8 +57,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue<IReadOnlyList<string>>(root, DAQmxSymbols.DOLines, lines);
             builder.SetValue<IReadOnlyList<string>>(root, DAQmxSymbols.DOPorts, ports);
             // Soft Front Panel Support
-            var supportedSoftFrontPanels = new[] {SoftFrontPanelFullNames.DigitalInput, 
-                SoftFrontPanelFullNames.DigitalOutput};
+            var supportedSoftFrontPanels = new[] {CatalogItemUtilities.DigitalInputPanel, 
+                CatalogItemUtilities.DigitalOutputPanel};
             // The panel list must match the line and port kinds set above: this module offers both
             // digital input and digital output panels.
             builder.SetValue<IEnumerable<string>>(root, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);

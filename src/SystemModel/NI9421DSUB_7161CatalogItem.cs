@@ -56,7 +56,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             var supportedSoftFrontPanels = new string[] { "NationalInstruments.InstrumentFramework.CounterInput", "NationalInstruments.InstrumentFramework.DigitalInput" };
             builder.SetValue(moduleProcess, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
 
-            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, moduleContainer: false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, selfCalibration: false);
 
             // The C Series slot connector is what lets this module be placed in a chassis slot.
             moduleHelper.AddModuleConnector(moduleProcess, new CSeriesSlotConnectorInfo());

@@ -54,7 +54,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             var supportedSoftFrontPanels = new string[] { "NationalInstruments.InstrumentFramework.CounterInput", "NationalInstruments.InstrumentFramework.DigitalInput" };
             builder.SetValue(moduleProcess, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
 
-            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, moduleContainer: false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, selfCalibration: false);
 
             moduleHelper.AddModuleConnector(moduleProcess, new CSeriesSlotConnectorInfo());
 

@@ -52,7 +52,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // module as input-only.
             builder.SetValue<IReadOnlyList<string>>(root, DAQmxSymbols.DIPorts, new string[] { "port0" });
             // Soft Front Panel Support
-            var supportedSoftFrontPanels = new[] {SoftFrontPanelFullNames.DigitalInput};
+            var supportedSoftFrontPanels = new[] {CatalogItemUtilities.DigitalInputPanel};
             // The single digital input panel matches the input-only line set above.
             builder.SetValue<IEnumerable<string>>(root, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
             //Add DAQmx diagnostic action for this module

@@ -54,7 +54,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// This literal must stay identical to LocalName. Otherwise the exported XName and the
         /// root's local name will differ.
         /// </summary>
-        public static readonly XName Name = DAQmxSystemDesignDefinition.Component.GetName("NI9436_786D");
+        public static readonly XName Name = XName.Get("NI9436_786D", DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
 
         private const string LocalName = "NI9436_786D";
     }

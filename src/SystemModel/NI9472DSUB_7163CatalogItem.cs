@@ -57,7 +57,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(moduleProcess, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
             // Diagnostic support is added with moduleContainer false, so this module is not
             // treated as a container of other modules.
-            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, moduleContainer: false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, selfCalibration: false);
 
             moduleHelper.AddModuleConnector(moduleProcess, new CSeriesSlotConnectorInfo());
 

@@ -56,7 +56,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // digital lines.
             var supportedSoftFrontPanels = new string[] { "NationalInstruments.InstrumentFramework.CounterOutput", "NationalInstruments.InstrumentFramework.DigitalOutput" };
             builder.SetValue(moduleProcess, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
-            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, moduleContainer: false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, selfCalibration: false);
 
             moduleHelper.AddModuleConnector(moduleProcess, new CSeriesSlotConnectorInfo());
 

@@ -50,7 +50,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // output-only.
             builder.SetValue<IReadOnlyList<string>>(root, DAQmxSymbols.DOPorts, new string[] { "port0" });
             // Soft Front Panel Support
-            var supportedSoftFrontPanels = new[] {SoftFrontPanelFullNames.DigitalOutput};
+            var supportedSoftFrontPanels = new[] {CatalogItemUtilities.DigitalOutputPanel};
             // The panel list is limited to digital output to match the output-only lines above.
             builder.SetValue<IEnumerable<string>>(root, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
             //Add DAQmx diagnostic action for this module

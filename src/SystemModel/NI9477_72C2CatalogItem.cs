@@ -48,7 +48,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // Only DO keys are set, on a single port0, so no input lines exist for validation.
             builder.SetValue<IReadOnlyList<string>>(root, DAQmxSymbols.DOPorts, new string[] { "port0" });
             // Soft Front Panel Support
-            var supportedSoftFrontPanels = new[] {SoftFrontPanelFullNames.DigitalOutput};
+            var supportedSoftFrontPanels = new[] {CatalogItemUtilities.DigitalOutputPanel};
             // A digital output panel alone, which matches the output-only lines above.
             builder.SetValue<IEnumerable<string>>(root, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
             //Add DAQmx diagnostic action for this module

@@ -50,7 +50,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// A const is compile-time, so LocalName is available when this static field is
         /// initialized.
         /// </summary>
-        public static readonly XName Name = DAQmxSystemDesignDefinition.Component.GetName(LocalName);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
         private const string LocalName = "NI9775_78A0";
     }
 }

@@ -37,7 +37,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // The display string is passed here and again to AddFieldDaqSubprocesses below; both
             // must be changed together.
             var chassis = builder.BuildNetworkChassis(FieldDAQChassisKind.Name, LocalizedStrings.FieldDAQTemperatureInputDevice, LocalName, IsTransient: true);
-            CatalogItemUtilities.AddDiagnosticSupport(builder, chassis, IsSubSystem: false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, chassis, selfCalibration: false);
             builder.CreateSubprocess<NetworkControllerKind>(chassis, "NetworkController");
             
             // One slot connector, and one bank name is passed on the next line; the two counts

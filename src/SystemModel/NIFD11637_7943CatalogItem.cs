@@ -37,7 +37,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // The display string is passed here and again to AddFieldDaqSubprocesses below; both
             // must be changed together.
             var chassis = builder.BuildNetworkChassis(FieldDAQChassisKind.Name, LocalizedStrings.FieldDAQStrainBridgeInputDevice, LocalName, IsTransient: true);
-            CatalogItemUtilities.AddDiagnosticSupport(builder, chassis, IsSubSystem: false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, chassis, selfCalibration: false);
             builder.CreateSubprocess<NetworkControllerKind>(chassis, "NetworkController");
             
             // Two slot connectors, and two bank names are passed on the next line; the two counts

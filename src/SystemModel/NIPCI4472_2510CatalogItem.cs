@@ -43,7 +43,7 @@ public class NIPCI4472_2510CatalogItem : ICatalogItemExport<DSAPCIModuleKind>
             DSAPCIModuleKind.Name,
             LocalizedStrings.SoundAndVibrationDevice,
             localName: LocalName,
-            version: 1);
+            organizerVersion: 1);
 
         // The eight input names come from the helper, whereas the four-channel 4474 items write
         // theirs out by hand.

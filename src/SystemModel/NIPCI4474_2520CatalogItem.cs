@@ -43,7 +43,7 @@ public class NIPCI4474_2520CatalogItem : ICatalogItemExport<DSAPCIModuleKind>
             DSAPCIModuleKind.Name,
             LocalizedStrings.SoundAndVibrationDevice,
             localName: LocalName,
-            version: 1);
+            organizerVersion: 1);
 
         // Only analog input is set here: there are no counters, no digital lines and no accessory
         // slot.

@@ -45,7 +45,7 @@ public class NIPCI6133_1AD0CatalogItem : ICatalogItemExport<SSeriesPCIModuleKind
             SSeriesPCIModuleKind.Name,
             LocalizedStrings.MultifunctionIODevice,
             localName: LocalName,
-            version: 1);
+            organizerVersion: 1);
 
         // One array fills both the DI and DO lines, so input and output always list the same eight
         // lines of port0; if one of them changes, the other changes with it.

@@ -60,10 +60,10 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             accessoryConnectorHighLevelHelper.AddAccessorySlot(rootProcess, 
 				"Connector0", 
 				index: 0, 
-				supportedFamilies: new[]{
+				compatibleAccessories: new[]{
 					"37-Pin TB"
 				}, 
-				displayName: LocalizedStrings.Connector0
+				label: LocalizedStrings.Connector0
 			);
 			// Desktop slot connector is added last, as in the other items.
 			moduleHighLevelHelper.AddModuleConnector(process: rootProcess, slotConnectorInfo: new DesktopSlotConnectorInfo());

@@ -32,7 +32,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 			IModuleHighLevelHelper helper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
 			// This is a multifunction root, so analog, counter and digital channels are all set on
 			// this one module below.
-			IProcess module = helper.CreateRoot(MSeriesPCIModuleKind.Name, LocalizedStrings.MultifunctionIODevice, LocalName, numberOfSlots: 1);
+			IProcess module = helper.CreateRoot(MSeriesPCIModuleKind.Name, LocalizedStrings.MultifunctionIODevice, LocalName, organizerVersion: 1);
 
 			// Analog input channel names
 			IReadOnlyList<string> analogInputs = CatalogItemUtilities.GetAnalogInputNames(16);

@@ -30,7 +30,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 		public void Build(ICatalogItemBuilder builder)
 		{
 			IModuleHighLevelHelper helper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
-			IProcess module = helper.CreateRoot(MSeriesPCIModuleKind.Name, LocalizedStrings.MultifunctionIODevice, LocalName, numberOfSlots: 1);
+			IProcess module = helper.CreateRoot(MSeriesPCIModuleKind.Name, LocalizedStrings.MultifunctionIODevice, LocalName, organizerVersion: 1);
 
 			// Output side is port 1 with 4 lines. These 4 lines also receive the power-up states.
 			IReadOnlyList<string> lines = CatalogItemUtilities.GetLineNames((1, 4 /* port 1 */));

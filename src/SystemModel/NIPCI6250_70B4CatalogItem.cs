@@ -78,8 +78,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 			var accessoryHelper = (IAccessoryConnectorHighLevelHelper)moduleHelper;
 			accessoryHelper.AddAccessorySlot(module,
 				name : "Connector0",
-				slotNumber : 0,
-				compatibleMfgNames : new [] { "68-Pin TB", "68-Pin SC", "Base 68-Pin BNC", "Extended 68-Pin BNC" }, 
+				index : 0,
+				compatibleAccessories : new [] { "68-Pin TB", "68-Pin SC", "Base 68-Pin BNC", "Extended 68-Pin BNC" }, 
 				label : LocalizedStrings.Connector0);
 			moduleHelper.AddModuleConnector(module, new DesktopSlotConnectorInfo());
 		}

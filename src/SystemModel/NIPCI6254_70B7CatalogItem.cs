@@ -78,15 +78,15 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 			var accessoryHelper = (IAccessoryConnectorHighLevelHelper)moduleHelper;
 			accessoryHelper.AddAccessorySlot(module,
 				name : "Connector0",
-				slotNumber : 0,
-				compatibleMfgNames : connectorNames, 
+				index : 0,
+				compatibleAccessories : connectorNames, 
 				label : LocalizedStrings.Connector0);
 			// The second slot takes slot number 1 and label Connector1, so each slot number
 			// appears only once.
 			accessoryHelper.AddAccessorySlot(module,
 				name : "Connector1",
-				slotNumber : 1,
-				compatibleMfgNames : connectorNames, 
+				index : 1,
+				compatibleAccessories : connectorNames, 
 				label : LocalizedStrings.Connector1);
 			moduleHelper.AddModuleConnector(module, new DesktopSlotConnectorInfo());
 		}

@@ -30,7 +30,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 		public void Build(ICatalogItemBuilder builder)
 		{
 			IModuleHighLevelHelper helper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
-			IProcess module = helper.CreateRoot(MSeriesPCIModuleKind.Name, LocalizedStrings.MultifunctionIODevice, LocalName, numberOfSlots: 1);
+			IProcess module = helper.CreateRoot(MSeriesPCIModuleKind.Name, LocalizedStrings.MultifunctionIODevice, LocalName, organizerVersion: 1);
 
 			// All of these lines can be read & written.
 			IReadOnlyList<string> lines = CatalogItemUtilities.GetLineNames((0, 8 /* ports 0 - 2 */),

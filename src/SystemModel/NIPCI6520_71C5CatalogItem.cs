@@ -31,7 +31,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 		public void Build(ICatalogItemBuilder builder)
 		{
 			IModuleHighLevelHelper helper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
-			IProcess module = helper.CreateRoot(DigitalIOPCIModuleKind.Name, LocalizedStrings.DigitalIODevice, LocalName, numberOfSlots: 1);
+			IProcess module = helper.CreateRoot(DigitalIOPCIModuleKind.Name, LocalizedStrings.DigitalIODevice, LocalName, organizerVersion: 1);
 			// Input uses port 0 only, with 8 lines.
 			IReadOnlyList<string> diLines = CatalogItemUtilities.GetLineNames((0, 8 /* First 8 lines and 1 port from dio0 */));
 			// Despite its name, this list holds the 8 line names of port 1. It serves as the

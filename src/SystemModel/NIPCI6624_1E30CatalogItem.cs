@@ -43,7 +43,7 @@ public class NIPCI6624_1E30CatalogItem : ICatalogItemExport<TIOSeriesPCIModuleKi
             TIOSeriesPCIModuleKind.Name,
             LocalizedStrings.CounterTimerDevice,
             localName: LocalName,
-            version: 1);
+            organizerVersion: 1);
 
         // The same eight counter names serve both input and output, with no freqout entry on this
         // board.

@@ -43,7 +43,7 @@ public class NIPCI6731_2430CatalogItem : ICatalogItemExport<AOSeriesPCIModuleKin
             AOSeriesPCIModuleKind.Name,
             LocalizedStrings.AnalogOutputDevice,
             localName: LocalName,
-            version: 1);
+            organizerVersion: 1);
 
         // One array fills both the DI and DO lines, so input and output always list the same eight
         // lines of port0.

@@ -18,7 +18,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// <summary>
         /// The name of this component.
         /// </summary>
-        public static readonly XName Name = XName.Get(LocalName, DAQmxNS.NamespaceName);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
 
         /// <summary>
         /// The name of this component without its namespace.

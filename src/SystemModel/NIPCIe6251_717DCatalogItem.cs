@@ -93,13 +93,13 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             accessoryConnectorHighLevelHelper.AddAccessorySlot(rootProcess, 
 				"Connector0", 
 				index: 0, 
-				supportedFamilies: new[]{
+				compatibleAccessories: new[]{
 					"68-Pin TB",
 					"68-Pin SC",
 					"Base 68-Pin BNC",
 					"Extended 68-Pin BNC"
 				},
-				displayName: LocalizedStrings.Connector0
+				label: LocalizedStrings.Connector0
 			);
 			// Marks the board as fitting a desktop slot; added last, after channels and
 			// accessories are set.

@@ -100,8 +100,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 				accessoryConnectorHighLevelHelper.AddAccessorySlot(rootProcess, 
 					"Connector0",
 					index: 0, 
-					supportedFamilies: o_SupportedFamilies,
-					displayName: LocalizedStrings.Connector0
+					compatibleAccessories: o_SupportedFamilies,
+					label: LocalizedStrings.Connector0
 				);
 			}
 			{
@@ -117,8 +117,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 				accessoryConnectorHighLevelHelper.AddAccessorySlot(rootProcess, 
 					"Connector1",
 					index: 1, 
-					supportedFamilies: o_SupportedFamilies,
-					displayName: LocalizedStrings.Connector1
+					compatibleAccessories: o_SupportedFamilies,
+					label: LocalizedStrings.Connector1
 				);
 			}
 			// Desktop slot connector, added after both accessory slots.

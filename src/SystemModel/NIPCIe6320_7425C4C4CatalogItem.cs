@@ -18,7 +18,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// <summary>
         /// The qualified name of the catalog item.
         /// </summary>
-        public static readonly XName Name = XName.Get(LocalName, XmlNamespaces.SystemModelNs);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
 
         /// <summary>
         /// Also used as the qualified Name, so renaming it changes the key that saved systems use
@@ -96,11 +96,11 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // Add SFP support.
             var sfpsSupported = new[]
             {
-                SfpQualifiedNames.AnalogInput,
-                SfpQualifiedNames.CounterInput,
-                SfpQualifiedNames.CounterOutput,
-                SfpQualifiedNames.DigitalInput,
-                SfpQualifiedNames.DigitalOutput
+                CatalogItemUtilities.AnalogInputPanel,
+                CatalogItemUtilities.CounterInputPanel,
+                CatalogItemUtilities.CounterOutputPanel,
+                CatalogItemUtilities.DigitalInputPanel,
+                CatalogItemUtilities.DigitalOutputPanel
             };
             builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, sfpsSupported);
 

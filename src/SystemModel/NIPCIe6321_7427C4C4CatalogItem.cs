@@ -18,7 +18,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// <summary>
         /// The qualified name of the catalog item.
         /// </summary>
-        public static readonly XName Name = XName.Get(LocalName, XmlNamespaces.SystemModelNs);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
 
         /// <summary>
         /// Also used as the qualified Name, so renaming it changes how saved systems refer to this
@@ -102,12 +102,12 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // Add SFP support.
             var sfpsSupported = new[]
             {
-                SfpQualifiedNames.AnalogInput,
-                SfpQualifiedNames.AnalogOutput,
-                SfpQualifiedNames.CounterInput,
-                SfpQualifiedNames.CounterOutput,
-                SfpQualifiedNames.DigitalInput,
-                SfpQualifiedNames.DigitalOutput
+                CatalogItemUtilities.AnalogInputPanel,
+                CatalogItemUtilities.AnalogOutputPanel,
+                CatalogItemUtilities.CounterInputPanel,
+                CatalogItemUtilities.CounterOutputPanel,
+                CatalogItemUtilities.DigitalInputPanel,
+                CatalogItemUtilities.DigitalOutputPanel
             };
             // The AnalogOutput soft front panel is included because this card has AO channels.
             builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, sfpsSupported);

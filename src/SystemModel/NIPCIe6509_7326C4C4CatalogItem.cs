@@ -18,7 +18,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// <summary>
         /// The qualified name of the catalog item.
         /// </summary>
-        public static readonly XName Name = XName.Get(LocalName, XmlNamespaces.SystemModelNs);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
 
         /// <summary>
         /// Serves as both the exported identifier and the qualified Name, so changing it breaks
@@ -72,8 +72,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // Add SFP support.
             var sfpsSupported = new[]
             {
-                SfpQualifiedNames.DigitalInput,
-                SfpQualifiedNames.DigitalOutput
+                CatalogItemUtilities.DigitalInputPanel,
+                CatalogItemUtilities.DigitalOutputPanel
             };
             builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, sfpsSupported);
 

@@ -16,7 +16,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
     public class NIPCIe6535B_766DCatalogItem : ICatalogItemExport<DigitalIOPCIModuleKind>
     {
         /// <summary> The name of this component. </summary>
-        public static readonly XName Name = XName.Get(LocalName, DAQmxNS.NamespaceName);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
 
         /// <summary>
         /// The name of this component without its namespace.

@@ -31,7 +31,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 		public void Build(ICatalogItemBuilder builder)
 		{
 			IModuleHighLevelHelper helper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
-			IProcess module = helper.CreateRoot(DigitalIOPCIModuleKind.Name, LocalizedStrings.DigitalIODevice, LocalName, numberOfSlots: 1);
+			IProcess module = helper.CreateRoot(DigitalIOPCIModuleKind.Name, LocalizedStrings.DigitalIODevice, LocalName, organizerVersion: 1);
 			// Five (port, count) pairs give 8+8+8+8+6 = 38 line names. That total must match the
 			// 38 power-up states set below, so change both together.
 			IReadOnlyList<string> lines = CatalogItemUtilities.GetLineNames((0, 8 /* Ports 0 - 3 (lines 0 - 31) */),

@@ -17,7 +17,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
     public class NIPCIe6537_72A7CatalogItem : ICatalogItemExport<DigitalIOPCIModuleKind>
     {
         /// <summary> The name of this component. </summary>
-        public static readonly XName Name = XName.Get(LocalName, DAQmxNS.NamespaceName);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
 
         /// <summary>
         /// The name of this component without its namespace.

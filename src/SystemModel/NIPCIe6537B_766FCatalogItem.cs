@@ -18,7 +18,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// <summary>
         /// The qualified name of the catalog item.
         /// </summary>
-        public static readonly XName Name = XName.Get(LocalName, XmlNamespaces.SystemModelNs);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
 
         /// <summary>
         /// Used both as the exported identifier and as the qualified Name, so renaming it changes
@@ -66,8 +66,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // Add SFP support.
             var sfpsSupported = new[]
             {
-                SfpQualifiedNames.DigitalInput,
-                SfpQualifiedNames.DigitalOutput
+                CatalogItemUtilities.DigitalInputPanel,
+                CatalogItemUtilities.DigitalOutputPanel
             };
             builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, sfpsSupported);
 

@@ -10,7 +10,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
     /// </summary>
     [ExportItemToCatalog(typeof(NIPXIe4302_7802C4C4CatalogItem))]
     [NationalInstruments.SystemModel.WithHardwareIdentifierMetadata(1, 0x1093, 2013447364, 30722)]
-    [SystemManagement.WithHardwareDetectionMetadata(SystemManagement.HardwareDetection.None)]
+    [NationalInstruments.SystemManagement.WithHardwareDetectionMetadata(NationalInstruments.SystemManagement.HardwareDetection.None)]
     [NationalInstruments.SystemModel.WithModuleMetadata(typeof(Pxi.SystemModel.PxiePeripheralConnectorCatalogItem), 1, 0)]
     [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}")]
     public class NIPXIe4302_7802C4C4CatalogItem : ICatalogItemExport<SCExpressPXIeModuleKind>

@@ -78,7 +78,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedFrontPanels);
 
             // Add Diagnostics Support
-            builder.AddDiagnosticSupport(module, hasPowerOverPxiSupport: true);
+            builder.AddDiagnosticSupport(module, selfCalibration: true);
 
             // Set Digital Power-Up States
             builder.SetDigitalPowerUpStates(

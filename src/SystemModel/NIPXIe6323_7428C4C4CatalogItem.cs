@@ -28,7 +28,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// <summary>
         /// Defines the XName for this catalog item.
         /// </summary>
-        public static readonly System.Xml.Linq.XName Name = System.Xml.Linq.XName.Get(LocalName, SystemModel.Namespaces.DAQmxSystemDesignerPluginSystemModelNamespace);
+        public static readonly System.Xml.Linq.XName Name = System.Xml.Linq.XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
 
         /// <summary>
         /// Used to define the item in the catalog.

@@ -30,7 +30,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// <summary>
         /// The name of the catalog item
         /// </summary>
-        public static readonly XName Name = XName.Get(LocalName, SystemDesignerPluginConstants.CatalogNamespace);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
 
         /// <summary>
         /// Builds the catalog item

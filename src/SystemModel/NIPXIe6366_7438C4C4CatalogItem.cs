@@ -33,7 +33,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// <summary>
         /// The <see cref="XName"/> of the catalog item.
         /// </summary>
-        public static readonly XName Name = Constants.XmlNamespaceName.GetName(LocalName);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
         #endregion
 
         #region Methods

@@ -10,7 +10,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
     /// </summary>
     [ExportItemToCatalog(typeof(NIPXIe6375_77A8C4C4CatalogItem))]
     [NationalInstruments.SystemModel.WithHardwareIdentifierMetadata(1, 0x1093, 2007549124, 30632)]
-    [SystemManagement.WithHardwareDetectionMetadata(SystemManagement.HardwareDetection.None)]
+    [NationalInstruments.SystemManagement.WithHardwareDetectionMetadata(NationalInstruments.SystemManagement.HardwareDetection.None)]
     [NationalInstruments.SystemModel.WithModuleMetadata(typeof(Pxi.SystemModel.PxiePeripheralConnectorCatalogItem), 1, 0)]
     [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}")]
     public class NIPXIe6375_77A8C4C4CatalogItem : ICatalogItemExport<XSeriesPXIeModuleKind>

@@ -38,7 +38,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             string[] portOrTristateNames = new string[8];
             // Fills the first five entries. The wider names below are assigned afterwards, so
             // raising portCount above 5 would have them overwritten.
-            CatalogItemUtilities.FillPortNames(portOrTristateNames, portCount: 5);
+            CatalogItemUtilities.FillPortNames(portOrTristateNames, count: 5);
             portOrTristateNames[5] = "port0_16";
             portOrTristateNames[6] = "port0_32";
             portOrTristateNames[7] = "port2_16";
@@ -59,7 +59,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // Digital cards turn the arrow icon off, unlike the analog cards, which keep the
             // default.
             CatalogItemUtilities.AddDiagnosticSupport(builder, digitalIOPXIModuleItem,
-                isArrowIconOnRightCorner: false);
+                selfCalibration: false);
 
             // One state per line. 38 must equal the length of lineNames, so change both together.
             // Every line powers up tristated.

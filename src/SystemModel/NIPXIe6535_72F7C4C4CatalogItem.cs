@@ -43,7 +43,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // Eight slots: five plain port names, then three wider names at indices 5 to 7.
             string[] portOrTristateNames = new string[8];
             // Fills the first five slots only. The assignments below rely on 5 to 7 being free.
-            CatalogItemUtilities.FillPortNames(portOrTristateNames, portCount: 5);
+            CatalogItemUtilities.FillPortNames(portOrTristateNames, count: 5);
             portOrTristateNames[5] = "port0_16";
             portOrTristateNames[6] = "port0_32";
             portOrTristateNames[7] = "port2_16";
@@ -62,7 +62,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             // The arrow icon is off, as in the other digital entries.
             CatalogItemUtilities.AddDiagnosticSupport(builder, digitalIOPXIModuleItem,
-                isArrowIconOnRightCorner: false);
+                selfCalibration: false);
 
             // Each of the 38 tristate entries pairs with one line name by position. Changing the
             // line layout means changing this count too.

@@ -45,7 +45,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             string[] portOrTristateNames = new string[8];
             // Writes indices 0 to 4 only. The wider names are assigned afterwards at 5 to 7 and
             // would clash if portCount grew.
-            CatalogItemUtilities.FillPortNames(portOrTristateNames, portCount: 5);
+            CatalogItemUtilities.FillPortNames(portOrTristateNames, count: 5);
             portOrTristateNames[5] = "port0_16";
             portOrTristateNames[6] = "port0_32";
             portOrTristateNames[7] = "port2_16";
@@ -65,7 +65,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             // The arrow icon is turned off for digital cards.
             CatalogItemUtilities.AddDiagnosticSupport(builder, digitalIOPXIModuleItem,
-                isArrowIconOnRightCorner: false);
+                selfCalibration: false);
 
             // The 38 states line up one-to-one with lineNames, so both counts must change
             // together. Every line starts tristated.

@@ -43,7 +43,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             string[] portOrTristateNames = new string[8];
             // Covers indices 0 to 4. Indices 5 to 7 are assigned next, so portCount must not
             // exceed 5.
-            CatalogItemUtilities.FillPortNames(portOrTristateNames, portCount: 5);
+            CatalogItemUtilities.FillPortNames(portOrTristateNames, count: 5);
             portOrTristateNames[5] = "port0_16";
             portOrTristateNames[6] = "port0_32";
             portOrTristateNames[7] = "port2_16";
@@ -63,7 +63,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             // Digital entries turn off the arrow icon position.
             CatalogItemUtilities.AddDiagnosticSupport(builder, digitalIOPXIModuleItem,
-                isArrowIconOnRightCorner: false);
+                selfCalibration: false);
 
             // The states pair with lineNames by position. 38 must match its length, and every line
             // starts tristated.

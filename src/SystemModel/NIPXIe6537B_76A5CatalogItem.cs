@@ -45,7 +45,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             string[] portOrTristateNames = new string[8];
             // Only indices 0 to 4 are expected from this call. Indices 5 to 7 are written next, so
             // portCount must stay at 5.
-            CatalogItemUtilities.FillPortNames(portOrTristateNames, portCount: 5);
+            CatalogItemUtilities.FillPortNames(portOrTristateNames, count: 5);
             portOrTristateNames[5] = "port0_16";
             portOrTristateNames[6] = "port0_32";
             portOrTristateNames[7] = "port2_16";
@@ -65,7 +65,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             // Digital entries pass false for the arrow icon position.
             CatalogItemUtilities.AddDiagnosticSupport(builder, digitalIOPXIModuleItem,
-                isArrowIconOnRightCorner: false);
+                selfCalibration: false);
 
             // One tristate entry per line. 38 must stay equal to lineNames.Length.
             CatalogItemUtilities.SetDigitalPowerUpStates(builder, digitalIOPXIModuleItem,

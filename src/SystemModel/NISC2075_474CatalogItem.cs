@@ -30,7 +30,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 		/// <summary>
 		/// The LabVIEW name of the RTD Input Connector Accessory
 		/// </summary>
-		public static readonly XName Name = XName.Get(LocalName, KindDetails.Namespace);
+		public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
 
 		/// <summary>
 		/// Builds the catalog for the accessory

@@ -1,7 +1,6 @@
 using System.ComponentModel.Composition;
 using System.Xml.Linq;
 using NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources;
-using NationalInstruments.Resources;
 using NationalInstruments.SourceModel;
 using NationalInstruments.SourceModel.Sockets;
 using NationalInstruments.SourceModel.Suppliers;

@@ -1,5 +1,4 @@
 using System.Xml.Linq;
-using NationalInstruments.DAQmx.SoftFrontPanel;
 using NationalInstruments.DAQmx.SystemDesigner.Plugin;
 using NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources;
 using NationalInstruments.SoftFrontPanel.SystemModel;
@@ -59,7 +58,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(device, SoftFrontPanelSymbols.SupportedSoftFrontPanels, softFrontPanels);
             // This device reports that it can run diagnostics on a chassis; the digital-only entry
             // passes false here.
-            CatalogItemUtilities.AddDiagnosticSupport(builder, device, isDiagnosticsOnChassisCapable: true);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, device, selfCalibration: true);
             // One power-up state per output line, in the same order as digitalLineNames. The four
             // literal values must match the four port1 lines; if the line count changes, this
             // array must change with it.

@@ -1,5 +1,4 @@
 using System.Xml.Linq;
-using NationalInstruments.DAQmx.SoftFrontPanel;
 using NationalInstruments.DAQmx.SystemDesigner.Plugin;
 using NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources;
 using NationalInstruments.SoftFrontPanel.SystemModel;
@@ -51,7 +50,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                 "NationalInstruments.InstrumentFramework.DigitalOutput",
             };
             builder.SetValue(device, SoftFrontPanelSymbols.SupportedSoftFrontPanels, softFrontPanels);
-            CatalogItemUtilities.AddDiagnosticSupport(builder, device, isDiagnosticsOnChassisCapable: true);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, device, selfCalibration: true);
             // CreateArray builds eight Low entries, one for each port1 line. The count must match
             // the (1, 8) range above, or lines and states fall out of step.
             CatalogItemUtilities.SetDigitalPowerUpStates(

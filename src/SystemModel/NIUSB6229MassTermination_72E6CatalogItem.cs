@@ -75,7 +75,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 			CatalogItemUtilities.AddDiagnosticSupport(builder, catalogItemProcess, true);
 
 			// Set DIO power up states
-			var tristateDigitalPowerStates = CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Tristate, totalDigitalLinesSupported: 48);
+			var tristateDigitalPowerStates = CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Tristate, count: 48);
 			// The line list and the state array are paired in order, so the 48 Tristate entries
 			// cover 32 + 8 + 8 lines exactly.
 			CatalogItemUtilities.SetDigitalPowerUpStates(builder, catalogItemProcess, diLines, tristateDigitalPowerStates);

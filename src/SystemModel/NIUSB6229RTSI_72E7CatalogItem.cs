@@ -74,7 +74,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 			CatalogItemUtilities.AddDiagnosticSupport(builder, catalogItemProcess, true);
 
 			// Set DIO power up states
-			var tristateDigitalPowerStates = CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Tristate, totalDigitalLinesSupported: 48);
+			var tristateDigitalPowerStates = CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Tristate, count: 48);
 			// The 48 Tristate entries pair in order with the 32 + 8 + 8 lines from the list above.
 			CatalogItemUtilities.SetDigitalPowerUpStates(builder, catalogItemProcess, diLines, tristateDigitalPowerStates);
 

@@ -1,5 +1,4 @@
 using System.Xml.Linq;
-using NationalInstruments.DAQmx.SoftFrontPanel;
 using NationalInstruments.DAQmx.SystemDesigner.Plugin;
 using NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources;
 using NationalInstruments.SoftFrontPanel.SystemModel;
@@ -52,7 +51,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                 "NationalInstruments.InstrumentFramework.DigitalOutput",
             };
             builder.SetValue(usbDevice, SoftFrontPanelSymbols.SupportedSoftFrontPanels, softFrontPanels);
-            CatalogItemUtilities.AddDiagnosticSupport(builder, usbDevice, isDiagnosticsOnChassisCapable: true);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, usbDevice, selfCalibration: true);
             // 24 Tristate states, one for each of the 24 lines above.
             CatalogItemUtilities.SetDigitalPowerUpStates(
                 builder,

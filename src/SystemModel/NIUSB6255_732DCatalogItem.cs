@@ -1,5 +1,4 @@
 using System.Xml.Linq;
-using NationalInstruments.DAQmx.SoftFrontPanel;
 using NationalInstruments.DAQmx.SystemDesigner.Plugin;
 using NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources;
 using NationalInstruments.SoftFrontPanel.SystemModel;
@@ -55,7 +54,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                 "NationalInstruments.InstrumentFramework.DigitalOutput",
             };
             builder.SetValue(device, SoftFrontPanelSymbols.SupportedSoftFrontPanels, softFrontPanels);
-            CatalogItemUtilities.AddDiagnosticSupport(builder, device, isDiagnosticsOnChassisCapable: true);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, device, selfCalibration: true);
             // 24 Tristate states (3 × 8), one for each line. This differs from the Low default on
             // the OEM entries.
             CatalogItemUtilities.SetDigitalPowerUpStates(

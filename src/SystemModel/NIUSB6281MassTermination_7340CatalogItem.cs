@@ -18,7 +18,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
     [WithPlatformSupportMetadata(PlatformSupportType.WindowsOnly)]
     public class NIUSB6281MassTermination_7340CatalogItem : ICatalogItemExport<MSeriesUSBDeviceKind>
     {
-        public static readonly System.Xml.Linq.XName Name = System.Xml.Linq.XName.Get(LocalName, Metadata.XmlNamespace);
+        public static readonly System.Xml.Linq.XName Name = System.Xml.Linq.XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
 
         private const string LocalName = "NIUSB6281MassTermination_7340";
         public void Build(ICatalogItemBuilder builder)

@@ -18,7 +18,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
     [WithPlatformSupportMetadata(PlatformSupportType.WindowsOnly)]
     public class NIUSB6289MassTermination_7344CatalogItem : ICatalogItemExport<MSeriesUSBDeviceKind>
     {
-        public static readonly System.Xml.Linq.XName Name = System.Xml.Linq.XName.Get(LocalName, Metadata.XmlNamespace);
+        public static readonly System.Xml.Linq.XName Name = System.Xml.Linq.XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
 
         private const string LocalName = "NIUSB6289MassTermination_7344";
         public void Build(ICatalogItemBuilder builder)

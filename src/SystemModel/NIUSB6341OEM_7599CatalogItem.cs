@@ -24,7 +24,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// <summary>
         /// Include a publicly visible way to get this catalog item's name.
         /// </summary>
-        public static readonly XName Name = SystemModelCatalog.Xmlns_DAQmxSystemModel.GetName(LocalName);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
 
         /// <summary>
         /// The XName _LocalName_ used to create the catalog item process.

@@ -23,7 +23,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// <summary>
         ///  This property is assigned in the static constructor to a unique namespace qualified name for an element in the system model.
         /// </summary>
-        public static readonly XName Name = XName.Get(LocalName, SystemModelSymbols.Namespace.NamespaceName);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
 
         /// <summary>
         /// Used both for the element name in Name and for the device built in Build, so changing it
@@ -95,7 +95,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(device, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSfpFunctions);
 
             // Add Do self-test
-            CatalogItemUtilities.AddDiagnosticSupport(builder, device, areDigitalLinesSupported: true);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, device, selfCalibration: true);
 
             // The count must equal the number of names in dioLines: 32 + 8 + 8 = 48, one High
             // state per line.

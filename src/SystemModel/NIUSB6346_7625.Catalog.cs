@@ -15,15 +15,15 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
     [PartMetadata("LicenseIdentifier", NIDigitalDevicePluginSymbols.LicenseIdentifierValue)]
     [ExportItemToCatalog(typeof(NIUSB6346_7625CatalogItem))]
     [WithHardwareIdentifierMetadata(ProductFamilies.Daqmx, 0x3923, 0x7625)]
-    [WithHardwareDetectionMetadata(DaqmxSymbols.NIDAQmxHardwareDetectionType)]
-    [WithPlatformSupportMetadata(SystemManagement.PlatformSupportType.FullySupported)]
+    [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
+    [WithPlatformSupportMetadata(PlatformSupportType.FullySupported)]
     public class NIUSB6346_7625CatalogItem : ICatalogItemExport<XSeriesUSBDeviceKind>
     {
         /// <summary>
         /// Name is built from LocalName in the plugin's system model namespace; LocalName also
         /// names the device created in Build.
         /// </summary>
-        public static readonly XName Name = XName.Get(LocalName, NIDigitalDevicePluginSymbols.SystemModelNamespace);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
 
         private const string LocalName = "NIUSB6346_7625";
 

@@ -17,8 +17,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
     [ExportItemToCatalog(typeof(NIUSB6356128MSRTSI_7566CatalogItem), AccessModifier = CatalogAccessModifier.Public)]
     [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}")]
     [WithHardwareIdentifierMetadata(2, 0x3923, 0x7566)]
-    [WithHardwareDetectionMetadata(SystemManagement.HardwareDetection.CompatibleDriversPresent)]
-    [WithPlatformSupportMetadata(SystemManagement.PlatformSupportType.Windows)]
+    [WithHardwareDetectionMetadata(HardwareDetection.CompatibleDriversPresent)]
+    [WithPlatformSupportMetadata(PlatformSupportType.Windows)]
     public class NIUSB6356128MSRTSI_7566CatalogItem : ICatalogItemExport<XSeriesUSBDeviceKind>
     {
         /// <summary>

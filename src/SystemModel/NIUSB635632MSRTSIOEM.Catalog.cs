@@ -15,15 +15,15 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
     [PartMetadata("LicenseIdentifier", NIDigitalDevicePluginSymbols.LicenseIdentifierValue)]
     [ExportItemToCatalog(typeof(NIUSB635632MSRTSIOEM_75E1CatalogItem), AccessModifier = CatalogAccessModifier.Internal)]
     [WithHardwareIdentifierMetadata(ProductFamilies.Daqmx, 0x3923, 0x75E1)]
-    [WithHardwareDetectionMetadata(DaqmxSymbols.NIDAQmxHardwareDetectionType)]
-    [WithPlatformSupportMetadata(SystemManagement.PlatformSupportType.FullySupported)]
+    [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
+    [WithPlatformSupportMetadata(PlatformSupportType.FullySupported)]
     public class NIUSB635632MSRTSIOEM_75E1CatalogItem : ICatalogItemExport<XSeriesUSBDeviceKind>
     {
         /// <summary>
         /// Qualified name of this catalog item; it shares LocalName with the device built below, so
         /// the two must stay in step.
         /// </summary>
-        public static readonly XName Name = XName.Get(LocalName, NIDigitalDevicePluginSymbols.SystemModelNamespace);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
         private const string LocalName = "NIUSB635632MSRTSIOEM_75E1";
 
         public void Build(ICatalogItemBuilder builder)

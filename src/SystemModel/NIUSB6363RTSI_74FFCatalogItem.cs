@@ -24,7 +24,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// changes the identity of the item.
         /// </summary>
         private const string LocalName = "NIUSB6363RTSI_74FF";
-        public static readonly XName Name = XName.Get(LocalName, CatalogItems.SystemModelNamespace);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
 
         public void Build(ICatalogItemBuilder builder)
         {
@@ -75,7 +75,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // set above.
             string[] supportedSoftFrontPanels = new[]
             {
-                AnalogInput, AnalogOutput, CounterInput, CounterOutput, DigitalInput, DigitalOutput,
+                CatalogItemUtilities.AnalogInputPanel, CatalogItemUtilities.AnalogOutputPanel, CatalogItemUtilities.CounterInputPanel, CatalogItemUtilities.CounterOutputPanel, CatalogItemUtilities.DigitalInputPanel, CatalogItemUtilities.DigitalOutputPanel,
             };
             builder.SetValue(device, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
 

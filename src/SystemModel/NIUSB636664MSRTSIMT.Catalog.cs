@@ -15,11 +15,11 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
     [PartMetadata("LicenseIdentifier", NIDigitalDevicePluginSymbols.LicenseIdentifierValue)]
     [ExportItemToCatalog(typeof(NIUSB636664MSRTSIMT_75E3CatalogItem), AccessModifier = CatalogAccessModifier.Internal)]
     [WithHardwareIdentifierMetadata(ProductFamilies.Daqmx, 0x3923, 0x75E3)]
-    [WithHardwareDetectionMetadata(DaqmxSymbols.NIDAQmxHardwareDetectionType)]
-    [WithPlatformSupportMetadata(SystemManagement.PlatformSupportType.FullySupported)]
+    [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
+    [WithPlatformSupportMetadata(PlatformSupportType.FullySupported)]
     public class NIUSB636664MSRTSIMT_75E3CatalogItem : ICatalogItemExport<XSeriesUSBDeviceKind>
     {
-        public static readonly XName Name = XName.Get(LocalName, NIDigitalDevicePluginSymbols.SystemModelNamespace);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
         private const string LocalName = "NIUSB636664MSRTSIMT_75E3";
 
         public void Build(ICatalogItemBuilder builder)

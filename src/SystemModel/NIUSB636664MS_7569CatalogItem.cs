@@ -17,8 +17,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
     [ExportItemToCatalog(typeof(NIUSB636664MS_7569CatalogItem))]
     [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}")]
     [WithHardwareIdentifierMetadata(2, 0x3923, 0x7569)]
-    [WithHardwareDetectionMetadata(SystemManagement.HardwareDetection.CompatibleDriversPresent)]
-    [WithPlatformSupportMetadata(SystemManagement.PlatformSupportType.Windows)]
+    [WithHardwareDetectionMetadata(HardwareDetection.CompatibleDriversPresent)]
+    [WithPlatformSupportMetadata(PlatformSupportType.Windows)]
     public class NIUSB636664MS_7569CatalogItem : ICatalogItemExport<XSeriesUSBDeviceKind>
     {
         /// <summary>

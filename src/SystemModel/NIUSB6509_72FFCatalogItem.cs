@@ -51,7 +51,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             };
             builder.SetValue(device, SoftFrontPanelSymbols.SupportedSoftFrontPanels, softFrontPanels);
             // False because this device reports no chassis diagnostic capability.
-            CatalogItemUtilities.AddDiagnosticSupport(builder, device, isDiagnosticsOnChassisCapable: false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, device, selfCalibration: false);
             
             // 96 states, one for each line in digitalLineNames (12 × 8).
             CatalogItemUtilities.SetDigitalPowerUpStates(

@@ -14,11 +14,11 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
     [PartMetadata("LicenseIdentifier", NIDigitalDevicePluginSymbols.LicenseIdentifierValue)]
     [ExportItemToCatalog(typeof(NIUSBDAQDevice_75F1CatalogItem), AccessModifier = CatalogAccessModifier.Internal)]
     [WithHardwareIdentifierMetadata(ProductFamilies.Daqmx, 0x3923, 0x75F1)]
-    [WithHardwareDetectionMetadata(DaqmxSymbols.NIDAQmxHardwareDetectionType)]
-    [WithPlatformSupportMetadata(SystemManagement.PlatformSupportType.FullySupported)]
+    [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
+    [WithPlatformSupportMetadata(PlatformSupportType.FullySupported)]
     public class NIUSBDAQDevice_75F1CatalogItem : ICatalogItemExport<CompactDAQUSBChassisKind>
     {
-        public static readonly XName Name = XName.Get(LocalName, NIDigitalDevicePluginSymbols.SystemModelNamespace);
+        public static readonly XName Name = XName.Get(LocalName, DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName);
 
         private const string LocalName = "NIUSBDAQDevice_75F1";
 

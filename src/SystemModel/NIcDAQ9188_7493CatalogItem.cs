@@ -37,7 +37,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // The chassis is built first because the diagnostic, controller and slot steps below
             // all take it as their target. IsTransient is true for every chassis item shown.
             var chassis = builder.BuildNetworkChassis(CompactDAQNetworkChassisKind.Name, LocalizedStrings.CompactDAQChassis, LocalName, IsTransient: true);
-            CatalogItemUtilities.AddDiagnosticSupport(builder, chassis, IsSubSystem: false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, chassis, selfCalibration: false);
             // Every network chassis item here adds a NetworkController subprocess under this same
             // literal name.
             builder.CreateSubprocess<NetworkControllerKind>(chassis, "NetworkController");

@@ -54,7 +54,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(process, SoftFrontPanelSymbols.SupportedSoftFrontPanels, new[] { AnalogInputInstrumentType });
 
             // IsSubSystem is false here, the same as the chassis items.
-            CatalogItemUtilities.AddDiagnosticSupport(builder, process, IsSubSystem: false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, process, selfCalibration: false);
 
             // Set after the root exists; the value is true, so the hardware alias of this bank is
             // marked read-only.

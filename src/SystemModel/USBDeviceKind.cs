@@ -97,7 +97,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             // softConnectSupport is true for the M Series items and false for the sound and
             // vibration item.
-            CatalogItemUtilities.AddDiagnosticSupport(builder, device, softConnectSupport: true);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, device, selfCalibration: true);
 
             // Pass one state for each entry in diLines. Here that is 24 Tristate states for 24
             // lines, so changing the line layout means changing this count too.
@@ -185,7 +185,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                                             };
             builder.SetValue(device, SoftFrontPanelSymbols.SupportedSoftFrontPanels, softFrontPanel);
 
-            CatalogItemUtilities.AddDiagnosticSupport(builder, device, softConnectSupport: true);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, device, selfCalibration: true);
 
             // Twenty-four Tristate entries, one for each line in diLines.
             CatalogItemUtilities.SetDigitalPowerUpStates(
@@ -270,7 +270,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                                             };
             builder.SetValue(device, SoftFrontPanelSymbols.SupportedSoftFrontPanels, softFrontPanel);
 
-            CatalogItemUtilities.AddDiagnosticSupport(builder, device, softConnectSupport: true);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, device, selfCalibration: true);
 
             // The eight Low states apply to the 8 lines in diLines, so only the port 1 output
             // lines get power-up states. If diLines grows, the count must grow with it.
@@ -329,7 +329,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(device, SoftFrontPanelSymbols.SupportedSoftFrontPanels, softFrontPanel);
 
             // SoftConnect support is turned off for this device, unlike the M Series items.
-            CatalogItemUtilities.AddDiagnosticSupport(builder, device, softConnectSupport: false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, device, selfCalibration: false);
         }
     }
 
@@ -408,7 +408,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                                             };
             builder.SetValue(device, SoftFrontPanelSymbols.SupportedSoftFrontPanels, softFrontPanel);
 
-            CatalogItemUtilities.AddDiagnosticSupport(builder, device, softConnectSupport: true);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, device, selfCalibration: true);
 
             // Eight Low states, one for each port 1 line in diLines.
             CatalogItemUtilities.SetDigitalPowerUpStates(
