@@ -19,7 +19,8 @@ switch (command)
         }
         Console.WriteLine($"The licence left out {host.RefusedCount} parts.");
         return 0;
+    case "catalog": return CatalogCommands.Run(host, args);
     default:
-        Console.Error.WriteLine($"Unknown command '{command}'. Commands: parts");
+        Console.Error.WriteLine($"Unknown command '{command}'. Commands: parts, catalog [NAME]");
         return 2;
 }

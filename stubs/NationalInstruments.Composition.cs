@@ -9,6 +9,12 @@ namespace NationalInstruments.Composition
     public interface ICompositionHost
     {
         T GetSharedExportedValue<T>();
+
+        /// <summary>Continues the awaiting method on a background (thread-pool) thread.</summary>
+        System.Threading.Tasks.Task ContinueOnBackground(NationalInstruments.Core.AsyncTaskPriorityToken priority, string operationName);
+
+        /// <summary>Continues the awaiting method on the host's UI context (the synchronization context the host was made on; none here: the caller's).</summary>
+        System.Threading.Tasks.Task ContinueOnUI(NationalInstruments.Core.AsyncTaskPriorityToken priority, string operationName);
     }
 
     /// <summary>A composition host over a MEF export provider (for example a CompositionContainer).</summary>
@@ -22,5 +28,21 @@ namespace NationalInstruments.Composition
         public ExportProvider ExportProvider { get; }
 
         public virtual T GetSharedExportedValue<T>() => ExportProvider.GetExportedValue<T>();
+
+        private readonly System.Threading.SynchronizationContext _uiContext = System.Threading.SynchronizationContext.Current;
+
+        public System.Threading.Tasks.Task ContinueOnBackground(NationalInstruments.Core.AsyncTaskPriorityToken priority, string operationName) =>
+            System.Threading.Tasks.Task.Run(() => { });
+
+        public System.Threading.Tasks.Task ContinueOnUI(NationalInstruments.Core.AsyncTaskPriorityToken priority, string operationName)
+        {
+            if (_uiContext == null || System.Threading.SynchronizationContext.Current == _uiContext)
+            {
+                return System.Threading.Tasks.Task.CompletedTask;
+            }
+            var switched = new System.Threading.Tasks.TaskCompletionSource<bool>();
+            _uiContext.Post(_ => switched.SetResult(true), null);
+            return switched.Task;
+        }
     }
 }

@@ -6,6 +6,13 @@ using NationalInstruments.SystemModel;
 
 namespace NationalInstruments.Desktop.SystemModel
 {
+    /// <summary>A desktop PC: a target whose slots hold boards (desktop modules).</summary>
+    [ExportKind(typeof(DesktopKind))]
+    public class DesktopKind : TargetKind
+    {
+        public static readonly new KindName Name = KindName.Get("Desktop", KindRegistry.HostKindNamespace);
+    }
+
     /// <summary>A board in a desktop PC slot (PCI, PCI Express).</summary>
     [ExportKind(typeof(DesktopModuleKind), IsAbstract = true)]
     public class DesktopModuleKind : ModuleKind

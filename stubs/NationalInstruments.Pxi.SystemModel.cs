@@ -1,4 +1,4 @@
-// Stand-in for the host application: PXI hardware (the PXI module kind, the PXI and PXI Express
+// Stand-in for the host application: PXI hardware (the PXI chassis and module kinds, the PXI and PXI Express
 // connector catalog items, and the builders of PXI modules). The real host is not here.
 using System.Xml.Linq;
 using NationalInstruments.SourceModel;
@@ -6,6 +6,13 @@ using NationalInstruments.SystemModel;
 
 namespace NationalInstruments.Pxi.SystemModel
 {
+    /// <summary>A PXI chassis: a chassis whose slots hold PXI modules.</summary>
+    [ExportKind(typeof(PxiChassisKind))]
+    public class PxiChassisKind : ChassisKind
+    {
+        public static readonly new KindName Name = KindName.Get("PxiChassis", KindRegistry.HostKindNamespace);
+    }
+
     /// <summary>A module in a PXI or PXI Express chassis.</summary>
     [ExportKind(typeof(PxiModuleKind), IsAbstract = true)]
     public class PxiModuleKind : ModuleKind

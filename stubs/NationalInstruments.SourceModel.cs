@@ -543,6 +543,12 @@ namespace NationalInstruments.SourceModel
         /// <summary>The element's name (unique among its siblings).</summary>
         string Name { get; }
 
+        /// <summary>The user-facing alias (the <see cref="Symbols.AliasName"/> value).</summary>
+        string AliasName { get; }
+
+        /// <summary>The root of the element's tree (the element itself for a root).</summary>
+        ISystemModelContent Tree { get; }
+
         /// <summary>The parent element, or null for a root.</summary>
         ISystemModelContent ParentContent { get; }
 
@@ -608,7 +614,7 @@ namespace NationalInstruments.SourceModel
     /// <summary>
     /// The stand-in's content element: stores its values in memory and keeps its children in order.
     /// </summary>
-    public class SystemModelProcess : IProcess
+    public class SystemModelProcess : Element, IProcess
     {
         private readonly Dictionary<DynamicPropertySymbol, object> _values = new Dictionary<DynamicPropertySymbol, object>();
         private readonly List<IProcess> _subprocesses = new List<IProcess>();
@@ -637,6 +643,13 @@ namespace NationalInstruments.SourceModel
             get => GetValue(Symbols.AliasName);
             set => SetValue(Symbols.AliasName, value);
         }
+
+        public string AliasName => Alias;
+
+        public ISystemModelContent Tree => SelfAndAncestorContent.Last();
+
+        /// <summary>The definition of the document the element belongs to (null when it is in none).</summary>
+        public override Definition Definition => Curator?.Definition;
 
         public IEnumerable<IProcess> Subprocesses => _subprocesses;
 
@@ -853,8 +866,14 @@ namespace NationalInstruments.SourceModel
     /// The document that content belongs to: its roots, the composition host, the service registry,
     /// the discovered hardware and every value change of its content.
     /// </summary>
-    public class ContentCurator
+    public class ContentCurator : ICurator
     {
+        /// <summary>The catalog content is made from (set by the host).</summary>
+        public ICatalog Catalog { get; set; }
+
+        /// <summary>The kind name of a kind class.</summary>
+        public KindName GetKind<TKind>() => KindRegistry.GetName(typeof(TKind));
+
         private readonly List<IProcess> _roots = new List<IProcess>();
         private readonly List<ValueChange> _valueChanges = new List<ValueChange>();
 
@@ -867,6 +886,9 @@ namespace NationalInstruments.SourceModel
         public ICompositionHost Host { get; set; }
 
         public ProcessServiceRegistry Services { get; }
+
+        /// <summary>What the document is (a system design, a system diagram...); null when not set.</summary>
+        public Definition Definition { get; set; }
 
         /// <summary>The root processes of the document.</summary>
         public IReadOnlyList<IProcess> Roots => _roots;
@@ -976,6 +998,12 @@ namespace NationalInstruments.SourceModel
             return content.Where(c => c != null && c.IsKind<TKind>());
         }
 
+        /// <summary>The processes of kind <typeparamref name="TKind"/> (or a derived kind).</summary>
+        public static IEnumerable<IProcess> OfKind<TKind>(this IEnumerable<IProcess> processes)
+        {
+            return processes.Where(p => p != null && p.IsKind<TKind>());
+        }
+
         /// <summary>The stored value or the symbol's own default.</summary>
         public static T GetValueOrProvidedSymbolDefault<T>(this ISystemModelContent content, DynamicPropertySymbol<T> symbol)
         {
@@ -1047,6 +1075,219 @@ namespace NationalInstruments.SourceModel
     /// <summary>A catalog item whose root is of kind <typeparamref name="TKind"/>.</summary>
     public interface ICatalogItemExport<TKind> : ICatalogItemExport
     {
+    }
+
+    /// <summary>
+    /// Extra catalog metadata (display info) for a catalog item: the class carries the metadata in its attributes.
+    /// </summary>
+    public interface ICatalogMetadataAddendum
+    {
+    }
+
+    /// <summary>Extra catalog metadata for the catalog item class <typeparamref name="TCatalogItem"/>.</summary>
+    public interface ICatalogMetadataAddendum<TCatalogItem> : ICatalogMetadataAddendum
+    {
+    }
+
+    /// <summary>
+    /// Exports a catalog metadata addendum; the metadata attributes on the same class (palette, icons,
+    /// help) become the export's metadata.
+    /// </summary>
+    [MetadataAttribute]
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+    public class AddMetadataToCatalogAttribute : ExportAttribute
+    {
+        public AddMetadataToCatalogAttribute(Type addendumType)
+            : base(typeof(ICatalogMetadataAddendum))
+        {
+            AddendumType = addendumType;
+        }
+
+        /// <summary>The addendum class.</summary>
+        public Type AddendumType { get; }
+
+        /// <summary>The catalog item class the addendum is for (the argument of its <see cref="ICatalogMetadataAddendum{T}"/>), or null.</summary>
+        public Type CatalogItemType => GetCatalogItemType(AddendumType);
+
+        /// <summary>The catalog item class named by the <see cref="ICatalogMetadataAddendum{T}"/> that <paramref name="addendumType"/> implements, or null.</summary>
+        public static Type GetCatalogItemType(Type addendumType)
+        {
+            return addendumType?.GetInterfaces()
+                .FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(ICatalogMetadataAddendum<>))
+                ?.GetGenericArguments()[0];
+        }
+    }
+
+    /// <summary>A keyword that names a kind of model definition; equal when the text is equal.</summary>
+    public readonly struct BindingKeyword : IEquatable<BindingKeyword>
+    {
+        public BindingKeyword(string keyword)
+        {
+            Keyword = keyword ?? string.Empty;
+        }
+
+        public string Keyword { get; }
+
+        /// <summary>A keyword from its text (also used in casts; text joined to a keyword compares as a keyword again).</summary>
+        public static implicit operator BindingKeyword(string keyword) => new BindingKeyword(keyword);
+
+        public bool Equals(BindingKeyword other) => string.Equals(Keyword ?? string.Empty, other.Keyword ?? string.Empty, StringComparison.Ordinal);
+
+        public override bool Equals(object obj) => obj is BindingKeyword other && Equals(other);
+
+        public override int GetHashCode() => (Keyword ?? string.Empty).GetHashCode();
+
+        public override string ToString() => Keyword ?? string.Empty;
+
+        public static bool operator ==(BindingKeyword left, BindingKeyword right) => left.Equals(right);
+
+        public static bool operator !=(BindingKeyword left, BindingKeyword right) => !left.Equals(right);
+    }
+
+    /// <summary>The definition of a document: what kind of model it is, and the envoy that references it.</summary>
+    public class Definition
+    {
+        public Definition(BindingKeyword modelDefinitionType)
+        {
+            ModelDefinitionType = modelDefinitionType;
+            ReferencingEnvoy = new Envoys.Envoy(this);
+        }
+
+        /// <summary>The kind of model the document holds (for example a system design or a system diagram).</summary>
+        public BindingKeyword ModelDefinitionType { get; }
+
+        /// <summary>The envoy (project item) that references this definition.</summary>
+        public Envoys.Envoy ReferencingEnvoy { get; }
+    }
+
+    /// <summary>An element of a document's model.</summary>
+    public abstract class Element
+    {
+        /// <summary>The definition of the document the element belongs to (null when it is in none).</summary>
+        public abstract Definition Definition { get; }
+
+        /// <summary>Services of the element (the envoy of its document).</summary>
+        public ElementServices ElementServices => new ElementServices(this);
+    }
+
+    /// <summary>Services of an element.</summary>
+    public class ElementServices
+    {
+        public ElementServices(Element element)
+        {
+            Element = element;
+        }
+
+        public Element Element { get; }
+
+        /// <summary>The envoy that references the element's document, or null when the element is in no document.</summary>
+        public Envoys.Envoy ReferencingEnvoy => Element.Definition?.ReferencingEnvoy;
+    }
+
+    /// <summary>The host's component model (the set of documents and their definitions).</summary>
+    public interface IComponentModel
+    {
+    }
+
+    /// <summary>Receives the errors and warnings that checkers find on processes.</summary>
+    public interface IErrorReporter
+    {
+        void SetErrorOnResource(IProcess process, CommonModel.MessageDescriptor message);
+
+        void SetWarningOnResource(IProcess process, CommonModel.MessageDescriptor message);
+    }
+
+    /// <summary>How serious a reported message is.</summary>
+    public enum MessageSeverity
+    {
+        Error,
+        Warning,
+    }
+
+    /// <summary>A message reported on a process.</summary>
+    public class ReportedMessage
+    {
+        public ReportedMessage(IProcess process, CommonModel.MessageDescriptor message, MessageSeverity severity)
+        {
+            Process = process;
+            Message = message;
+            Severity = severity;
+        }
+
+        public IProcess Process { get; }
+
+        public CommonModel.MessageDescriptor Message { get; }
+
+        public MessageSeverity Severity { get; }
+
+        public override string ToString() => $"{Severity} on {Process?.Name}: {Message}";
+    }
+
+    /// <summary>An error reporter that records every message it is given, in order.</summary>
+    public class ErrorReporter : IErrorReporter
+    {
+        private readonly List<ReportedMessage> _messages = new List<ReportedMessage>();
+
+        public IReadOnlyList<ReportedMessage> Messages => _messages;
+
+        public void SetErrorOnResource(IProcess process, CommonModel.MessageDescriptor message)
+        {
+            _messages.Add(new ReportedMessage(process, message, MessageSeverity.Error));
+        }
+
+        public void SetWarningOnResource(IProcess process, CommonModel.MessageDescriptor message)
+        {
+            _messages.Add(new ReportedMessage(process, message, MessageSeverity.Warning));
+        }
+
+        /// <summary>The messages reported on <paramref name="process"/>.</summary>
+        public IEnumerable<ReportedMessage> GetMessages(IProcess process) => _messages.Where(m => m.Process == process);
+
+        public void Clear() => _messages.Clear();
+    }
+
+    /// <summary>Checks processes for errors; the host registers detectors per kind and runs them on content.</summary>
+    public abstract class ErrorDetector
+    {
+        /// <summary>Checks <paramref name="process"/> and reports what is found to <paramref name="reporter"/>.</summary>
+        public void Check(IProcess process, IErrorReporter reporter)
+        {
+            CheckCore(process, reporter);
+        }
+
+        protected abstract void CheckCore(IProcess process, IErrorReporter reporter);
+    }
+
+    /// <summary>Reads values of content.</summary>
+    public static class ContentValueExtensions
+    {
+        /// <summary>True when the content's value of <paramref name="symbol"/> (stored, else the symbol's default) is true.</summary>
+        public static bool CheckValueIsTrue(this ISystemModelContent content, DynamicPropertySymbol<bool> symbol)
+        {
+            return content != null && content.GetValue(symbol);
+        }
+
+        /// <summary>True when the content's value of <paramref name="symbol"/> (stored, else the symbol's default) passes <paramref name="predicate"/>.</summary>
+        public static bool CheckValue<T>(this ISystemModelContent content, DynamicPropertySymbol<T> symbol, Func<T, bool> predicate)
+        {
+            return content != null && predicate(content.GetValue(symbol));
+        }
+    }
+
+    /// <summary>Helpers on sequences.</summary>
+    public static class EnumerableHelper
+    {
+        /// <summary>The sequence followed by <paramref name="item"/> (a null sequence counts as empty).</summary>
+        public static IEnumerable<T> Append<T>(IEnumerable<T> source, T item)
+        {
+            return (source ?? Enumerable.Empty<T>()).Append(item);
+        }
+
+        /// <summary>Pairs the items of two sequences in order (as long as the shorter one).</summary>
+        public static IEnumerable<KeyValuePair<TKey, TValue>> Zip<TKey, TValue>(IEnumerable<TKey> keys, IEnumerable<TValue> values)
+        {
+            return keys.Zip(values, (key, value) => new KeyValuePair<TKey, TValue>(key, value));
+        }
     }
 
     /// <summary>Exports a catalog item class to the catalog.</summary>
@@ -1262,6 +1503,83 @@ namespace NationalInstruments.SourceModel
             public ICatalogItemExport Export { get; }
 
             public CatalogAccessModifier AccessModifier { get; }
+        }
+    }
+}
+
+// ---------------------------------------------------------------- catalog access, curator and per-kind service builders
+namespace NationalInstruments.SourceModel
+{
+    /// <summary>The catalog as services see it: item names, export metadata and new content of an item.</summary>
+    public interface ICatalog
+    {
+        IEnumerable<XName> ItemNames { get; }
+
+        /// <summary>The item's export metadata, or null for an item the catalog does not have.</summary>
+        NationalInstruments.Hosting.CatalogItemMetadata GetMetadata(XName catalogItemName);
+
+        /// <summary>The export metadata of the items whose root is of one of the kinds (or a kind derived from one).</summary>
+        IEnumerable<KeyValuePair<XName, NationalInstruments.Hosting.CatalogItemMetadata>> GetMetadata(IEnumerable<KindName> kinds);
+
+        /// <summary>New content of the item (a copy of its built entry); InvalidOperationException when the catalog cannot give it.</summary>
+        SystemModelProcess Instantiate(XName catalogItemName);
+    }
+
+    /// <summary>The document's curator as services see it: its catalog and kinds.</summary>
+    public interface ICurator
+    {
+        ICatalog Catalog { get; }
+
+        KindName GetKind<TKind>();
+    }
+
+    /// <summary>Registers services per kind.</summary>
+    public interface IKindServiceBuilderHelper
+    {
+        /// <summary>Registers <paramref name="service"/> (which must be a <typeparamref name="TService"/>) for content of kind <typeparamref name="TKind"/> and derived kinds.</summary>
+        void RegisterService<TService, TKind>(object service) where TService : class;
+    }
+
+    /// <summary>What a process service builder registers its services through.</summary>
+    public interface IProcessServiceBuilderHelper : IKindServiceBuilderHelper
+    {
+    }
+
+    /// <summary>Registers per-kind services (exported with <see cref="ProcessServiceBuilderAttribute"/>; the host runs each once).</summary>
+    public interface IProcessServiceBuilder
+    {
+        void Build(IProcessServiceBuilderHelper helper);
+    }
+
+    /// <summary>Exports a process service builder for the given model namespaces.</summary>
+    [MetadataAttribute]
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+    public class ProcessServiceBuilderAttribute : ExportAttribute
+    {
+        public ProcessServiceBuilderAttribute(params string[] namespaces)
+            : base(typeof(IProcessServiceBuilder))
+        {
+            Namespaces = namespaces ?? Array.Empty<string>();
+        }
+
+        public string[] Namespaces { get; }
+    }
+
+    /// <summary>A service builder helper over a <see cref="ProcessServiceRegistry"/>.</summary>
+    public class ProcessServiceBuilderHelper : IProcessServiceBuilderHelper
+    {
+        public ProcessServiceBuilderHelper(ProcessServiceRegistry registry)
+        {
+            Registry = registry ?? throw new ArgumentNullException(nameof(registry));
+        }
+
+        public ProcessServiceRegistry Registry { get; }
+
+        public void RegisterService<TService, TKind>(object service) where TService : class
+        {
+            var typed = service as TService
+                ?? throw new ArgumentException($"{service?.GetType().Name ?? "null"} is not a {typeof(TService).Name}.", nameof(service));
+            Registry.Register<TService, TKind>(typed);
         }
     }
 }

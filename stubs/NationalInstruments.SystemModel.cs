@@ -189,14 +189,15 @@ namespace NationalInstruments.SystemModel
         {
             Bus = bus;
             VendorId = vendorId;
-            ProductId = productId;
+            ProductId = unchecked((int)productId);
         }
 
         public int Bus { get; }
 
         public int VendorId { get; }
 
-        public long ProductId { get; }
+        /// <summary>The product number (catalog items declare it as a 32-bit value; the long-id products keep their bits).</summary>
+        public int ProductId { get; }
 
         public bool Equals(HardwareIdentifier other) => other is not null && Bus == other.Bus && VendorId == other.VendorId && ProductId == other.ProductId;
 
@@ -644,5 +645,119 @@ namespace NationalInstruments.SystemModel
         }
 
         public Type ConnectorPortKind { get; }
+    }
+
+    // ---------------------------------------------------------------- documents, transactions, labels and search
+
+    /// <summary>The system design document (the hardware of a system).</summary>
+    public static class SystemDesignDefinition
+    {
+        /// <summary>The model definition type of system design documents.</summary>
+        public static readonly BindingKeyword ModelDefinitionTypeKeyword = (BindingKeyword)"NationalInstruments.SystemDesigner.SystemModel.SystemDesignDefinition";
+    }
+
+    /// <summary>Groups edits into named user transactions (one undo step each).</summary>
+    public class TransactionManager
+    {
+        private readonly List<string> _transactions = new List<string>();
+        private int _depth;
+
+        /// <summary>The names of the completed outermost user transactions, oldest first.</summary>
+        public IReadOnlyList<string> CompletedTransactions => _transactions;
+
+        /// <summary>True while a transaction runs.</summary>
+        public bool InTransaction => _depth > 0;
+
+        /// <summary>Runs <paramref name="action"/> as a user transaction named <paramref name="name"/> (nested calls join the outer one).</summary>
+        public void TransactUser(string name, Action action)
+        {
+            _depth++;
+            try
+            {
+                action();
+            }
+            finally
+            {
+                _depth--;
+            }
+            if (_depth == 0)
+            {
+                _transactions.Add(name);
+            }
+        }
+    }
+
+    /// <summary>Sets symbol values on content (inside a transaction).</summary>
+    public interface IPropertyValueSetter
+    {
+        void SetValue<T>(ISystemModelContent content, DynamicPropertySymbol<T> symbol, T value);
+    }
+
+    /// <summary>The editing entry point of a document: its transactions and value setter. One per curator.</summary>
+    public class SystemModelFacade : IPropertyValueSetter
+    {
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<ContentCurator, SystemModelFacade> _facades =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<ContentCurator, SystemModelFacade>();
+
+        private SystemModelFacade(ContentCurator curator)
+        {
+            Curator = curator;
+        }
+
+        public ContentCurator Curator { get; }
+
+        public TransactionManager TransactionManager { get; } = new TransactionManager();
+
+        /// <summary>The facade of a curator (created on first use).</summary>
+        public static SystemModelFacade For(ContentCurator curator) => _facades.GetValue(curator, c => new SystemModelFacade(c));
+
+        void IPropertyValueSetter.SetValue<T>(ISystemModelContent content, DynamicPropertySymbol<T> symbol, T value)
+        {
+            content.SetValue(symbol, value);
+        }
+    }
+
+    /// <summary>Where content sits: its document and facade.</summary>
+    public static class ContentDocumentExtensions
+    {
+        /// <summary>True when the content's tree is a root of its document.</summary>
+        public static bool IsRooted(this ISystemModelContent content)
+        {
+            return content?.Curator != null && content.Curator.Roots.Contains(content.Tree);
+        }
+
+        /// <summary>The facade of the content's document, or null when the content is in no document.</summary>
+        public static SystemModelFacade FindSystemModelFacade(this ISystemModelContent content)
+        {
+            return content?.Curator == null ? null : SystemModelFacade.For(content.Curator);
+        }
+    }
+
+    /// <summary>A value that search matches content by.</summary>
+    public class SearchableProperty
+    {
+        public SearchableProperty(string value)
+        {
+            Value = value;
+        }
+
+        public string Value { get; }
+
+        public override string ToString() => Value;
+    }
+
+    /// <summary>Something search can find, by its searchable properties.</summary>
+    public interface ISearchable
+    {
+        IEnumerable<SearchableProperty> SearchableProperties { get; set; }
+    }
+
+    /// <summary>A plain searchable item.</summary>
+    public class Searchable : ISearchable
+    {
+        public IEnumerable<SearchableProperty> SearchableProperties { get; set; } = Enumerable.Empty<SearchableProperty>();
+
+        /// <summary>True when a searchable property contains <paramref name="text"/> (ignoring case).</summary>
+        public bool Matches(string text) => SearchableProperties.Any(p => p.Value != null && p.Value.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0);
     }
 }

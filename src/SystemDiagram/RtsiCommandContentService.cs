@@ -372,7 +372,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
 
 				// Attach status is not compared while a change is pending, so a pending toggle is
 				// not overwritten by stale model data before it lands.
-				if (!newItem.IsEquivalentTo(oldItem, checkAttachStatus: !oldItem.IsAttachPending))
+				if (!newItem.IsEquivalentTo(oldItem, compareIsAttached: !oldItem.IsAttachPending))
 				{
 					return true;
 				}
