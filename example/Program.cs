@@ -20,7 +20,10 @@ switch (command)
         Console.WriteLine($"The licence left out {host.RefusedCount} parts.");
         return 0;
     case "catalog": return CatalogCommands.Run(host, args);
+    case "discover": return DiscoveryCommands.Discover(host, args);
+    case "forget": return DiscoveryCommands.Forget(host, args);
+    case "deploy": return DiscoveryCommands.Deploy(host, args);
     default:
-        Console.Error.WriteLine($"Unknown command '{command}'. Commands: parts, catalog [NAME]");
+        Console.Error.WriteLine($"Unknown command '{command}'. Commands: parts, catalog [NAME], discover FILE [ADDRESS [USER PASSWORD]], forget FILE NAME, deploy FILE NAME [MODE] [SYMBOL=VALUE ...]");
         return 2;
 }

@@ -264,7 +264,7 @@ namespace NationalInstruments.Core
 
         public void Remove(ICommandEx command)
         {
-            _commands.RemoveAll(c => c.Command == command && c.Scope.Take(_scope.Count).SequenceEqual(_scope) && c.Scope.Count >= _scope.Count);
+            _commands.RemoveAll(c => c.Command == command && c.Scope.Take(_scope.Count).SequenceEqual(_scope));
         }
 
         private IDisposable OpenScope(object scope)
@@ -310,10 +310,10 @@ namespace NationalInstruments.Core
         public static implicit operator PlatformVisual(System.Windows.UIElement visual) => visual == null ? null : new PlatformVisual(visual);
     }
 
-    /// <summary>An image the host shows, named by its resource URI (the stand-in does not load it).</summary>
+    /// <summary>An image the host shows, named by its resource URI (the stand-in does not load it; WPF reads pack URIs).</summary>
     public sealed class PlatformImage
     {
-        public PlatformImage(Uri source)
+        public PlatformImage(string source)
         {
             Source = source;
         }
@@ -321,20 +321,22 @@ namespace NationalInstruments.Core
         /// <summary>No image.</summary>
         public static PlatformImage NullImage { get; } = new PlatformImage(null);
 
-        public Uri Source { get; }
+        /// <summary>The resource URI (a pack URI; null for no image).</summary>
+        public string Source { get; }
 
-        public override string ToString() => Source?.ToString() ?? "(no image)";
+        public override string ToString() => Source ?? "(no image)";
     }
 
     /// <summary>Nine-grid image data (named by its resource URI; the stand-in does not render it).</summary>
     public sealed class RenderDataCollection
     {
-        public RenderDataCollection(Uri source)
+        public RenderDataCollection(string source)
         {
             Source = source;
         }
 
-        public Uri Source { get; }
+        /// <summary>The resource URI (a pack URI).</summary>
+        public string Source { get; }
     }
 
     /// <summary>Loads the images and nine-grid resources that an assembly embeds.</summary>
@@ -347,8 +349,8 @@ namespace NationalInstruments.Core
         public static RenderDataCollection LoadNineGridResource(Type typeInAssembly, string path) => new RenderDataCollection(GetPackUri(typeInAssembly, path));
 
         /// <summary>The pack URI of a resource of an assembly ("pack://application:,,,/Assembly;component/path").</summary>
-        public static Uri GetPackUri(Type typeInAssembly, string path) =>
-            new Uri("pack://application:,,,/" + typeInAssembly.Assembly.GetName().Name + ";component/" + path.TrimStart('/'), UriKind.Absolute);
+        public static string GetPackUri(Type typeInAssembly, string path) =>
+            "pack://application:,,,/" + typeInAssembly.Assembly.GetName().Name + ";component/" + path.TrimStart('/');
     }
 
     /// <summary>Runs tasks that no caller awaits, and keeps their failures.</summary>

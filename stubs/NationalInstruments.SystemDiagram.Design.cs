@@ -948,25 +948,45 @@ namespace NationalInstruments.SystemDiagram.Design
     using System.Threading.Tasks;
     using NationalInstruments.Shell;
     using NationalInstruments.SourceModel;
+    using NationalInstruments.SystemManagement;
     using NationalInstruments.SystemModel;
 
     public static partial class SystemDiagramCommandHelpers
     {
         /// <summary>
-        /// Sets a symbol value on content as a user edit: in a transaction of the content's document when it is in one.
+        /// Sets a symbol value as a user edit: on the content (in a transaction of its document when it is in one), and,
+        /// when discovered hardware matches the content, on that hardware through the host's deployment manager
+        /// (DeploymentException when the deployment fails).
         /// </summary>
-        public static Task SetValueOnContentAsync<T>(this ISystemModelContent content, DynamicPropertySymbol<T> symbol, T value, DocumentEditSite site = null)
+        public static async Task SetValueOnContentAsync<T>(this ISystemModelContent content, DynamicPropertySymbol<T> symbol, T value, DocumentEditSite site = null)
         {
-            var facade = content.FindSystemModelFacade();
-            if (facade != null)
+            var discoveryContent = content.FindMatchingDiscoveryContent();
+            if (discoveryContent != content)
             {
-                facade.TransactionManager.TransactUser("Set " + symbol.LocalName, () => ((IPropertyValueSetter)facade).SetValue(content, symbol, value));
+                var facade = content.FindSystemModelFacade();
+                if (facade != null)
+                {
+                    facade.TransactionManager.TransactUser("Set " + symbol.LocalName, () => ((IPropertyValueSetter)facade).SetValue(content, symbol, value));
+                }
+                else
+                {
+                    content.SetValue(symbol, value);
+                }
             }
-            else
+            if (discoveryContent == null)
             {
-                content.SetValue(symbol, value);
+                return;
             }
-            return Task.CompletedTask;
+            var change = ResourceChangeDescriptor.CreateBuilder()
+                .WithMode(ResourceChangeMode.Modify)
+                .WithContent(discoveryContent)
+                .WithSymbolValueChange(symbol, value)
+                .Build();
+            var result = await discoveryContent.BeginDeployResourceChanges(change, ResourceDependencyMode.MaintainChanges).Completion.ConfigureAwait(false);
+            if (result.Failed)
+            {
+                throw new DeploymentException(result);
+            }
         }
     }
 }

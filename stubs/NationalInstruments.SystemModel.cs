@@ -665,9 +665,6 @@ namespace NationalInstruments.SystemModel
         /// <summary>The names of the completed outermost user transactions, oldest first.</summary>
         public IReadOnlyList<string> CompletedTransactions => _transactions;
 
-        /// <summary>True while a transaction runs.</summary>
-        public bool InTransaction => _depth > 0;
-
         /// <summary>Runs <paramref name="action"/> as a user transaction named <paramref name="name"/> (nested calls join the outer one).</summary>
         public void TransactUser(string name, Action action)
         {
