@@ -267,7 +267,7 @@ internal static class DiscoveryCommands
         foreach (var (systemId, descriptor, result) in system.DeploymentManager.Deployments.Skip(from))
         {
             var modes = descriptor.SelfAndDescendants.Where(d => d.Mode != ResourceChangeMode.None)
-                .Select(d => $"{d.Mode} {d.Content?.Name ?? d.CatalogItemName?.LocalName}").Distinct();
+                .Select(d => $"{d.Mode} {d.Content?.Name ?? d.CatalogItemName?.LocalName ?? (d.Resource as SystemApiResource)?.Bag.UniqueName}").Distinct();
             Console.WriteLine($"Deployed to {systemId}: {string.Join("; ", modes)}{(result.Failed ? " - failed: " + result.Message : string.Empty)}"
                 + (result.HardwareAdded.Count > 0 ? $" - added {string.Join(", ", result.HardwareAdded.Select(p => p.Name))}" : string.Empty));
         }
@@ -294,10 +294,10 @@ internal static class DiscoveryCommands
     private static void PrintRead(ISystemModelContent content, IEnumerable<ValueChange> changes, string title)
     {
         Console.WriteLine(title);
-        var list = changes.ToList();
+        var list = changes.Where(c => c.Symbol != DiscoverySymbols.PersistentSystemId).ToList();
         if (list.Count == 0)
         {
-            Console.WriteLine("  (no value changed)");
+            Console.WriteLine("  (the content already holds the bag's values)");
         }
         foreach (var change in list)
         {
@@ -315,7 +315,8 @@ internal static class DiscoveryCommands
     }
 
     private static string Format(object value) =>
-        value is string text ? $"\"{text}\""
-        : value is System.Collections.IEnumerable items ? "[" + string.Join(", ", items.Cast<object>()) + "]"
+        value == null ? "(none)"
+        : value is string text ? $"\"{text}\""
+        : value is System.Collections.IEnumerable items ? "[" + string.Join(", ", items.Cast<object>().Select(Format)) + "]"
         : Convert.ToString(value, CultureInfo.InvariantCulture) ?? "(none)";
 }

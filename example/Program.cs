@@ -23,7 +23,9 @@ switch (command)
     case "discover": return DiscoveryCommands.Discover(host, args);
     case "forget": return DiscoveryCommands.Forget(host, args);
     case "deploy": return DiscoveryCommands.Deploy(host, args);
+    case "palette": return DiagramCommands.Palette(host, args);
+    case "system": return DiagramCommands.System(host, args);
     default:
-        Console.Error.WriteLine($"Unknown command '{command}'. Commands: parts, catalog [NAME], discover FILE [ADDRESS [USER PASSWORD]], forget FILE NAME, deploy FILE NAME [MODE] [SYMBOL=VALUE ...]");
+        Console.Error.WriteLine($"Unknown command '{command}'. Commands: parts, catalog [NAME], discover FILE [ADDRESS [USER PASSWORD]], forget FILE NAME, deploy FILE NAME [MODE] [SYMBOL=VALUE ...], palette [NAME], system FILE");
         return 2;
 }

@@ -131,14 +131,6 @@ namespace NationalInstruments.Hosting
                     {
                         bag.AddService(Enum.Parse<ServiceType>(value));
                     }
-                    else if (key == "Id")
-                    {
-                        var id = Guid.Parse(value);
-                        var named = new PropertyBag(id, bag.UniqueName);
-                        system.Bags[system.Bags.IndexOf(bag)] = named;
-                        CopyInto(bag, named);
-                        bag = named;
-                    }
                     else if (AttributeTags.TryParse(key, out var tag))
                     {
                         bag.SetProperty(tag, AttributeTags.ParseValue(tag, value), false);
@@ -206,18 +198,6 @@ namespace NationalInstruments.Hosting
                     break;
                 default:
                     throw new FormatException($"unknown system setting {key} (expected User, Password or Software)");
-            }
-        }
-
-        private static void CopyInto(PropertyBag from, PropertyBag to)
-        {
-            foreach (var pair in from.Snapshot())
-            {
-                to.SetProperty(pair.Key, pair.Value, false);
-            }
-            foreach (var service in from.Services)
-            {
-                to.AddService(service);
             }
         }
 
@@ -864,6 +844,7 @@ namespace NationalInstruments.Hosting
             }
             Reserve(bag);
 
+            Action report;
             if (isNew)
             {
                 for (int i = 0; i < Experts(bag).Count; i++)
@@ -879,18 +860,18 @@ namespace NationalInstruments.Hosting
                     before = sameDevice.Snapshot();
                     Merge(bag, sameDevice);
                     bag = sameDevice;
-                    Report(system, bag, before, ReportKind.Changed);
+                    report = Report(system, bag, before, ReportKind.Changed);
                 }
                 else
                 {
                     system.Bags.Add(bag);
-                    Report(system, bag, before, ReportKind.Added);
+                    report = Report(system, bag, before, ReportKind.Added);
                 }
                 resource = _database.ResourceOf(system, bag);
             }
             else
             {
-                Report(system, bag, before, ReportKind.Changed);
+                report = Report(system, bag, before, ReportKind.Changed);
             }
 
             bool associatedNow = false;
@@ -912,6 +893,7 @@ namespace NationalInstruments.Hosting
             {
                 _discovery.UpdateContentFromBag(content, resource);
             }
+            report();
         }
 
         private void Remove(HardwareSystem system, SystemApiResource resource, ISystemModelContent content, ResourceDependencyMode dependencyMode)
@@ -962,7 +944,7 @@ namespace NationalInstruments.Hosting
             if (kept.Count == 0)
             {
                 system.Bags.Remove(bag);
-                Report(system, bag, before, ReportKind.Removed);
+                Report(system, bag, before, ReportKind.Removed)();
                 return;
             }
             foreach (var tag in _driverTags)
@@ -983,7 +965,7 @@ namespace NationalInstruments.Hosting
             bag.SetProperty(AttributeTag.NumberOfDrivers, kept.Count, false);
             bag.RemoveProperty(DAQSysAPITags.LastReservationStatus);
             bag.RemoveProperty(DAQSysAPITags.RequestedReservationStatus);
-            Report(system, bag, before, ReportKind.Changed);
+            Report(system, bag, before, ReportKind.Changed)();
         }
 
         /// <summary>The stand-in driver's reservation: a requested reservation written to the bag takes effect at once.</summary>
@@ -1012,22 +994,26 @@ namespace NationalInstruments.Hosting
                 : system.Bags.FirstOrDefault(b => string.Equals((string)b.GetPropertyOrDefault(AttributeTag.TcpDefaultPrimaryMAC, string.Empty), mac, StringComparison.OrdinalIgnoreCase));
         }
 
-        /// <summary>The new bag's drivers follow the device's own; its other attributes replace the device's.</summary>
+        /// <summary>The new bag's drivers come first, the device's own after them; the new bag's other attributes replace the device's.</summary>
         private static void Merge(PropertyBag from, PropertyBag into)
         {
             int existing = Experts(into).Count;
             int adding = Experts(from).Count;
-            foreach (var pair in from.Snapshot())
+            foreach (var tag in _driverTags)
             {
-                var driverTag = _driverTags.FirstOrDefault(t => pair.Key >= t && pair.Key < t + adding);
-                if (driverTag != default)
+                for (int i = existing - 1; i >= 0; i--)
                 {
-                    into.SetProperty(pair.Key + existing, pair.Value, true);
+                    var value = into.GetPropertyOrDefault(tag + i, null);
+                    into.RemoveProperty(tag + i);
+                    if (value is not null)
+                    {
+                        into.SetProperty(tag + adding + i, value, true);
+                    }
                 }
-                else if (pair.Key != AttributeTag.NumberOfDrivers)
-                {
-                    into.SetProperty(pair.Key, pair.Value, true);
-                }
+            }
+            foreach (var pair in from.Snapshot().Where(p => p.Key != AttributeTag.NumberOfDrivers))
+            {
+                into.SetProperty(pair.Key, pair.Value, true);
             }
             into.SetProperty(AttributeTag.NumberOfDrivers, existing + adding, true);
         }
@@ -1041,7 +1027,8 @@ namespace NationalInstruments.Hosting
             Removed,
         }
 
-        private void Report(HardwareSystem system, PropertyBag bag, IReadOnlyDictionary<AttributeTag, SysProperty> before, ReportKind kind)
+        /// <summary>Records the bag's changes; the returned action tells the local hardware manager's listeners (once the change is complete).</summary>
+        private Action Report(HardwareSystem system, PropertyBag bag, IReadOnlyDictionary<AttributeTag, SysProperty> before, ReportKind kind)
         {
             var after = kind == ReportKind.Removed ? new Dictionary<AttributeTag, SysProperty>() : bag.Snapshot();
             var changes = before.Keys.Union(after.Keys).OrderBy(t => t)
@@ -1052,20 +1039,12 @@ namespace NationalInstruments.Hosting
             _changes.AddRange(changes);
             if (system != _local.System)
             {
-                return;
+                return () => { };
             }
-            if (kind == ReportKind.Added)
-            {
-                _local.ReportAdded(bag);
-            }
-            else if (kind == ReportKind.Removed)
-            {
-                _local.ReportRemoved(bag);
-            }
-            else if (changes.Count > 0)
-            {
-                _local.ReportChanged(bag);
-            }
+            return kind == ReportKind.Added ? () => _local.ReportAdded(bag)
+                : kind == ReportKind.Removed ? () => _local.ReportRemoved(bag)
+                : changes.Count > 0 ? () => _local.ReportChanged(bag)
+                : () => { };
         }
 
         private sealed class ResourceChangeContext : IResourceChangeContext

@@ -57,7 +57,7 @@ namespace NationalInstruments.Hosting
         public static PluginHost Load(Assembly plugin, LicenseService licenses)
         {
             var loadable = LoadableTypes(plugin);
-            var refused = loadable.Where(t => GetLicenseIdentifier(t) is string id && !licenses.IsLicensed(id)).ToList();
+            var refused = loadable.Where(t => GetLicenseIdentifiers(t) is { Count: > 0 } ids && !ids.Any(licenses.IsLicensed)).ToList();
             return new PluginHost(loadable.Except(refused).ToList(), refused);
         }
 
@@ -77,12 +77,15 @@ namespace NationalInstruments.Hosting
             }
         }
 
-        private static string GetLicenseIdentifier(Type type)
+        /// <summary>The licence identifiers of a part (given as one string or as a string array); empty for an unlicensed part.</summary>
+        private static IReadOnlyList<string> GetLicenseIdentifiers(Type type)
         {
             try
             {
                 return type.GetCustomAttributes<PartMetadataAttribute>(false)
-                    .FirstOrDefault(m => m.Name == LicenseIdentifierKey)?.Value as string;
+                    .Where(m => m.Name == LicenseIdentifierKey)
+                    .SelectMany(m => m.Value switch { string id => new[] { id }, IEnumerable<string> ids => ids, _ => Enumerable.Empty<string>() })
+                    .ToList();
             }
             catch (Exception e) when (e is TypeLoadException || e is System.IO.FileNotFoundException)
             {

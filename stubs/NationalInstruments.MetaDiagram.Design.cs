@@ -13,8 +13,9 @@ namespace NationalInstruments.MetaDiagram.Design
 {
     /// <summary>
     /// Adds the commands of content of a kind (registered per kind as a process service) to the configuration pane.
+    /// A service may also be exported through MEF as an owned content service.
     /// </summary>
-    public abstract class CommandContentService
+    public abstract class CommandContentService : NationalInstruments.Controls.Shell.IOwnedContentService
     {
         /// <summary>Adds the commands for <paramref name="content"/> (the host calls this for each service of the content's kind).</summary>
         public void CreateConfigurationPaneCommandContent(ICommandPresentationContext context, ISystemModelContent content)

@@ -70,6 +70,13 @@ namespace NationalInstruments.SystemModel
         public static readonly new KindName Name = KindName.Get("AccessorySlot", KindRegistry.HostKindNamespace);
     }
 
+    /// <summary>A system: the root of a system document, which holds the system's targets and hardware.</summary>
+    [ExportKind(typeof(SystemKind))]
+    public class SystemKind : Kind
+    {
+        public static readonly new KindName Name = KindName.Get("System", KindRegistry.HostKindNamespace);
+    }
+
     /// <summary>A target: something that runs code and can be locked (a controller).</summary>
     [ExportKind(typeof(TargetKind), IsAbstract = true)]
     public class TargetKind : Kind
