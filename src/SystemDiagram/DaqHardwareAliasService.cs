@@ -179,14 +179,14 @@ internal class DaqHardwareAliasService : HardwareAliasService
         ISystemModelContent parentChassis = content.AncestorContent.OfKind<ChassisKind>().FirstOrDefault();
         IEnumerable<ISystemModelContent> allDaqHardware =
             ((ISystemModelContent)content.Tree).SelfAndDescendantContent.Where(
-                c => c != content && c.IsDaqKind());
+                c => c != content && (c.IsDaqKind() || c.IsCompactDaqOrTestScaleModuleKind()));
         return IsAliasTaken(alias, allDaqHardware, parentChassis);
     }
 
     private bool IsAliasTakenInDiscovery(string alias, string persistentSystemId, ISystemModelContent parentChassis)
     {
         IEnumerable<ISystemModelContent> allDaqHardware =
-            _discoveryCatalog.Hardware.Where(c => c.IsDaqKind() && c.IsContentInSystem(persistentSystemId));
+            _discoveryCatalog.Hardware.Where(c => (c.IsDaqKind() || c.IsCompactDaqOrTestScaleModuleKind()) && c.IsContentInSystem(persistentSystemId));
         return IsAliasTaken(alias, allDaqHardware, parentChassis);
     }
 

@@ -62,8 +62,15 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Diagram
                 "NI9205_7265 Mod2 in cDAQ1 slot 2",
                 "NIcDAQ9178_74A4 cDAQ2",
                 "NI9205_7265 Other in cDAQ2 slot 1",
-                "NIPCIe6321_7427C4C4 Dev1");
+                "NIPCIe6321_7427C4C4 Dev1",
+                "NITS15000_7ADC TS1",
+                "NITS15100_7AD5 Mod1 in TS1 slot 1",
+                "NITS15110_7AD6 - in TS1 slot 2");
             var aliases = document.Single<HardwareAliasService>("cDAQ1");
+
+            // TestScale modules clash within their chassis like cDAQ modules do.
+            Assert.False(aliases.ValidateHardwareAlias("Mod1", document.Elements[8], out _));
+            Assert.Equal("Mod2", aliases.GetDefaultHardwareAlias(document.Elements[8]));
 
             Assert.False(aliases.ValidateHardwareAlias("Mod1", document.Find("Mod2"), out _));
             Assert.True(aliases.ValidateHardwareAlias("Mod1", document.Find("Other"), out _));
