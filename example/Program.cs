@@ -25,7 +25,8 @@ switch (command)
     case "deploy": return DiscoveryCommands.Deploy(host, args);
     case "palette": return DiagramCommands.Palette(host, args);
     case "system": return DiagramCommands.System(host, args);
+    case "run": return RunCommands.Run(host, args);
     default:
-        Console.Error.WriteLine($"Unknown command '{command}'. Commands: parts, catalog [NAME], discover FILE [ADDRESS [USER PASSWORD]], forget FILE NAME, deploy FILE NAME [MODE] [SYMBOL=VALUE ...], palette [NAME], system FILE");
+        Console.Error.WriteLine($"Unknown command '{command}'. Commands: parts, catalog [NAME], discover FILE [ADDRESS [USER PASSWORD]], forget FILE NAME, deploy FILE NAME [MODE] [SYMBOL=VALUE ...], palette [NAME], system FILE, run FILE ELEMENT COMMAND [VALUE]");
         return 2;
 }
