@@ -9,7 +9,5 @@ namespace Foundation
     public sealed class PreserveAttribute : Attribute
     {
         public bool AllMembers { get; set; }
-
-        public bool Conditional { get; set; }
     }
 }

@@ -836,7 +836,7 @@ namespace NationalInstruments.Hosting
             bool applied = false;
             if (content is IProcess contentProcess)
             {
-                var context = new ResourceChangeContext(system.Address);
+                var context = new ResourceChangeContext();
                 foreach (var service in _curator.Services.GetServices<SystemApiResourceChangeService>(contentProcess))
                 {
                     applied |= service.ApplyChange(_discovery, change, bag, context);
@@ -1049,12 +1049,6 @@ namespace NationalInstruments.Hosting
 
         private sealed class ResourceChangeContext : IResourceChangeContext
         {
-            public ResourceChangeContext(string systemId)
-            {
-                SystemId = systemId;
-            }
-
-            public string SystemId { get; }
         }
     }
 
@@ -1067,7 +1061,6 @@ namespace NationalInstruments.Hosting
     {
         private SystemManagementHost(PluginHost plugin, HardwareDatabase database)
         {
-            Plugin = plugin;
             Database = database;
             Catalog = plugin.Catalog;
             Container = new CompositionContainer(plugin.Container.Catalog, CompositionOptions.DisableSilentRejection);
@@ -1079,8 +1072,6 @@ namespace NationalInstruments.Hosting
             DiscoveryManager = new DiscoveryManager(database, LocalHardwareManager, Curator, Catalog, CatalogItemMap);
             DeploymentManager = new DeploymentManager(database, LocalHardwareManager, DiscoveryManager, Curator);
         }
-
-        public PluginHost Plugin { get; }
 
         public HardwareDatabase Database { get; }
 

@@ -176,7 +176,7 @@ namespace NationalInstruments.Hosting
                     throw new InvalidOperationException($"{itemMetadata.ItemType} and {other.ItemType} both export the catalog item {itemMetadata.Name}.");
                 }
                 metadata.Add(itemMetadata.Name, itemMetadata);
-                items.RegisterItem(itemMetadata.Name, export.Value, itemMetadata.AccessModifier);
+                items.RegisterItem(itemMetadata.Name, export.Value);
             }
             items.BuildAll();
 

@@ -20,10 +20,7 @@ namespace NationalInstruments.SystemModel.Catalog { internal static class Namesp
 namespace NationalInstruments.SystemModel.Persistence { internal static class NamespaceMarker { } }
 namespace NationalInstruments.SystemModel.Envoys { internal static class NamespaceMarker { } }
 namespace NationalInstruments.SystemManagement.Symbols { internal static class NamespaceMarker { } }
-namespace NationalInstruments.SystemDesigner { internal static class NamespaceMarker { } }
 namespace NationalInstruments.SystemDesigner.SystemModel { internal static class NamespaceMarker { } }
-namespace NationalInstruments.PlatformFramework { internal static class NamespaceMarker { } }
-namespace NationalInstruments.Restricted { internal static class NamespaceMarker { } }
 namespace NationalInstruments.VariableModel.SystemModel { internal static class NamespaceMarker { } }
 namespace NationalInstruments.InstrumentFramework { internal static class NamespaceMarker { } }
 namespace NationalInstruments.ProjectExplorer { internal static class NamespaceMarker { } }
@@ -41,7 +38,6 @@ namespace NationalInstruments.DataManagement.Design.Plugin { internal static cla
 namespace NationalInstruments.Controls.SystemDesign.Plugin { internal static class NamespaceMarker { } }
 namespace NationalInstruments.SystemDiagram.SourceModel.InteropServices { internal static class NamespaceMarker { } }
 namespace NationalInstruments.SourceModel.Execution { internal static class NamespaceMarker { } }
-namespace NationalInstruments.SystemDesign { internal static class NamespaceMarker { } }
 namespace NationalInstruments.Desktop.SystemDesign { internal static class NamespaceMarker { } }
 namespace NationalInstruments.SystemModel.SourceModel { internal static class NamespaceMarker { } }
 namespace NationalInstruments.SystemDiagram.SourceModel.Definitions { internal static class NamespaceMarker { } }
@@ -70,5 +66,4 @@ namespace NationalInstruments.DataModel.Resources { internal static class Namesp
 namespace NationalInstruments.DataManagement.UI { internal static class NamespaceMarker { } }
 namespace NationalInstruments.DataManagement.Proxy.VariableLibrary { internal static class NamespaceMarker { } }
 namespace NationalInstruments.DataManagement.LabVIEW { internal static class NamespaceMarker { } }
-namespace NationalInstruments.DataManagement.Design { internal static class NamespaceMarker { } }
 namespace ComponentModels.PaletteInfo { internal static class NamespaceMarker { } }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 namespace NationalInstruments.Core
 {
-    /// <summary>Helpers on read-only lists.</summary>
     public static class ReadOnlyListExtensions
     {
         /// <summary>The index of the first element equal to <paramref name="item"/>, or -1.</summary>
@@ -43,7 +42,6 @@ namespace NationalInstruments.Core
         }
     }
 
-    /// <summary>Hash code helpers.</summary>
     public static class HashCodeHelper
     {
         /// <summary>Combines <paramref name="seed"/> with the hash codes of the items, in order.</summary>
@@ -100,7 +98,6 @@ namespace NationalInstruments.Core
         object AssociatedVisual { get; set; }
     }
 
-    /// <summary>The plain command parameter.</summary>
     public class CommandParameter : ICommandParameter
     {
         public CommandParameter()
@@ -135,7 +132,6 @@ namespace NationalInstruments.Core
         void Execute(ICommandParameter parameter, IEnumerable<IViewModel> selection, ICompositionHost host, DocumentEditSite site);
     }
 
-    /// <summary>Helpers on commands.</summary>
     public static class CommandExtensions
     {
         /// <summary>The command with <paramref name="parameter"/> as its parameter (the command itself is not changed).</summary>
@@ -468,8 +464,6 @@ namespace NationalInstruments.Core
     public enum AsyncTaskPriorityToken
     {
         WorkerNormal = 0,
-        WorkerHigh,
-        WorkerLow,
     }
 
     /// <summary>Decides which exceptions a catch-all may swallow.</summary>

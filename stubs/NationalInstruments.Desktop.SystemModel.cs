@@ -38,7 +38,6 @@ namespace NationalInstruments.Desktop.SystemModel
         public const int IsPci = 1;
     }
 
-    /// <summary>PCI vendor ids.</summary>
     public static class PciVendorIds
     {
         public const int NationalInstruments = 0x1093;

@@ -68,12 +68,6 @@ namespace NationalInstruments.MetaDiagram.Design
         public Task SetLabelStringAsync(ISystemModelContent content, string labelName, string newLabelValue, DocumentEditSite site) =>
             SetLabelStringCoreAsync(content, labelName, newLabelValue, site);
 
-        /// <summary>True when two contents may not show the same label.</summary>
-        public bool LabelMustBeUnique => LabelMustBeUniqueCore;
-
-        /// <summary>The symbols whose change changes the main label (the host refreshes the label on these).</summary>
-        public IEnumerable<DynamicPropertySymbol> MainLabelSymbols => SymbolsAffectingMainLabel;
-
         protected abstract string GetDefaultLabelValueCore(ISystemModelContent content);
 
         protected abstract string GetLabelStringCore(string currentLabelValue, ISystemModelContent content);

@@ -18,7 +18,6 @@ namespace NationalInstruments.Restricted.FeatureToggles
         public override string ToString() => Name + (IsToggled ? " (on)" : " (off)");
     }
 
-    /// <summary>The DAQ feature toggles.</summary>
     public static class DaqFeatureToggles
     {
         /// <summary>Lets the power-up states of simulated devices be configured.</summary>

@@ -46,9 +46,6 @@ namespace NationalInstruments.Shell
         /// <summary>Whether the command's label is shown.</summary>
         public bool CreateLabel { get; set; } = true;
 
-        /// <summary>Creates the visual (the host calls this; it needs WPF).</summary>
-        public PlatformVisual Create() => CreateVisual();
-
         /// <summary>The parameter the command runs with when shown by this factory's visual.</summary>
         public virtual ICommandParameter CreateCommandParameter(ICommandEx command) => new CommandParameter(command.Parameter);
 
@@ -85,7 +82,6 @@ namespace NationalInstruments.Shell
         }
     }
 
-    /// <summary>Exports a <see cref="PushCommandContent"/>.</summary>
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
     public class ExportPushCommandContentAttribute : ExportAttribute
     {

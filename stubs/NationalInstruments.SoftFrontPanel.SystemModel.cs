@@ -1,6 +1,5 @@
 // Stand-in for the host application: soft front panel symbols. The real host is not here.
 using System.Collections.Generic;
-using System.Linq;
 using System.Xml.Linq;
 using NationalInstruments.SourceModel;
 using NationalInstruments.SourceModel.Persistence;
@@ -31,16 +30,13 @@ namespace NationalInstruments.SoftFrontPanel.SystemModel
     {
         public const string SymbolsNamespace = "http://host.example/SoftFrontPanel";
 
-        /// <summary>The namespace of the instrument panels.</summary>
         public const string PanelNamespace = "NationalInstruments.InstrumentFramework";
 
         /// <summary>The panels (namespace-qualified names) the hardware supports; compared and saved as a sequence.</summary>
         public static readonly DynamicPropertySymbol<IEnumerable<string>> SupportedSoftFrontPanels = DynamicPropertySymbol
             .CreateBuilder<IEnumerable<string>>("SupportedSoftFrontPanels", (XNamespace)SymbolsNamespace)
             .WithDefaultValue(new string[0])
-            .WithSerializer(new PropertySerializer<IEnumerable<string>>(
-                panels => SystemDiagramPropertySerializers.StringReadOnlyListSerializer.Serialize(panels?.ToList()),
-                text => SystemDiagramPropertySerializers.StringReadOnlyListSerializer.Deserialize(text)))
+            .WithSerializer(new PropertySerializer<IEnumerable<string>>(text => SystemDiagramPropertySerializers.StringReadOnlyListSerializer.Deserialize(text)))
             .WithEqualityComparer(SequenceEqualityComparer<string>.Default)
             .ToSymbol();
 

@@ -10,7 +10,6 @@ namespace NationalInstruments.SourceModel.Envoys
             Definition = definition;
         }
 
-        /// <summary>The referenced definition.</summary>
         public Definition Definition { get; }
 
         public override string ToString() => "Envoy of " + Definition?.ModelDefinitionType;

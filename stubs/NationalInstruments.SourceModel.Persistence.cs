@@ -1,16 +1,13 @@
 // Stand-in for the host application: persistence of the source model (property serializers and
-// the namespace schemas that version saved files). The real host is not here; these write and
-// read symbol values as plain text.
+// the namespace schemas that version saved files). The real host is not here; these read symbol
+// values from plain text.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
-using System.Globalization;
-using System.Linq;
 using System.Reflection;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.Xml;
-using NationalInstruments.SourceModel;
 
 namespace NationalInstruments.SourceModel.Persistence
 {
@@ -18,25 +15,25 @@ namespace NationalInstruments.SourceModel.Persistence
     public static class PropertySerializers
     {
         public static readonly PropertySerializer<bool> BooleanSerializer =
-            new PropertySerializer<bool>(XmlConvert.ToString, XmlConvert.ToBoolean);
+            new PropertySerializer<bool>(XmlConvert.ToBoolean);
 
         public static readonly PropertySerializer<double> DoubleSerializer =
-            new PropertySerializer<double>(XmlConvert.ToString, XmlConvert.ToDouble);
+            new PropertySerializer<double>(XmlConvert.ToDouble);
 
         public static readonly PropertySerializer<int> IntegerSerializer =
-            new PropertySerializer<int>(XmlConvert.ToString, XmlConvert.ToInt32);
+            new PropertySerializer<int>(XmlConvert.ToInt32);
 
         public static readonly PropertySerializer<string> StringSerializer =
-            new PropertySerializer<string>(value => value, text => text);
+            new PropertySerializer<string>(text => text);
 
-        /// <summary>Writes an enum value by member name.</summary>
+        /// <summary>Reads an enum value by member name.</summary>
         public static PropertySerializer<T> CreateEnumSerializer<T>() where T : struct, Enum
         {
-            return new PropertySerializer<T>(value => value.ToString(), text => Enum.Parse<T>(text));
+            return new PropertySerializer<T>(text => Enum.Parse<T>(text));
         }
     }
 
-    /// <summary>Serializers of read-only lists (written as JSON arrays; enum members by name).</summary>
+    /// <summary>Serializers of read-only lists (read from JSON arrays; enum members by name).</summary>
     public static class SystemDiagramPropertySerializers
     {
         private static readonly JsonSerializerOptions _options = new JsonSerializerOptions
@@ -59,9 +56,7 @@ namespace NationalInstruments.SourceModel.Persistence
 
         private static PropertySerializer<IReadOnlyList<T>> CreateListSerializer<T>()
         {
-            return new PropertySerializer<IReadOnlyList<T>>(
-                list => JsonSerializer.Serialize(list?.ToArray(), _options),
-                text => JsonSerializer.Deserialize<T[]>(text, _options));
+            return new PropertySerializer<IReadOnlyList<T>>(text => JsonSerializer.Deserialize<T[]>(text, _options));
         }
     }
 
@@ -87,17 +82,8 @@ namespace NationalInstruments.SourceModel.Persistence
         public abstract string FeatureSetName { get; }
 
         public abstract string NamespaceName { get; }
-
-        /// <summary>True when a file saved at <paramref name="fileVersion"/> can be read.</summary>
-        public virtual bool CanRead(Version fileVersion)
-        {
-            return fileVersion != null
-                && (OldestCompatibleVersion == null || fileVersion >= OldestCompatibleVersion)
-                && (Version == null || fileVersion <= Version);
-        }
     }
 
-    /// <summary>Exports a <see cref="NamespaceSchema"/> for the namespace it parses.</summary>
     [MetadataAttribute]
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
     public class ParsableNamespaceSchemaAttribute : ExportAttribute

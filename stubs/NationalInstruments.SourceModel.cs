@@ -30,8 +30,6 @@ namespace NationalInstruments.SourceModel
 
         public string LocalName => Name.LocalName;
 
-        public string NamespaceName => Name.NamespaceName;
-
         /// <summary>Gets the kind name for a local name in an XML namespace.</summary>
         public static KindName Get(string localName, string xmlNamespace)
         {
@@ -284,10 +282,7 @@ namespace NationalInstruments.SourceModel
         /// <summary>Compares two boxed values with the symbol's equality comparer.</summary>
         public abstract bool ValuesEqual(object x, object y);
 
-        /// <summary>Writes a boxed value as text with the symbol's serializer (null when it has none).</summary>
-        public abstract string SerializeObject(object value);
-
-        /// <summary>Reads a value written by <see cref="SerializeObject"/>.</summary>
+        /// <summary>Reads a value written as text with the symbol's serializer.</summary>
         public abstract object DeserializeObject(string text);
 
         /// <summary>Starts building a symbol.</summary>
@@ -319,8 +314,6 @@ namespace NationalInstruments.SourceModel
         public override object DefaultValueObject => DefaultValue;
 
         public override bool ValuesEqual(object x, object y) => EqualityComparer.Equals((T)x, (T)y);
-
-        public override string SerializeObject(object value) => Serializer?.Serialize((T)value);
 
         public override object DeserializeObject(string text)
         {
@@ -383,67 +376,27 @@ namespace NationalInstruments.SourceModel
         }
     }
 
-    /// <summary>Writes values of a symbol as text and reads them back.</summary>
+    /// <summary>Reads values of a symbol from text.</summary>
     public class PropertySerializer<T>
     {
-        private readonly Func<T, string> _serialize;
         private readonly Func<string, T> _deserialize;
 
-        public PropertySerializer(Func<T, string> serialize, Func<string, T> deserialize)
+        public PropertySerializer(Func<string, T> deserialize)
         {
-            _serialize = serialize;
             _deserialize = deserialize;
         }
-
-        public string Serialize(T value) => _serialize(value);
 
         public T Deserialize(string text) => _deserialize(text);
     }
 
     /// <summary>Compares read-only lists element by element.</summary>
-    public class ListEqualityComparer<T> : IEqualityComparer<IReadOnlyList<T>>
+    public class ListEqualityComparer<T> : SequenceEqualityComparer<T>
     {
-        public static readonly ListEqualityComparer<T> Default = new ListEqualityComparer<T>(EqualityComparer<T>.Default);
-
-        private readonly IEqualityComparer<T> _elementComparer;
+        public static new readonly ListEqualityComparer<T> Default = new ListEqualityComparer<T>(EqualityComparer<T>.Default);
 
         public ListEqualityComparer(IEqualityComparer<T> elementComparer)
+            : base(elementComparer)
         {
-            _elementComparer = elementComparer ?? EqualityComparer<T>.Default;
-        }
-
-        public bool Equals(IReadOnlyList<T> x, IReadOnlyList<T> y)
-        {
-            if (ReferenceEquals(x, y))
-            {
-                return true;
-            }
-            if (x == null || y == null || x.Count != y.Count)
-            {
-                return false;
-            }
-            for (int i = 0; i < x.Count; i++)
-            {
-                if (!_elementComparer.Equals(x[i], y[i]))
-                {
-                    return false;
-                }
-            }
-            return true;
-        }
-
-        public int GetHashCode(IReadOnlyList<T> list)
-        {
-            if (list == null)
-            {
-                return 0;
-            }
-            var hash = new HashCode();
-            foreach (var item in list)
-            {
-                hash.Add(item, _elementComparer);
-            }
-            return hash.ToHashCode();
         }
     }
 
@@ -552,7 +505,6 @@ namespace NationalInstruments.SourceModel
         /// <summary>The parent element, or null for a root.</summary>
         ISystemModelContent ParentContent { get; }
 
-        /// <summary>The child elements.</summary>
         IEnumerable<ISystemModelContent> ChildContent { get; }
 
         /// <summary>Parent, grandparent, ... up to the root.</summary>
@@ -580,9 +532,6 @@ namespace NationalInstruments.SourceModel
 
         /// <summary>Stores a value (a change is recorded when the value differs).</summary>
         void SetValue<T>(DynamicPropertySymbol<T> symbol, T value);
-
-        /// <summary>Removes a stored value, so it reads as the default again.</summary>
-        void ClearValue(DynamicPropertySymbol symbol);
 
         /// <summary>The symbols with a stored value.</summary>
         IEnumerable<DynamicPropertySymbol> SetSymbols { get; }
@@ -698,9 +647,6 @@ namespace NationalInstruments.SourceModel
 
         public bool IsKind<TKind>() => KindRegistry.IsKindOf(Kind, typeof(TKind));
 
-        /// <summary>True when the element's kind is <paramref name="kindType"/> or derives from it.</summary>
-        public bool IsKind(Type kindType) => KindRegistry.IsKindOf(Kind, kindType);
-
         public bool IsValueSet(DynamicPropertySymbol symbol) => _values.ContainsKey(symbol);
 
         public T GetValue<T>(DynamicPropertySymbol<T> symbol)
@@ -736,20 +682,6 @@ namespace NationalInstruments.SourceModel
             }
             var old = GetValueObject(symbol);
             _values[symbol] = value;
-            if (!symbol.ValuesEqual(old, value))
-            {
-                RecordChange(new ValueChange(this, symbol, old, value));
-            }
-        }
-
-        public virtual void ClearValue(DynamicPropertySymbol symbol)
-        {
-            if (!_values.TryGetValue(symbol, out var old))
-            {
-                return;
-            }
-            _values.Remove(symbol);
-            var value = symbol.DefaultValueObject;
             if (!symbol.ValuesEqual(old, value))
             {
                 RecordChange(new ValueChange(this, symbol, old, value));
@@ -809,9 +741,6 @@ namespace NationalInstruments.SourceModel
             var registry = Curator?.Services ?? ProcessServiceRegistry.Default;
             return registry.GetServices<T>(this);
         }
-
-        /// <summary>The subprocess with the given name, or null.</summary>
-        public IProcess FindSubprocess(string name) => _subprocesses.FirstOrDefault(p => p.Name == name);
 
         /// <summary>
         /// A deep copy: kind, name, stored values, subprocesses and internals (the copy has no parent and records no changes).
@@ -899,25 +828,11 @@ namespace NationalInstruments.SourceModel
         /// <summary>Every value change of the document's content, oldest first.</summary>
         public IReadOnlyList<ValueChange> ValueChanges => _valueChanges;
 
-        /// <summary>Adds a root process to the document.</summary>
         public virtual void AddRoot(SystemModelProcess root)
         {
             root.Curator = this;
             _roots.Add(root);
         }
-
-        public virtual bool RemoveRoot(SystemModelProcess root)
-        {
-            if (!_roots.Remove(root))
-            {
-                return false;
-            }
-            root.Curator = null;
-            return true;
-        }
-
-        /// <summary>All content of the document.</summary>
-        public IEnumerable<ISystemModelContent> AllContent => _roots.SelectMany(r => r.SelfAndDescendantContent);
 
         protected internal virtual void OnValueChanged(ValueChange change)
         {
@@ -944,21 +859,10 @@ namespace NationalInstruments.SourceModel
             }
         }
 
-        public void Register<TService, TKind>(Func<IProcess, TService> factory) where TService : class
-        {
-            Register(typeof(TService), typeof(TKind), p => factory(p));
-        }
-
         /// <summary>Registers one service instance for content of a kind (and its derived kinds).</summary>
         public void Register<TService, TKind>(TService service) where TService : class
         {
             Register(typeof(TService), typeof(TKind), p => service);
-        }
-
-        /// <summary>The registrations, in order.</summary>
-        public IReadOnlyList<(Type ServiceType, Type KindType)> Registrations
-        {
-            get { lock (_registrations) { return _registrations.Select(r => (r.ServiceType, r.KindType)).ToList(); } }
         }
 
         /// <summary>The services of type <typeparamref name="T"/> for the process's kind or base kinds, most derived kind first.</summary>
@@ -1103,7 +1007,6 @@ namespace NationalInstruments.SourceModel
             AddendumType = addendumType;
         }
 
-        /// <summary>The addendum class.</summary>
         public Type AddendumType { get; }
 
         /// <summary>The catalog item class the addendum is for (the argument of its <see cref="ICatalogMetadataAddendum{T}"/>), or null.</summary>
@@ -1170,7 +1073,6 @@ namespace NationalInstruments.SourceModel
         public ElementServices ElementServices => new ElementServices(this);
     }
 
-    /// <summary>Services of an element.</summary>
     public class ElementServices
     {
         public ElementServices(Element element)
@@ -1239,11 +1141,6 @@ namespace NationalInstruments.SourceModel
         {
             _messages.Add(new ReportedMessage(process, message, MessageSeverity.Warning));
         }
-
-        /// <summary>The messages reported on <paramref name="process"/>.</summary>
-        public IEnumerable<ReportedMessage> GetMessages(IProcess process) => _messages.Where(m => m.Process == process);
-
-        public void Clear() => _messages.Clear();
     }
 
     /// <summary>Checks processes for errors; the host registers detectors per kind and runs them on content.</summary>
@@ -1258,7 +1155,6 @@ namespace NationalInstruments.SourceModel
         protected abstract void CheckCore(IProcess process, IErrorReporter reporter);
     }
 
-    /// <summary>Reads values of content.</summary>
     public static class ContentValueExtensions
     {
         /// <summary>True when the content's value of <paramref name="symbol"/> (stored, else the symbol's default) is true.</summary>
@@ -1274,7 +1170,6 @@ namespace NationalInstruments.SourceModel
         }
     }
 
-    /// <summary>Helpers on sequences.</summary>
     public static class EnumerableHelper
     {
         /// <summary>The sequence followed by <paramref name="item"/> (a null sequence counts as empty).</summary>
@@ -1290,7 +1185,6 @@ namespace NationalInstruments.SourceModel
         }
     }
 
-    /// <summary>Exports a catalog item class to the catalog.</summary>
     [MetadataAttribute]
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
     public class ExportItemToCatalogAttribute : ExportAttribute
@@ -1338,8 +1232,7 @@ namespace NationalInstruments.SourceModel
     /// </summary>
     public class ProcessCatalog
     {
-        private readonly Dictionary<XName, Type> _itemTypes = new Dictionary<XName, Type>();
-        private readonly Dictionary<XName, CatalogItemExportInfo> _exports = new Dictionary<XName, CatalogItemExportInfo>();
+        private readonly Dictionary<XName, ICatalogItemExport> _exports = new Dictionary<XName, ICatalogItemExport>();
         private readonly Dictionary<XName, SystemModelProcess> _built = new Dictionary<XName, SystemModelProcess>();
         private readonly HashSet<XName> _building = new HashSet<XName>();
         private readonly Dictionary<XName, Exception> _failures = new Dictionary<XName, Exception>();
@@ -1348,7 +1241,7 @@ namespace NationalInstruments.SourceModel
         public Func<ProcessCatalog, XName, ICatalogItemBuilder> BuilderFactory { get; set; } = (catalog, name) => new CatalogItemBuilder(catalog, name);
 
         /// <summary>Names of the known catalog items.</summary>
-        public IEnumerable<XName> ItemNames => _itemTypes.Keys.Concat(_exports.Keys).Distinct();
+        public IEnumerable<XName> ItemNames => _exports.Keys;
 
         /// <summary>The built entries so far.</summary>
         public IReadOnlyDictionary<XName, SystemModelProcess> BuiltItems => _built;
@@ -1356,29 +1249,12 @@ namespace NationalInstruments.SourceModel
         /// <summary>Items whose Build threw, with the exception.</summary>
         public IReadOnlyDictionary<XName, Exception> Failures => _failures;
 
-        /// <summary>Registers a catalog item class under its static <c>Name</c>.</summary>
-        public XName RegisterItemType(Type itemType)
-        {
-            var name = GetItemName(itemType);
-            _itemTypes[name] = itemType;
-            KindRegistry.RegisterAssembly(itemType.Assembly);
-            return name;
-        }
-
         /// <summary>Registers an item instance (for example one composed by MEF) under a name.</summary>
-        public void RegisterItem(XName name, ICatalogItemExport export, CatalogAccessModifier accessModifier = CatalogAccessModifier.Public)
+        public void RegisterItem(XName name, ICatalogItemExport export)
         {
-            _exports[name] = new CatalogItemExportInfo(export, accessModifier);
+            _exports[name] = export;
             KindRegistry.RegisterAssembly(export.GetType().Assembly);
         }
-
-        /// <summary>Registers a built entry directly.</summary>
-        public void AddBuiltItem(XName name, SystemModelProcess root)
-        {
-            _built[name] = root;
-        }
-
-        public bool Contains(XName name) => _built.ContainsKey(name) || _itemTypes.ContainsKey(name) || _exports.ContainsKey(name);
 
         /// <summary>The entry of a catalog item, built on first use; InvalidOperationException for an unknown item.</summary>
         public SystemModelProcess GetItem(XName name)
@@ -1391,16 +1267,7 @@ namespace NationalInstruments.SourceModel
             {
                 throw new InvalidOperationException($"Catalog item {name} failed to build.", failure);
             }
-            ICatalogItemExport export;
-            if (_exports.TryGetValue(name, out var info))
-            {
-                export = info.Export;
-            }
-            else if (_itemTypes.TryGetValue(name, out var type))
-            {
-                export = (ICatalogItemExport)Activator.CreateInstance(type);
-            }
-            else
+            if (!_exports.TryGetValue(name, out var export))
             {
                 throw new InvalidOperationException($"The catalog has no item {name}.");
             }
@@ -1461,20 +1328,6 @@ namespace NationalInstruments.SourceModel
         /// <summary>A copy of an item's entry; InvalidOperationException for an unknown item.</summary>
         public SystemModelProcess Instantiate(XName name) => GetItem(name).Copy();
 
-        /// <summary>The access modifier an item was registered with (from its export attribute for item classes).</summary>
-        public CatalogAccessModifier GetAccessModifier(XName name)
-        {
-            if (_exports.TryGetValue(name, out var info))
-            {
-                return info.AccessModifier;
-            }
-            if (_itemTypes.TryGetValue(name, out var type))
-            {
-                return type.GetCustomAttribute<ExportItemToCatalogAttribute>(false)?.AccessModifier ?? CatalogAccessModifier.Public;
-            }
-            return CatalogAccessModifier.Public;
-        }
-
         /// <summary>The static <c>Name</c> (XName) of a catalog item class.</summary>
         public static XName GetItemName(Type itemType)
         {
@@ -1490,19 +1343,6 @@ namespace NationalInstruments.SourceModel
                 return (XName)property.GetValue(null);
             }
             throw new ArgumentException($"Catalog item class {itemType} declares no static XName Name.", nameof(itemType));
-        }
-
-        private sealed class CatalogItemExportInfo
-        {
-            public CatalogItemExportInfo(ICatalogItemExport export, CatalogAccessModifier accessModifier)
-            {
-                Export = export;
-                AccessModifier = accessModifier;
-            }
-
-            public ICatalogItemExport Export { get; }
-
-            public CatalogAccessModifier AccessModifier { get; }
         }
     }
 }

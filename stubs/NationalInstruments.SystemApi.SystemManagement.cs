@@ -44,13 +44,11 @@ namespace NationalInstruments.SystemApi.SystemManagement
         Task RefreshPropertiesAsync(IDiscoveryResource resource, IEnumerable<AttributeTag> tags);
     }
 
-    /// <summary>What a resource change service is given besides the change: the system it deploys to.</summary>
+    /// <summary>What a resource change service is given besides the change.</summary>
     public interface IResourceChangeContext
     {
-        string SystemId { get; }
     }
 
-    /// <summary>The connection status of a resource.</summary>
     public enum ResourceConnectionStatus
     {
         Unknown = 0,
@@ -118,9 +116,6 @@ namespace NationalInstruments.SystemApi.SystemManagement
     /// </summary>
     public abstract class SystemApiResourceChangeService
     {
-        /// <summary>True when the service takes part in deploying changes of this mode.</summary>
-        public bool SupportsChangeMode(ResourceChangeMode mode) => SupportsChangeModeForDeployment(mode);
-
         /// <summary>Applies the change to the bag when the service supports its mode; false when it does not.</summary>
         public bool ApplyChange(ISystemApiBackEnd backEnd, ResourceChangeDescriptor changeDescriptor, PropertyBag bag, IResourceChangeContext context)
         {

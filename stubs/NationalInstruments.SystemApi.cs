@@ -285,8 +285,6 @@ namespace NationalInstruments.SystemApi
 
         public IEnumerable<AttributeTag> Tags => _properties.Keys.OrderBy(t => t).ToList();
 
-        public IEnumerable<ServiceType> Services => _services;
-
         /// <summary>The attributes set with markAsChanged since <see cref="ClearChanges"/>.</summary>
         public IReadOnlyCollection<AttributeTag> ChangedTags => _changed;
 

@@ -9,7 +9,6 @@ namespace NationalInstruments.SystemDiagram.Design
     /// <summary>Builds help ids for commands.</summary>
     public static class ContextHelpHelper
     {
-        /// <summary>The help id of the command <paramref name="key"/> in the help domain <paramref name="domain"/> ("domain.key").</summary>
         public static string CreateCommandHelpId(string domain, string key) => domain + "." + key;
     }
 
@@ -393,14 +392,12 @@ namespace NationalInstruments.SystemDiagram.Design
         }
     }
 
-    /// <summary>Lays out a group's commands in a wrap panel (collapsed: the group starts closed).</summary>
+    /// <summary>Lays out a group's commands in a wrap panel.</summary>
     public class WrapPanelLayoutFactory : VisualFactory
     {
         public static WrapPanelLayoutFactory ForConfigurationPane { get; } = new WrapPanelLayoutFactory();
 
-        public static WrapPanelLayoutFactory ForConfigurationPaneCollapsed { get; } = new WrapPanelLayoutFactory { IsCollapsed = true };
-
-        public bool IsCollapsed { get; set; }
+        public static WrapPanelLayoutFactory ForConfigurationPaneCollapsed { get; } = new WrapPanelLayoutFactory();
 
         protected override PlatformVisual CreateVisual() => new WrapPanel();
     }
@@ -752,16 +749,11 @@ namespace NationalInstruments.SystemDiagram.Design
 
         public string ProgressMessage { get; set; }
 
-        /// <summary>True once the progress is closed.</summary>
-        public bool IsDisposed { get; private set; }
-
         public void Dispose()
         {
-            IsDisposed = true;
         }
     }
 
-    /// <summary>Shows the progress of operations.</summary>
     public static class OperationProgressUtilities
     {
         /// <summary>
@@ -921,7 +913,6 @@ namespace NationalInstruments.SystemDiagram.Design
                 .Build());
     }
 
-    /// <summary>Helpers for network hardware.</summary>
     public static class NetworkHardwareHelpers
     {
         /// <summary>

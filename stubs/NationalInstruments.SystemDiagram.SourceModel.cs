@@ -77,7 +77,6 @@ namespace NationalInstruments.SystemDiagram.SourceModel
         public static readonly BindingKeyword ModelDefinitionTypeKeyword = (BindingKeyword)"NationalInstruments.SystemDesigner.SystemDiagram.SystemDiagramDefinition";
     }
 
-    /// <summary>Reads content of a system document.</summary>
     public static class SystemDocumentContentUtilities
     {
         /// <summary>The content's model name (the <see cref="SystemModel.Symbols.ModelName"/> value), or "" when none is set.</summary>

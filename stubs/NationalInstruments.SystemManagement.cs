@@ -231,7 +231,7 @@ namespace NationalInstruments.SystemManagement
             .CreateBuilder<IReadOnlyList<System.Net.IPAddress>>("ConnectionIPAddress", _ns)
             .WithDefaultValue(Array.Empty<System.Net.IPAddress>())
             .WithSerializer(new PropertySerializer<IReadOnlyList<System.Net.IPAddress>>(
-                addresses => string.Join(",", addresses), text => text.Split(',', StringSplitOptions.RemoveEmptyEntries).Select(System.Net.IPAddress.Parse).ToList()))
+                text => text.Split(',', StringSplitOptions.RemoveEmptyEntries).Select(System.Net.IPAddress.Parse).ToList()))
             .WithEqualityComparer(ListEqualityComparer<System.Net.IPAddress>.Default)
             .ToSymbol();
 
@@ -305,22 +305,14 @@ namespace NationalInstruments.SystemManagement
     /// <summary>Customizes what happens when content's hardware model is swapped for another.</summary>
     public abstract class ModelSwapCustomizationService
     {
-        /// <summary>Called before the swap; the result is handed to <see cref="PostModelSwap"/>.</summary>
+        /// <summary>Called before the swap.</summary>
         public virtual object PreModelSwap(IProcess originalProcess) => null;
-
-        /// <summary>Called after the swap with the state returned by <see cref="PreModelSwap"/>.</summary>
-        public virtual void PostModelSwap(IProcess newProcess, object state)
-        {
-        }
     }
 
     /// <summary>Whether content may be edited.</summary>
     public interface ILockStatus
     {
         bool IsLocked { get; }
-
-        /// <summary>Why the content is locked (empty when unlocked).</summary>
-        string Reason { get; }
     }
 
     /// <summary>Gives the lock status of content.</summary>
@@ -332,7 +324,7 @@ namespace NationalInstruments.SystemManagement
     /// <summary>A lock status; targets carry theirs in <see cref="LockStatus.IsLockedSymbol"/>.</summary>
     public class LockStatus : ILockStatus
     {
-        public static readonly ILockStatus Unlocked = new LockStatus(false, string.Empty);
+        public static readonly ILockStatus Unlocked = new LockStatus(false);
 
         /// <summary>Set on a target while it is locked (for example while it runs).</summary>
         public static readonly DynamicPropertySymbol<bool> IsLockedSymbol = DynamicPropertySymbol
@@ -340,24 +332,18 @@ namespace NationalInstruments.SystemManagement
             .AsNonPersistent()
             .ToSymbol();
 
-        public LockStatus(bool isLocked, string reason)
+        public LockStatus(bool isLocked)
         {
             IsLocked = isLocked;
-            Reason = reason ?? string.Empty;
         }
 
         public bool IsLocked { get; }
 
-        public string Reason { get; }
-
-        /// <summary>Locked when any of the targets is locked (the reason names them); otherwise <see cref="Unlocked"/>.</summary>
+        /// <summary>Locked when any of the targets is locked; otherwise <see cref="Unlocked"/>.</summary>
         public static ILockStatus Query(IEnumerable<ISystemModelContent> targets)
         {
-            var locked = (targets ?? Enumerable.Empty<ISystemModelContent>())
-                .Where(t => t.GetValue(IsLockedSymbol))
-                .Select(t => t.Name)
-                .ToList();
-            return locked.Count == 0 ? Unlocked : new LockStatus(true, "Locked by " + string.Join(", ", locked));
+            var locked = (targets ?? Enumerable.Empty<ISystemModelContent>()).Any(t => t.GetValue(IsLockedSymbol));
+            return locked ? new LockStatus(true) : Unlocked;
         }
     }
 }
@@ -477,7 +463,6 @@ namespace NationalInstruments.SystemManagement
         public IEnumerable<ResourceChangeDescriptor> SelfAndDescendants => _children.SelectMany(c => c.SelfAndDescendants).Prepend(this);
     }
 
-    /// <summary>Builds a <see cref="ResourceChangeDescriptor"/>.</summary>
     public sealed class ResourceChangeDescriptorBuilder
     {
         internal ResourceChangeMode Mode { get; private set; }
@@ -547,7 +532,6 @@ namespace NationalInstruments.SystemManagement
         public ResourceChangeDescriptor Build() => new ResourceChangeDescriptor(this, null);
     }
 
-    /// <summary>The outcome of a deployment.</summary>
     public class DeploymentResult
     {
         public DeploymentResult(bool failed, string message)
@@ -689,10 +673,8 @@ namespace NationalInstruments.SystemManagement
         }
     }
 
-    /// <summary>Discovery helpers.</summary>
     public static class DiscoveryUtilities
     {
-        /// <summary>The local system's id.</summary>
         public const string LocalSystemId = "localhost";
 
         /// <summary>The system of the content: the first system id found on it or an ancestor; null when none.</summary>
@@ -740,7 +722,6 @@ namespace NationalInstruments.SystemManagement
         Pending = 0,
         Registered,
         NotRegistered,
-        NotCompatible,
         Unsupported,
     }
 

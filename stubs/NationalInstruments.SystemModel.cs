@@ -313,8 +313,6 @@ namespace NationalInstruments.SystemModel
     /// </summary>
     public class CatalogItemBuilder : ICatalogItemBuilder
     {
-        private readonly List<SystemModelProcess> _created = new List<SystemModelProcess>();
-
         public CatalogItemBuilder(ProcessCatalog catalog = null, XName itemName = null)
         {
             Catalog = catalog;
@@ -330,9 +328,6 @@ namespace NationalInstruments.SystemModel
 
         /// <summary>The root created by the item (null until CreateRoot).</summary>
         public SystemModelProcess Root { get; private set; }
-
-        /// <summary>Every element this builder created, in order.</summary>
-        public IReadOnlyList<SystemModelProcess> CreatedContent => _created;
 
         /// <summary>The object that implements every high-level helper interface.</summary>
         public CatalogItemHighLevelHelper HighLevelHelper { get; }
@@ -414,9 +409,7 @@ namespace NationalInstruments.SystemModel
         /// <summary>Creates a content element (not yet attached to any parent).</summary>
         public virtual SystemModelProcess CreateElement(KindName kind, string name)
         {
-            var element = new SystemModelProcess(kind, name);
-            _created.Add(element);
-            return element;
+            return new SystemModelProcess(kind, name);
         }
 
         public static SystemModelProcess AsElement(ISystemModelContent content)
@@ -590,9 +583,6 @@ namespace NationalInstruments.SystemModel
         public string VendorName { get; }
 
         public string ProductName { get; }
-
-        /// <summary>The identity as a <see cref="HardwareIdentifier"/> (null for the name form).</summary>
-        public HardwareIdentifier ToHardwareIdentifier() => VendorName == null ? new HardwareIdentifier(VendorId, DeviceId, SubsystemId) : null;
     }
 
     /// <summary>Short form of <see cref="WithHardwareIdentifierMetadataAttribute"/>.</summary>
@@ -703,17 +693,10 @@ namespace NationalInstruments.SystemModel
         private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<ContentCurator, SystemModelFacade> _facades =
             new System.Runtime.CompilerServices.ConditionalWeakTable<ContentCurator, SystemModelFacade>();
 
-        private SystemModelFacade(ContentCurator curator)
-        {
-            Curator = curator;
-        }
-
-        public ContentCurator Curator { get; }
-
         public TransactionManager TransactionManager { get; } = new TransactionManager();
 
         /// <summary>The facade of a curator (created on first use).</summary>
-        public static SystemModelFacade For(ContentCurator curator) => _facades.GetValue(curator, c => new SystemModelFacade(c));
+        public static SystemModelFacade For(ContentCurator curator) => _facades.GetValue(curator, c => new SystemModelFacade());
 
         void IPropertyValueSetter.SetValue<T>(ISystemModelContent content, DynamicPropertySymbol<T> symbol, T value)
         {

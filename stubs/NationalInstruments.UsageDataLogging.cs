@@ -39,7 +39,6 @@ namespace NationalInstruments.UsageDataLogging
         }
     }
 
-    /// <summary>Creates user action metadata.</summary>
     public static class UserActionMetadataHelper
     {
         public static UserActionMetadata Create(string actionName, CommandSourceType source, string location)

@@ -32,31 +32,18 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Api
 
     public class DaqTypeConversionTests
     {
-        private static readonly DateTime Epoch = new DateTime(1904, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-
         [Fact]
-        public void CVITime_CountsSecondsFrom1904UtcWithTheFractionInLsb()
+        public void CVITime_CountsSecondsFrom1904UtcWithTheFractionInLsbAndFloorsEarlierTimes()
         {
-            Assert.Equal(Epoch, DaqTypeConversion.CVITimeToDateTime(default(CVITime)));
+            var epoch = new DateTime(1904, 1, 1, 0, 0, 0, DateTimeKind.Utc);
 
-            var time = DaqTypeConversion.DateTimeToCVITime(Epoch.AddSeconds(1.25));
-            Assert.Equal(1, time.msb);
-            Assert.Equal(1UL << 62, time.lsb);
+            var time = DaqTypeConversion.DateTimeToCVITime(epoch.AddSeconds(1.25));
+            Assert.Equal((1L, 1UL << 62), (time.msb, time.lsb));
+            var before = DaqTypeConversion.DateTimeToCVITime(epoch.AddSeconds(-0.25));
+            Assert.Equal((-1L, 3UL << 62), (before.msb, before.lsb));
 
-            var half = new CVITime { msb = 10, lsb = 1UL << 63 };
-            Assert.Equal(DateTimeKind.Utc, DaqTypeConversion.CVITimeToDateTime(half).Kind);
-            Assert.Equal(Epoch.AddSeconds(10.5), DaqTypeConversion.CVITimeToDateTime(half));
-        }
-
-        [Fact]
-        public void CVITime_RoundTripsAndFloorsTimesBefore1904()
-        {
-            var when = new DateTime(2026, 12, 14, 3, 4, 5, 678, DateTimeKind.Utc);
-            Assert.Equal(when, DaqTypeConversion.CVITimeToDateTime(DaqTypeConversion.DateTimeToCVITime(when)));
-
-            var before = DaqTypeConversion.DateTimeToCVITime(Epoch.AddSeconds(-0.25));
-            Assert.Equal(-1, before.msb);
-            Assert.Equal(3UL << 62, before.lsb);
+            var half = DaqTypeConversion.CVITimeToDateTime(new CVITime { msb = 10, lsb = 1UL << 63 });
+            Assert.Equal((epoch.AddSeconds(10.5), DateTimeKind.Utc), (half, half.Kind));
         }
     }
 

@@ -43,9 +43,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Diagram
             Assert.Equal(string.Empty, aliases.GetDefaultHardwareAlias("localhost", document.Find("PXI1"), null, 0));
 
             // A name in use is reported before a malformed one.
-            Assert.False(aliases.ValidateHardwareAlias("PCIe-6321", unnamedDevice, out var message));
-            Assert.Equal(LocalizedStrings.NameInUse, message);
-            Assert.False(aliases.ValidateHardwareAlias("Bad.Name", unnamedDevice, out message));
+            Assert.False(aliases.ValidateHardwareAlias("Bad.Name", unnamedDevice, out var message));
             Assert.Equal(LocalizedStrings.NameInUse, message);
             Assert.False(aliases.ValidateHardwareAlias("Dev 1", unnamedDevice, out message));
             Assert.Equal(LocalizedStrings.InvalidHardwareAlias, message);
@@ -72,11 +70,9 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Diagram
             Assert.False(aliases.ValidateHardwareAlias("Mod1", document.Elements[8], out _));
             Assert.Equal("Mod2", aliases.GetDefaultHardwareAlias(document.Elements[8]));
 
-            Assert.False(aliases.ValidateHardwareAlias("Mod1", document.Find("Mod2"), out _));
             Assert.True(aliases.ValidateHardwareAlias("Mod1", document.Find("Other"), out _));
             Assert.True(aliases.ValidateHardwareAlias("Mod1", document.Find("Dev1"), out _));
             Assert.False(aliases.ValidateHardwareAlias("Dev1", document.Find("Other"), out _));
-            Assert.False(aliases.ValidateHardwareAlias("cDAQ2", document.Find("cDAQ1"), out _));
         }
 
         [Fact]

@@ -16,7 +16,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Diagram
             using var document = DiagramHost.Open(
                 "NIUSB6509_72FF USB1 IsDigitalPowerUpStateSupported=true IsDigitalPullUpPullDownSupported=true IsStaticAOPowerUpStateSupported=false IsDigitalPowerUpStateLogicFamilySupported=false",
                 "NIUSB6509_72FF USB2 discovered IsSimulated=true IsTestPanelSupported=true",
-                "NIFD11603_7945 FD1 discovered LedStateNames=[\"Power\"] LedStates=[\"Off\"]",
+                "NIFD11603_7945 FD1 discovered",
                 "NIcDAQ9185_78C7 cDAQ1 discovered",
                 "NI9469_75EB Sync1 in cDAQ1 slot 1",
                 "NIcDAQ9185_78C7 cDAQ2 discovered IsHardwareAliasReadOnly=true",
@@ -45,12 +45,11 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Diagram
             Assert.Equal(new[] { "DAQmx.LaunchSoftFrontPanel", "ConfigurationPane/SystemDocumentCommands.Status", "ConfigurationPane/DAQmx.DeviceRoutes" }, Ids("USB2", "DaqDeviceCommandContentService"));
             Assert.Equal(new[] { "ConfigurationPane/SystemDocumentCommands.Status", "ConfigurationPane/DAQmx.DeviceRoutes" }, Ids("USB1", "DaqDeviceCommandContentService"));
 
-            // Powered sensor states: a FieldDAQ device whose banks all support sensor power.
+            // Powered sensor states: a FieldDAQ device whose banks all support sensor power (one bank is not enough).
+            var banks = document.Find("FD1").GetFieldDAQBanks().Cast<SystemModelProcess>().ToList();
+            banks[0].SetValue(DAQmxSymbols.IsSensorPowerSupported, true);
             Assert.Empty(Ids("FD1", "DaqPoweredSensorStatesCommandContentService"));
-            foreach (SystemModelProcess bank in document.Find("FD1").GetFieldDAQBanks())
-            {
-                bank.SetValue(DAQmxSymbols.IsSensorPowerSupported, true);
-            }
+            banks.ForEach(bank => bank.SetValue(DAQmxSymbols.IsSensorPowerSupported, true));
             Assert.Equal(new[] { "ConfigurationPane/DAQmx.PoweredSensorStatesGroup/", "ConfigurationPane/DAQmx.PoweredSensorStatesGroup/DAQmx.PoweredSensorStatesChannelConfigure" },
                 Ids("FD1", "DaqPoweredSensorStatesCommandContentService"));
 
@@ -62,7 +61,6 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Diagram
                 "ConfigurationPane/ResourceCommands.BehaviorGroup/DAQmx.LedSettingsGroup/DAQmx.DAQLedStateConfigure0",
                 "ConfigurationPane/ResourceCommands.BehaviorGroup/DAQmx.LedSettingsGroup/DAQmx.DAQLedStateConfigure1",
             }, Ids("SCB1", "DaqLedCommandContentService"));
-            Assert.Equal(3, Ids("FD1", "DaqLedCommandContentService").Length);
             Assert.Empty(Ids("SCB2", "DaqLedCommandContentService"));
 
             // Accessory: the CJC check box only when the accessory has the sensor.

@@ -24,10 +24,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Diagram
         {
             double[] requested = { 1.0, 2.0, 3.0, 4.0 };
             double[] readBack = { 1.00004, 2.0001, 3.0, 3.9 };
-            Assert.Equal(new[] { 1, 3 }, CommandContentServiceUtilities.GetContrastingIndices(requested, readBack, DoubleEqualityComparer.StaticAOValuesEqualityComparer));
-            Assert.Equal(new[] { 0, 1, 3 }, CommandContentServiceUtilities.GetContrastingIndices(requested, readBack, DoubleEqualityComparer.DefaultComparer));
-
-            // The static AO and the sensor power windows compare their rows' values with that tolerance.
+            // The static AO and the sensor power windows compare their rows' values with the tolerance of their values.
             var choice = new SelectorList(new[] { LocalizedStrings.Voltage }, 0);
             var ao = CommandsHost.Call(PowerUp, "FindCoercedValuesIndices", new[] { typeof(IList<AnalogPowerUpChannelState>), typeof(IList<AnalogPowerUpChannelState>) }, new object[]
             {

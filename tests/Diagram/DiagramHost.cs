@@ -1,18 +1,13 @@
-using NationalInstruments.DAQmx.SystemDesign.SystemModel;
 using NationalInstruments.Hosting;
 using NationalInstruments.SourceModel;
 
 namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Diagram
 {
-    /// <summary>System documents (system file lines) over every loadable plug-in part, behind the licence gate, through the stand-in host.</summary>
+    /// <summary>System documents (system file lines) over the shared test host.</summary>
     internal static class DiagramHost
     {
-        private static readonly Lazy<PluginHost> _plugin = new Lazy<PluginHost>(() => PluginHost.LoadAll(typeof(DAQmxSymbols).Assembly));
-
-        public static PluginHost Plugin => _plugin.Value;
-
         /// <summary>A document of the lines (one element each, as in a system file); its builders ran into its own registry.</summary>
-        public static SystemDocument Open(params string[] lines) => SystemDocument.Parse(Plugin, string.Join("\n", lines));
+        public static SystemDocument Open(params string[] lines) => SystemDocument.Parse(TestHost.Plugin, string.Join("\n", lines));
 
         public static IProcess Get(this SystemDocument document, string alias) => (IProcess)document.Find(alias);
 

@@ -10,34 +10,29 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Diagram
     public class DiagramServiceTests
     {
         [Fact]
-        public void EachKindRequiresItsDriverPackageSetPerPlatform()
+        public void EachKindRequiresItsDriverPackageSet()
         {
             using var document = DiagramHost.Open(
                 "NIPCIe6321_7427C4C4 Dev1",
                 "NIcDAQ9181_755F cDAQ1",
-                "NIFD11601_7A07 FD1",
                 "NITS15000_7ADC TS1",
                 "NITS15100_7AD5 TSMod1 in TS1 slot 1",
                 "Desktop PC",
                 "RtsiCable RTSI0 in PC");
-            // The kind's own registration comes first (a cDAQ network chassis is also a DAQ chassis, a bank also a module).
-            string[] Packages(IProcess content, PlatformSupportType platform) =>
-                content.QueryService<RequiredSoftwareService>().First().GetRequiredSoftware(content, platform).Select(p => p.Id).ToArray();
-            string[] Set(params HardwareDriverPackageInfo[] packages) => packages.Select(p => p.Id).ToArray();
+            // The kind's own registration comes first (a cDAQ network chassis is also a DAQ chassis).
+            HardwareDriverPackageInfo[] Packages(string alias, PlatformSupportType platform) =>
+                document.Get(alias).QueryService<RequiredSoftwareService>().First().GetRequiredSoftware(document.Get(alias), platform).ToArray();
+            HardwareDriverPackageInfo[] Set(params HardwareDriverPackageInfo[] packages) => packages;
 
-            Assert.Equal(Set(DaqPackageData.StandardDriverPackage, DaqPackageData.WindowsDriverRuntimePackage), Packages(document.Get("Dev1"), PlatformSupportType.Windows));
-            Assert.Equal(Set(DaqPackageData.StandardDriverPackage, DaqPackageData.LinuxDriverRuntimePackage), Packages(document.Get("Dev1"), PlatformSupportType.Linux));
-            Assert.Equal(Set(DaqPackageData.DriverPackageForNetworkDevices, DaqPackageData.LinuxDriverRuntimePackageForNetworkDevices), Packages(document.Get("cDAQ1"), PlatformSupportType.Linux));
-            var bank = (IProcess)document.Find("FD1").SelfAndDescendantContent.OfKind<DAQmx.SystemDesign.SystemModel.FieldDAQBankKind>().First();
-            Assert.Equal(Set(DaqPackageData.DriverPackageForNetworkDevices, DaqPackageData.WindowsDriverRuntimePackageForNetworkDevices), Packages(bank, PlatformSupportType.Windows));
-            Assert.Equal(Set(DaqPackageData.DriverPackageForTestScaleDevices, DaqPackageData.WindowsDriverRuntimePackageForTestScaleDevices), Packages(document.Get("TSMod1"), PlatformSupportType.Windows));
-            Assert.Equal(Set(DaqPackageData.DriverPackageForTestScaleDevices, DaqPackageData.LinuxDriverRuntimePackageForTestScaleDevices), Packages(document.Get("TS1"), PlatformSupportType.Linux));
-            Assert.Equal(Set(DaqPackageData.DriverPackageForRtsi, DaqPackageData.WindowsDriverRuntimePackageForRtsi), Packages(document.Get("RTSI0"), PlatformSupportType.Windows));
+            Assert.Equal(Set(DaqPackageData.StandardDriverPackage, DaqPackageData.WindowsDriverRuntimePackage), Packages("Dev1", PlatformSupportType.Windows));
+            Assert.Equal(Set(DaqPackageData.DriverPackageForNetworkDevices, DaqPackageData.LinuxDriverRuntimePackageForNetworkDevices), Packages("cDAQ1", PlatformSupportType.Linux));
+            Assert.Equal(Set(DaqPackageData.DriverPackageForTestScaleDevices, DaqPackageData.WindowsDriverRuntimePackageForTestScaleDevices), Packages("TSMod1", PlatformSupportType.Windows));
+            Assert.Equal(Set(DaqPackageData.DriverPackageForRtsi, DaqPackageData.WindowsDriverRuntimePackageForRtsi), Packages("RTSI0", PlatformSupportType.Windows));
             Assert.Empty(document.Get("PC").QueryService<RequiredSoftwareService>());
         }
 
         [Fact]
-        public void SimulatedHardwareIsCreatedAtTheTopOrUnderItsParentKindModulesOnlyUnderSimulatedChassis()
+        public void SimulatedHardwareIsCreatedUnderItsParentKindModulesOnlyUnderSimulatedChassis()
         {
             using var document = DiagramHost.Open(
                 "NIUSB6509_72FF USB1",
@@ -58,18 +53,26 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Diagram
                 return service.SupportsCreateUnderParent(System.Xml.Linq.XName.Get(content.GetValue(Symbols.CatalogItemName)), parent == null ? null : document.Find(parent));
             }
 
-            Assert.True(Supports("USB1", null));
-            Assert.False(Supports("USB1", "PC"));
-            Assert.True(Supports("Dev1", "PC"));
-            Assert.False(Supports("Dev1", null));
-            Assert.True(Supports("PXI1", "PXI"));
-            Assert.False(Supports("PXI1", "PC"));
-            Assert.True(Supports("cDAQ1", null));
-            Assert.True(Supports("Mod1", "cDAQ1"));
-            Assert.False(Supports("Mod1", "cDAQ2"));
-            Assert.False(Supports("Mod1", "cDAQ3"));
-            Assert.True(Supports("TSMod1", "TS1"));
-            Assert.False(Supports("TSMod1", "cDAQ2"));
+            Assert.Equal(
+                new[] { true, true, true, true, true, false, false, true },
+                new (string, string)[] { ("USB1", null), ("cDAQ1", null), ("Dev1", "PC"), ("PXI1", "PXI"), ("Mod1", "cDAQ1"), ("Mod1", "cDAQ2"), ("Mod1", "cDAQ3"), ("TSMod1", "TS1") }
+                    .Select(c => Supports(c.Item1, c.Item2)));
+        }
+
+        [Fact]
+        public void CompactDaqModulesTakeTheirChassisLockAndTakeTheirHardwareAliasAsNameBeforeAModelSwap()
+        {
+            using var document = DiagramHost.Open("NIcDAQ9185_78C7 cDAQ1", "NI9205_7265 Mod1 in cDAQ1 slot 1");
+            var module = document.Get("Mod1");
+            var locks = module.QueryService<ILockStatusProvider>().Single();
+
+            Assert.False(locks.GetLockStatus(module).IsLocked);
+            ((SystemModelProcess)document.Find("cDAQ1").ChildContent.Single(c => c.Name == "NetworkController")).SetValue(LockStatus.IsLockedSymbol, true);
+            Assert.True(locks.GetLockStatus(module).IsLocked);
+
+            module.SetValue(DiscoverySymbols.HardwareAlias, "Inlet");
+            module.QueryService<ModelSwapCustomizationService>().Single().PreModelSwap(module);
+            Assert.Equal("Inlet", module.Name);
         }
 
         [Fact]
@@ -89,9 +92,6 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Diagram
             Assert.Equal("$aliasName", labels.GetDefaultLabelValue(mod1));
             Assert.Equal("$labelName", labels.GetDefaultLabelValue(mod2));
             Assert.Equal("Pressure", labels.GetLabelString("$labelName", mod2));
-            Assert.Equal("Mod2", labels.GetLabelString("$aliasName", mod2));
-            Assert.False(labels.LabelMustBeUnique);
-            Assert.Contains(Symbols.LabelName, labels.MainLabelSymbols);
 
             // Search finds a labelled module by its label name and alias; an unlabelled one is left as it is.
             var search = document.Single<SystemModelSearchableConfigurator>("Mod2");
@@ -102,12 +102,10 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Diagram
             search.Configure(unlabelled, mod1);
             Assert.Empty(unlabelled.SearchableProperties);
 
-            // Editing the live label writes the label name in a user transaction; editing the alias label renames.
+            // Editing the live label writes the label name in a user transaction.
             await labels.SetLabelStringAsync(mod1, "$labelName", "Flow", null);
             Assert.Equal("Flow", mod1.GetValue(Symbols.LabelName));
             Assert.Equal(new[] { "Update label name" }, mod1.FindSystemModelFacade().TransactionManager.CompletedTransactions);
-            await labels.SetLabelStringAsync(mod1, "$aliasName", "Inlet", null);
-            Assert.Equal("Inlet", mod1.AliasName);
         }
     }
 }

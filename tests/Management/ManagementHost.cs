@@ -1,4 +1,3 @@
-using NationalInstruments.DAQmx.SystemDesign.SystemModel;
 using NationalInstruments.Hosting;
 using NationalInstruments.SourceModel;
 using NationalInstruments.SystemApi;
@@ -8,17 +7,15 @@ using NationalInstruments.SystemManagement;
 namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Management
 {
     /// <summary>
-    /// The stand-in host's system management over every loadable plug-in part (behind the licence gate) and a hardware
+    /// The stand-in host's system management over the shared test host and a hardware
     /// file given as text; the bag texts below are what a driver reports for typical devices.
     /// </summary>
     internal static class ManagementHost
     {
-        private static readonly Lazy<PluginHost> _plugin = new Lazy<PluginHost>(() => PluginHost.LoadAll(typeof(DAQmxSymbols).Assembly));
-
         public const string Local = "[system localhost]\nSoftware = ni-daqmx 23.5.0\n";
 
         /// <summary>A system management host over the hardware file text (the composed parts get their host services).</summary>
-        public static SystemManagementHost Create(string hardware) => SystemManagementHost.Create(_plugin.Value, HardwareDatabase.Parse(hardware));
+        public static SystemManagementHost Create(string hardware) => SystemManagementHost.Create(TestHost.Plugin, HardwareDatabase.Parse(hardware));
 
         /// <summary>"[bag NAME]" with its drivers (experts) and attribute lines.</summary>
         public static string Bag(string name, string experts, params string[] lines)

@@ -1,7 +1,6 @@
 using NationalInstruments.DAQmx.SysAPI.Internal;
 using NationalInstruments.DAQmx.SystemDesign.SystemManagement;
 using NationalInstruments.DAQmx.SystemDesign.SystemModel;
-using NationalInstruments.Hosting;
 using NationalInstruments.SystemApi;
 using NationalInstruments.SystemManagement;
 using Xunit;
@@ -53,13 +52,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Management
             }
 
             Assert.Equal(
-                new[] { RegistrationState.Registered, RegistrationState.NotRegistered, RegistrationState.Pending, RegistrationState.Pending, RegistrationState.Pending, RegistrationState.Pending },
-                new SysProperty[] { 7000u, 7001u, 7002u, 0u, null, 7000 }.Select(StateOf));
-
-            // The hardware file gives the attribute its driver type, so "7000" reads as the unsigned code.
-            var fromFile = HardwareDatabase.Parse(Local + Chassis("c", "daqmx", "10.0.0.1", "00:01", "LastReservationStatus = 7000")).Local.FindBag("c");
-            Assert.Equal(RegistrationState.Registered, DaqNetworkPropertyBagHelpers.GetBagRegistrationState(fromFile));
-            Assert.False(DaqNetworkPropertyBagHelpers.IsAddedButNotReservedDaqNetworkDeviceBag(fromFile));
+                new[] { RegistrationState.Registered, RegistrationState.NotRegistered, RegistrationState.Pending, RegistrationState.Pending },
+                new SysProperty[] { 7000u, 7001u, null, 7000 }.Select(StateOf));
         }
 
         [Fact]

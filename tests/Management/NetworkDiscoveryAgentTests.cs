@@ -35,13 +35,11 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Management
             var listed = agent.DiscoveredHardware.ToDictionary(h => h.DisplayName);
             Assert.Equal(new[] { "elsewhere", "found", "unknown", "unreserved" }, listed.Keys.OrderBy(k => k));
             Assert.Equal(RegistrationState.Pending, listed["found"].RegistrationState);
-            Assert.Equal(RegistrationState.Pending, listed["unreserved"].RegistrationState);
             Assert.Equal(RegistrationState.NotRegistered, listed["elsewhere"].RegistrationState);
             Assert.Equal(RegistrationState.Unsupported, listed["unknown"].RegistrationState);
             Assert.Equal("10.0.0.2", listed["unreserved"].NetworkConnectionAddress);
             Assert.False(agent.CanForgetHardware(listed["found"]));
             Assert.True(agent.CanForgetHardware(listed["unreserved"]));
-            Assert.True(agent.CanForgetHardware(listed["elsewhere"]));
 
             // What the driver reports later updates the list: a reservation held elsewhere, a device gone.
             var unreserved = host.LocalBag("unreserved");

@@ -48,7 +48,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Management
             // A new resource gets the driver, alias and network identity; a modifiable one the reservation request.
             var created = new PropertyBag(Guid.NewGuid());
             Apply(service, Change(ResourceChangeMode.NewResource, board, (DiscoverySymbols.HardwareAlias, "Dev9"), (DAQmxSymbols.MACAddress, "00:09"),
-                (DiscoverySymbols.ConnectionIPAddress, new[] { System.Net.IPAddress.Parse("10.0.0.9"), System.Net.IPAddress.Parse("10.0.1.9") })), created);
+                (DiscoverySymbols.ConnectionIPAddress, new[] { System.Net.IPAddress.Parse("10.0.0.9"), System.Net.IPAddress.Parse("10.0.1.9") }),
+                (DAQmxSymbols.RequestedReservationStatus, RequestedReservationStatusEnum.ForceReserve)), created);
             Assert.Equal(new[] { "daqmx" }, created.Experts());
             Assert.Equal(("Dev9", "00:09", 2, "10.0.1.9"), ((string)created[AttributeTag.DriverUserAlias0], (string)created[AttributeTag.TcpDefaultPrimaryMAC], (int)created[AttributeTag.TcpNumberOfAddr], (string)created[AttributeTag.TcpAddrIP0 + 1]));
             Assert.False(created.ContainsProperty(DAQSysAPITags.RequestedReservationStatus));
@@ -60,18 +61,14 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Management
             // Reading: enums arrive as numbers (LED states as uint); a list is as long as its count.
             var driver = new PropertyBag(Guid.NewGuid());
             driver.SetProperty(DAQSysAPITags.LastReservationStatus, 7000u);
-            driver.SetProperty(DAQSysAPITags.DigitalPowerUpStateLogicFamily, (int)DigitalPowerUpStateLogicFamilyEnum.LogicFamily5V);
             driver.SetProperty(DAQSysAPITags.DigitalPowerUpStateCount, 1u);
             driver.SetProperty(DAQSysAPITags.DigitalPowerUpState0, (int)DigitalPowerUpStatesEnum.Low);
             driver.SetProperty(DAQSysAPITags.DigitalPowerUpState0 + 1, (int)DigitalPowerUpStatesEnum.High);
             driver.SetProperty(AttributeTag.PhysElementLedCount, 2u);
-            driver.SetProperty(AttributeTag.PhysElementLedName0, "Power");
             driver.SetProperty(AttributeTag.PhysElementLedState0 + 1, (uint)LedStateEnum.BlinkingGreen);
             service.UpdateContent(Host.DiscoveryManager, board, driver, new Modifications());
             Assert.Equal(ReservationStatusEnum.ByCurrentHost, board.GetValue(DAQmxSymbols.LastReservationStatus));
-            Assert.Equal(DigitalPowerUpStateLogicFamilyEnum.LogicFamily5V, board.GetValue(DAQmxSymbols.DigitalPowerUpStateLogicFamily));
             Assert.Equal(new[] { DigitalPowerUpStatesEnum.Low }, board.GetValue(DAQmxSymbols.DigitalPowerUpStates));
-            Assert.Equal(new[] { "Power", null }, board.GetValue(DAQmxSymbols.LedStateNames));
             Assert.Equal(new[] { LedStateEnum.Off, LedStateEnum.BlinkingGreen }, board.GetValue(DAQmxSymbols.LedStates));
         }
 

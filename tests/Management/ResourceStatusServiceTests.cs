@@ -12,7 +12,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Management
             Bag(name, "daqmx", new[] { $"Parent = {chassis}", "ConnectsToBusType = CompactDAQChassis", "DeviceFamily = 20", "ModelNumber = 29381" }.Concat(lines).ToArray());
 
         [Fact]
-        public void NetworkChassisStatus_ComesFromTheLastReservationStatus()
+        public async Task NetworkChassisStatus_ComesFromTheLastReservationStatus()
         {
             using var host = Create(Local
                 + Chassis("never", "daqmx", "10.0.0.1", "00:01")
@@ -32,7 +32,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Management
             var refreshed = new List<string>();
             host.LocalHardwareManager.ResourcesUpdated += (sender, e) => refreshed.AddRange(e.ChangedResources.Select(r => r.Bag.UniqueName));
             Assert.False(service.CanRefreshResourceStatus(host.DiscoveryManager, host.Resource("board")));
-            service.RefreshResourceStatusAsync(host.DiscoveryManager, host.Resource("locked")).GetAwaiter().GetResult();
+            await service.RefreshResourceStatusAsync(host.DiscoveryManager, host.Resource("locked"));
             Assert.Equal(new[] { "locked" }, refreshed);
         }
 
