@@ -121,9 +121,6 @@ namespace NationalInstruments.Core
 
         string LabelTitle { get; }
 
-        /// <summary>Orders commands within their group (lower first).</summary>
-        double Weight { get; }
-
         /// <summary>The value set with <see cref="CommandExtensions.SetParameter"/> (null when none).</summary>
         object Parameter { get; }
 
@@ -152,8 +149,6 @@ namespace NationalInstruments.Core
             public string UniqueId => Command.UniqueId;
 
             public string LabelTitle => Command.LabelTitle;
-
-            public double Weight => Command.Weight;
 
             public bool CanExecute(ICommandParameter parameter, IEnumerable<IViewModel> selection, ICompositionHost host, DocumentEditSite site) =>
                 Command.CanExecute(parameter, selection, host, site);

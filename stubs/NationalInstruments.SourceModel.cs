@@ -538,19 +538,11 @@ namespace NationalInstruments.SourceModel
 
         /// <summary>Every recorded value change, oldest first.</summary>
         IReadOnlyList<ValueChange> ValueChanges { get; }
-
-        event EventHandler<ValueChange> ValueChanged;
     }
 
     /// <summary>A process: a content element with subprocesses, internals and services.</summary>
     public interface IProcess : ISystemModelContent
     {
-        /// <summary>The parent process, or null for a root.</summary>
-        IProcess Parent { get; }
-
-        /// <summary>The user-facing alias (the <see cref="Symbols.AliasName"/> value).</summary>
-        string Alias { get; }
-
         IEnumerable<IProcess> Subprocesses { get; }
 
         /// <summary>The services registered for the process's kind or one of its base kinds.</summary>
@@ -587,13 +579,7 @@ namespace NationalInstruments.SourceModel
         /// <summary>The internals process added with <see cref="SetInternals"/>, or null.</summary>
         public IProcess Internals { get; private set; }
 
-        public string Alias
-        {
-            get => GetValue(Symbols.AliasName);
-            set => SetValue(Symbols.AliasName, value);
-        }
-
-        public string AliasName => Alias;
+        public string AliasName => GetValue(Symbols.AliasName);
 
         public ISystemModelContent Tree => SelfAndAncestorContent.Last();
 
@@ -643,8 +629,6 @@ namespace NationalInstruments.SourceModel
 
         public IReadOnlyList<ValueChange> ValueChanges => _valueChanges;
 
-        public event EventHandler<ValueChange> ValueChanged;
-
         public bool IsKind<TKind>() => KindRegistry.IsKindOf(Kind, typeof(TKind));
 
         public bool IsValueSet(DynamicPropertySymbol symbol) => _values.ContainsKey(symbol);
@@ -691,7 +675,6 @@ namespace NationalInstruments.SourceModel
         protected void RecordChange(ValueChange change)
         {
             _valueChanges.Add(change);
-            ValueChanged?.Invoke(this, change);
             (Curator)?.OnValueChanged(change);
         }
 
@@ -1237,9 +1220,6 @@ namespace NationalInstruments.SourceModel
         private readonly HashSet<XName> _building = new HashSet<XName>();
         private readonly Dictionary<XName, Exception> _failures = new Dictionary<XName, Exception>();
 
-        /// <summary>Creates the builder an item's Build is given; the stand-in builder by default.</summary>
-        public Func<ProcessCatalog, XName, ICatalogItemBuilder> BuilderFactory { get; set; } = (catalog, name) => new CatalogItemBuilder(catalog, name);
-
         /// <summary>Names of the known catalog items.</summary>
         public IEnumerable<XName> ItemNames => _exports.Keys;
 
@@ -1277,9 +1257,9 @@ namespace NationalInstruments.SourceModel
             }
             try
             {
-                var builder = BuilderFactory(this, name);
+                var builder = new CatalogItemBuilder(this, name);
                 export.Build(builder);
-                var root = (builder as CatalogItemBuilder)?.Root
+                var root = builder.Root
                     ?? throw new InvalidOperationException($"Catalog item {name} created no root.");
                 _built[name] = root;
                 return root;

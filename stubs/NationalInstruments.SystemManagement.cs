@@ -613,7 +613,6 @@ namespace NationalInstruments.SystemManagement
     /// <summary>A resource discovery found (a device, module, bank...).</summary>
     public interface IDiscoveryResource
     {
-        string ResourceId { get; }
     }
 
     /// <summary>Makes (or finds) the content of discovered resources; exported with the expert names it handles ("SupportedTags").</summary>
