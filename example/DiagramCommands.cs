@@ -81,6 +81,20 @@ internal static class DiagramCommands
         return 0;
     }
 
+    /// <summary>Loads a system file; says why and gives null when it cannot be read.</summary>
+    public static SystemDocument Load(PluginHost host, string path)
+    {
+        try
+        {
+            return SystemDocument.Load(host, path);
+        }
+        catch (Exception e) when (e is IOException || e is FormatException)
+        {
+            Console.Error.WriteLine(e.Message);
+            return null;
+        }
+    }
+
     /// <summary>`system FILE`: loads the system file and prints, per element, what the services registered for its kind say.</summary>
     public static int System(PluginHost host, string[] args)
     {
@@ -89,14 +103,9 @@ internal static class DiagramCommands
             Console.Error.WriteLine("Usage: system FILE");
             return 2;
         }
-        SystemDocument document;
-        try
+        var document = DiagramCommands.Load(host, args[1]);
+        if (document == null)
         {
-            document = SystemDocument.Load(host, args[1]);
-        }
-        catch (Exception e) when (e is IOException || e is FormatException)
-        {
-            Console.Error.WriteLine(e.Message);
             return 1;
         }
         using (document)

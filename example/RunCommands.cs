@@ -32,14 +32,9 @@ internal static class RunCommands
             Console.Error.WriteLine("Usage: run FILE ELEMENT COMMAND [VALUE]");
             return 2;
         }
-        SystemDocument document;
-        try
+        var document = DiagramCommands.Load(host, args[1]);
+        if (document == null)
         {
-            document = SystemDocument.Load(host, args[1]);
-        }
-        catch (Exception e) when (e is IOException || e is FormatException)
-        {
-            Console.Error.WriteLine(e.Message);
             return 1;
         }
         using (document)
