@@ -181,6 +181,17 @@ internal static class DiagramCommands
                 $"{(s.SupportsCreateUnderParent(XName.Get(element.GetValue(Symbols.CatalogItemName)), parent) ? "supported" : "not supported")} {(parent == null ? "at the top" : $"under {parent.Name}")}"
                 + $" ({s.GetType().Name}, parent kind {s.ParentKind?.LocalName ?? "none"})")));
 
+        foreach (var locks in process.QueryService<ILockStatusProvider>())
+        {
+            Console.WriteLine($"  lock status: {(locks.GetLockStatus(element).IsLocked ? "locked" : "unlocked")}");
+        }
+        foreach (var search in process.QueryService<SystemModelSearchableConfigurator>())
+        {
+            var searchable = new Searchable();
+            search.Configure(searchable, element);
+            Console.WriteLine($"  search: {(searchable.SearchableProperties.Any() ? string.Join(", ", searchable.SearchableProperties) : "(none)")}");
+        }
+
         foreach (var service in process.QueryService<CommandContentService>())
         {
             Console.WriteLine($"  configuration pane, {service.GetType().Name}:");

@@ -1,8 +1,8 @@
 // The configuration-pane commands, run: `run FILE ELEMENT COMMAND [VALUE]` loads a system file written by hand (see the
 // README, "System file"), builds the commands of ELEMENT as the services its kind registered add them (the configuration
-// pane, the context menu, the label and the removal service), executes the one named COMMAND (its label or unique id) and
-// prints the values and resource changes that result. WPF does not run here: a command that goes on to a WPF window or
-// control stops there and says so.
+// pane, the context menu, the label, the removal and the model swap service), executes the one named COMMAND (its label
+// or unique id) and prints the values, resource changes and launches that result. WPF does not run here: a command that
+// goes on to a WPF window or control stops there and says so.
 using System.Collections;
 using System.Globalization;
 using System.IO;
@@ -13,8 +13,10 @@ using NationalInstruments.Design;
 using NationalInstruments.Hosting;
 using NationalInstruments.MetaDiagram.Design;
 using NationalInstruments.Shell;
+using NationalInstruments.SoftFrontPanel.Design;
 using NationalInstruments.SourceModel;
 using NationalInstruments.SystemDiagram.Design;
+using NationalInstruments.SystemDiagram.Design.Activity;
 using NationalInstruments.SystemManagement;
 
 internal static class RunCommands
@@ -61,7 +63,7 @@ internal static class RunCommands
         }
     }
 
-    /// <summary>The commands of the element: its configuration pane per command content service, its context menu, its removal and its label.</summary>
+    /// <summary>The commands of the element: its configuration pane per command content service, its context menu, its removal, its label and its model swap.</summary>
     private static List<Offer> Offers(SystemDocument document, ISystemModelContent element, List<string> notes)
     {
         var process = (IProcess)element;
@@ -104,6 +106,10 @@ internal static class RunCommands
         foreach (var label in process.QueryService<LabelService>())
         {
             offers.Add(new Offer(label.GetType().Name, "label", "label", value => Label(element, label, value)));
+        }
+        foreach (var swap in process.QueryService<ModelSwapCustomizationService>())
+        {
+            offers.Add(new Offer(swap.GetType().Name, "swap", "swap", _ => Swap(element, swap)));
         }
         // A command the pane and the context menu both offer is one command.
         return offers.GroupBy(o => o.UniqueId).Select(g => g.First()).ToList();
@@ -184,6 +190,15 @@ internal static class RunCommands
         return 0;
     }
 
+    /// <summary>What the host does before it swaps the element's model: the swap service's PreModelSwap.</summary>
+    private static int Swap(ISystemModelContent element, ModelSwapCustomizationService swap)
+    {
+        Console.WriteLine($"  name before the model swap: '{element.Name}'");
+        swap.PreModelSwap((IProcess)element);
+        Console.WriteLine($"  name after: '{element.Name}'");
+        return 0;
+    }
+
     /// <summary>
     /// The RTSI cable's pane without its visuals. The pane itself is not built here (it sets the WPF Orientation of its
     /// devices table); these are the commands it adds, made from the service's own members: the connected-devices table
@@ -246,6 +261,7 @@ internal static class RunCommands
         var hardware = DiscoveredHardware(document);
         var (values, changes, deployments, messages, failures, flashed) = (document.Curator.ValueChanges.Count, management.DeploymentManager.Changes.Count,
             management.DeploymentManager.Deployments.Count, NIMessageBox.ShownMessages.Count, AsyncHelpers.Failures.Count, SystemDiagramViewModelUtilities.FlashedContents.Count);
+        var (utilities, configurations) = (UtilityLauncherCommand.Launches.Count, NiMaxLauncherUtilities.Launches.Count);
         int result;
         try
         {
@@ -276,6 +292,8 @@ internal static class RunCommands
         hardware.Except(hardwareNow).ToList().ForEach(c => Console.WriteLine($"  hardware removed: {(c.Name is { Length: > 0 } name ? name : ItemName(c))} ({c.Kind.LocalName})"));
         management.DeploymentManager.Changes.Skip(changes).ToList().ForEach(c => Console.WriteLine($"  resource: {c}"));
         NIMessageBox.ShownMessages.Skip(messages).ToList().ForEach(m => Console.WriteLine($"  message box '{m.Caption}': {m.Message}"));
+        UtilityLauncherCommand.Launches.Skip(utilities).ToList().ForEach(l => Console.WriteLine($"  launched: the utility under {l.RegistryPath}, arguments '{l.Arguments}'"));
+        NiMaxLauncherUtilities.Launches.Skip(configurations).ToList().ForEach(l => Console.WriteLine($"  launched: the configuration utility, argument '{l.Argument}', waiting at most {l.TimeoutMilliseconds} ms"));
         SystemDiagramViewModelUtilities.FlashedContents.Skip(flashed).ToList().ForEach(f => Console.WriteLine($"  flashed on the diagram: {string.Join(", ", f.Contents.Select(Describe))}"));
         foreach (var (operation, exception) in AsyncHelpers.Failures.Skip(failures))
         {

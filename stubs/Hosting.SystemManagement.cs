@@ -511,10 +511,14 @@ namespace NationalInstruments.Hosting
                 : Task.CompletedTask;
         }
 
-        /// <summary>The resource associated with the content, or null.</summary>
+        /// <summary>
+        /// The resource associated with the content, or with its matching discovered hardware when the content is a diagram
+        /// element; null when there is none.
+        /// </summary>
         public SystemApiResource GetResourceForContent(ISystemModelContent content)
         {
-            var id = _contentByResource.FirstOrDefault(pair => pair.Value == content).Key;
+            var discovered = _contentByResource.ContainsValue(content) ? content : content.FindMatchingDiscoveryContent();
+            var id = _contentByResource.FirstOrDefault(pair => pair.Value == discovered).Key;
             return id == Guid.Empty ? null : FindResource(id);
         }
 

@@ -61,8 +61,8 @@ namespace NationalInstruments.Hosting
             return new PluginHost(loadable.Except(refused).ToList(), refused);
         }
 
-        /// <summary>Composes every loadable type of the plug-in (what a licensed host sees).</summary>
-        public static PluginHost LoadAll(Assembly plugin) => new PluginHost(LoadableTypes(plugin), Array.Empty<Type>());
+        /// <summary>Composes every loadable type of the plug-in (what a licensed host sees); the tests alone may call it.</summary>
+        internal static PluginHost LoadAll(Assembly plugin) => new PluginHost(LoadableTypes(plugin), Array.Empty<Type>());
 
         /// <summary>The types of the assembly that load here (types deriving from classes that cannot load are left out).</summary>
         public static IReadOnlyList<Type> LoadableTypes(Assembly assembly)

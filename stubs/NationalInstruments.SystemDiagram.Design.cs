@@ -1,6 +1,9 @@
-// Stand-in for the host application: the system diagram's design layer (the host's palette
-// categories and the context-help id helper). The real host is not here; each category is a plain
-// exported palette category with its XML name.
+// Stand-in for the host application: the system diagram's design layer. It holds the host's palette
+// categories (each a plain exported category with its XML name), the context-help id helper, the
+// command groups and the command builders and commands that the configuration pane and context menus
+// show, the deployment and progress trackers, the selection and view-model helpers, the stacked tree
+// layout order, content removal, network hardware helpers and the hardware context menu service.
+// The real host is not here.
 using System.Xml.Linq;
 using NationalInstruments.SystemDiagram.SourceModel;
 

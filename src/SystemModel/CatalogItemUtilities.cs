@@ -170,8 +170,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         public void Build(ICatalogItemBuilder builder)
         {
             var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
-            // Passing connectorCount: 1 reserves one connector slot. AddModuleConnector at the end
-            // of Build fills that slot.
+            // organizerVersion: 1 is the organizer version of the root. AddModuleConnector at the
+            // end of Build adds the module's slot connector.
             var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScaleVoltageInputModule, LocalName, organizerVersion: 1);
 
             // AI channels
@@ -192,8 +192,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // entries all pass false.
             CatalogItemUtilities.AddDiagnosticSupport(builder, module, true);
 
-            // This runs after the root is created with connectorCount: 1, so the module already
-            // has the slot this connector fills.
+            // Adds the connector by which the module plugs into a test scale slot.
             moduleHelper.AddModuleConnector(module, new TestScaleSlotConnectorInfo());
         }
     }
@@ -224,8 +223,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         public void Build(ICatalogItemBuilder builder)
         {
             var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
-            // The root is created with one connector, and AddModuleConnector at the end of Build
-            // fills it.
+            // The root is created with organizer version 1; AddModuleConnector at the end of Build
+            // adds its slot connector.
             var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScaleVoltageOutputModule, LocalName, organizerVersion: 1);
 
             // The four output channels are listed by hand and must match the device's physical
@@ -242,8 +241,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // This module passes false, as do the other test scale entries except the 15100.
             CatalogItemUtilities.AddDiagnosticSupport(builder, module, false);
 
-            // This runs after the root is created with connectorCount: 1, so the module already
-            // has the slot this connector fills.
+            // Adds the connector by which the module plugs into a test scale slot.
             moduleHelper.AddModuleConnector(module, new TestScaleSlotConnectorInfo());
         }
     }
@@ -274,8 +272,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         public void Build(ICatalogItemBuilder builder)
         {
             var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
-            // The single connector declared here is filled by AddModuleConnector at the end of
-            // Build.
+            // The root is created with organizer version 1; AddModuleConnector at the end of Build
+            // adds its slot connector.
             var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScaleDigitalModule, LocalName, organizerVersion: 1);
 
             // The one (0, 32) range matches the single "port0" entry below. The same line and port
@@ -298,8 +296,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             CatalogItemUtilities.AddDiagnosticSupport(builder, module, false);
 
-            // This runs after the root is created with connectorCount: 1, so the module already
-            // has the slot this connector fills.
+            // Adds the connector by which the module plugs into a test scale slot.
             moduleHelper.AddModuleConnector(module, new TestScaleSlotConnectorInfo());
         }
     }
@@ -330,8 +327,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         public void Build(ICatalogItemBuilder builder)
         {
             var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
-            // The single connector declared here is filled by AddModuleConnector at the end of
-            // Build.
+            // The root is created with organizer version 1; AddModuleConnector at the end of Build
+            // adds its slot connector.
             var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScaleDigitalModule, LocalName, organizerVersion: 1);
 
             // This module is output only, so no DI lines or ports are set. The (0, 32) range goes
@@ -349,8 +346,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             CatalogItemUtilities.AddDiagnosticSupport(builder, module, false);
 
-            // This runs after the root is created with connectorCount: 1, so the module already
-            // has the slot this connector fills.
+            // Adds the connector by which the module plugs into a test scale slot.
             moduleHelper.AddModuleConnector(module, new TestScaleSlotConnectorInfo());
         }
     }
@@ -381,8 +377,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         public void Build(ICatalogItemBuilder builder)
         {
             var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
-            // The single connector declared here is filled by AddModuleConnector at the end of
-            // Build.
+            // The root is created with organizer version 1; AddModuleConnector at the end of Build
+            // adds its slot connector.
             var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScalePowerModule, LocalName, organizerVersion: 1);
 
             // AI channels
@@ -398,8 +394,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             CatalogItemUtilities.AddDiagnosticSupport(builder, module, false);
 
-            // This runs after the root is created with connectorCount: 1, so the module already
-            // has the slot this connector fills.
+            // Adds the connector by which the module plugs into a test scale slot.
             moduleHelper.AddModuleConnector(module, new TestScaleSlotConnectorInfo());
         }
     }
@@ -430,8 +425,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         public void Build(ICatalogItemBuilder builder)
         {
             var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
-            // The single connector declared here is filled by AddModuleConnector at the end of
-            // Build.
+            // The root is created with organizer version 1; AddModuleConnector at the end of Build
+            // adds its slot connector.
             var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScaleDigitalModule, LocalName, organizerVersion: 1);
 
             // The counter and digital channels share the one module. The (0, 8) range goes with
@@ -462,8 +457,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             CatalogItemUtilities.AddDiagnosticSupport(builder, module, false);
 
-            // This runs after the root is created with connectorCount: 1, so the module already
-            // has the slot this connector fills.
+            // Adds the connector by which the module plugs into a test scale slot.
             moduleHelper.AddModuleConnector(module, new TestScaleSlotConnectorInfo());
         }
     }

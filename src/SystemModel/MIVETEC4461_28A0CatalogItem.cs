@@ -59,7 +59,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             };
             // The panels match the two channel kinds set above: analog input and output.
             builder.SetValue(process, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
-            // Self-test is included; this module has no digital lines or accessory slot.
+            // The diagnostics include self-calibration.
             CatalogItemUtilities.AddDiagnosticSupport(builder, process, selfCalibration: true);
         }
     }

@@ -54,7 +54,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // this module registers.
             builder.SetValue(process, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
 
-            // Self-test is included even though this module has no accessory slot.
+            // The diagnostics include self-calibration.
             CatalogItemUtilities.AddDiagnosticSupport(builder, process, selfCalibration: true);
         }
     }

@@ -35,7 +35,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // The catalog export for this class carries a Protected access modifier, unlike the
             // other entries, but it is built the same way as they are.
             var moduleResource = builder.BuildPxi1Module(DSAPXIModuleKind.Name, Resources.LocalizedStrings.PXISoundAndVibrationModule, LocalName);
-            // Analog input names come from GetAnalogInputNames(numChannels: 8); no digital,
+            // Analog input names come from GetAnalogInputNames(count: 8); no digital,
             // counter or accessory entries are added.
             builder.SetValue(moduleResource, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(count: 8));
             // Only the analog input front panel is listed, matching the single channel kind set

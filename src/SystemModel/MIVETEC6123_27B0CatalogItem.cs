@@ -74,7 +74,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // digital, but no analog output.
             builder.SetValue(process, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
 
-            // Self-test is included for this module.
+            // The diagnostics include self-calibration for this module.
             CatalogItemUtilities.AddDiagnosticSupport(builder, process, selfCalibration: true);
 
             // Add the cable accessory slot

@@ -89,7 +89,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 				"NationalInstruments.InstrumentFramework.DigitalOutput"
 			};
 			builder.SetValue(moduleProcess, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
-			// This module passes true for the M component flag, unlike the digital-only module.
+			// This module's diagnostics include self-calibration, unlike the digital-only module.
 			CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, selfCalibration: true);
 			// Power-up states must match portLines: 3 ports of 8 lines gives 24 entries, all
 			// Tristate.

@@ -64,7 +64,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // counter channels.
             builder.SetValue(process, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
 
-            // This is the only module here that leaves self-test out.
+            // Self-calibration is left out for this module; reset and self-test are still added.
             CatalogItemUtilities.AddDiagnosticSupport(builder, process, selfCalibration: false);
 
             // Power-up states cover the output lines only, and the array is sized to match them:

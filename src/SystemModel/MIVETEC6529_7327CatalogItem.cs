@@ -56,7 +56,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             // Set SoftFrontPanel Support
             var supportedFrontPanels = new[] { "NationalInstruments.InstrumentFramework.DigitalInput" };
-            // The diagnostics call below passes false for power over PXI, unlike the other modules
+            // The diagnostics call below leaves out self-calibration, unlike the other modules
             // here.
             builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedFrontPanels);
 

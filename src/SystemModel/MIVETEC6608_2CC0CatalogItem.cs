@@ -40,7 +40,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // Counter input lists eight counters plus two GPS timestamp counters, ten entries in
             // all, while counter output gets only the eight generated names.
             builder.SetValue(moduleResource, DAQmxSymbols.CIChannels, new string[] { "ctr0", "ctr1", "ctr2", "ctr3", "ctr4", "ctr5", "ctr6", "ctr7", "gpsTimestampCtr0", "gpsTimestampCtr1" });
-            // Counter output names come from GetCounterNames(numCounters: 8) rather than a
+            // Counter output names come from GetCounterNames(count: 8) rather than a
             // literal, so they cover only the eight plain counters.
             builder.SetValue(moduleResource, DAQmxSymbols.COChannels, CatalogItemUtilities.GetCounterNames(count: 8));
             builder.SetValue(moduleResource, DAQmxSymbols.DILines, lines);

@@ -76,7 +76,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // there is no analog input.
             builder.SetValue(process, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
 
-            // Self-test is included for this module.
+            // The diagnostics include self-calibration for this module.
             CatalogItemUtilities.AddDiagnosticSupport(builder, process, selfCalibration: true);
 
             // Add the cable accessory slot

@@ -79,7 +79,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // analog input, so no analog input panel is listed.
             builder.SetValue(process, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
 
-            // Self-test is included for this module.
+            // The diagnostics include self-calibration for this module.
             CatalogItemUtilities.AddDiagnosticSupport(builder, process, selfCalibration: true);
 
             // Add the cable accessory slot

@@ -55,8 +55,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(moduleProcess, DAQmxSymbols.DOPorts, new string[] { "port0" });
             var supportedSoftFrontPanels = new string[] { "NationalInstruments.InstrumentFramework.CounterOutput", "NationalInstruments.InstrumentFramework.DigitalOutput" };
             builder.SetValue(moduleProcess, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
-            // Diagnostic support is added with moduleContainer false, so this module is not
-            // treated as a container of other modules.
+            // Diagnostic support is added without self-calibration.
             CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, selfCalibration: false);
 
             moduleHelper.AddModuleConnector(moduleProcess, new CSeriesSlotConnectorInfo());

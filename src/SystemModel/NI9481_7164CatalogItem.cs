@@ -53,7 +53,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(moduleProcess, DAQmxSymbols.DOPorts, new string[] { "port0" });
             var supportedSoftFrontPanels = new string[] { "NationalInstruments.InstrumentFramework.CounterOutput", "NationalInstruments.InstrumentFramework.DigitalOutput" };
             builder.SetValue(moduleProcess, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
-            // Diagnostic support is added with moduleContainer false, as for the other single-slot
+            // Diagnostic support is added without self-calibration, as for the other single-slot
             // modules.
             CatalogItemUtilities.AddDiagnosticSupport(builder, moduleProcess, selfCalibration: false);
 

@@ -73,7 +73,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 			// Device Feature: Power Up States
 			CatalogItemUtilities.SetDigitalPowerUpStates(builder, module, portNames, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Low, 8));
 
-			// One desktop slot, matching numberOfSlots: 1.
+			// One desktop slot.
 			helper.AddModuleConnector(module, new DesktopSlotConnectorInfo());
 		}
 	}

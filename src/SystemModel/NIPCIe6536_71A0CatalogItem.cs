@@ -71,7 +71,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 			// Device Feature: Power Up States Logic Family
 			CatalogItemUtilities.SetDigitalPowerUpStateLogicFamily(builder, module, DigitalPowerUpStateLogicFamilyEnum.LogicFamily3Point3V);
 
-			// The board takes one desktop slot, matching numberOfSlots: 1 given to CreateRoot.
+			// The board takes one desktop slot.
 			helper.AddModuleConnector(module, new DesktopSlotConnectorInfo());
 		}
 	}

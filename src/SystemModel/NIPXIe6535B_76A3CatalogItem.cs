@@ -37,7 +37,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // Eight slots: five single-port names, then three wider port names at indices 5 to 7.
             string[] portOrTristateNames = new string[8];
             // Fills the first five entries. The wider names below are assigned afterwards, so
-            // raising portCount above 5 would have them overwritten.
+            // raising count above 5 would have them overwritten.
             CatalogItemUtilities.FillPortNames(portOrTristateNames, count: 5);
             portOrTristateNames[5] = "port0_16";
             portOrTristateNames[6] = "port0_32";
@@ -56,8 +56,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             builder.SetValue(digitalIOPXIModuleItem, SoftFrontPanelSymbols.SupportedSoftFrontPanels, instrumentTypeNames);
 
-            // Digital cards turn the arrow icon off, unlike the analog cards, which keep the
-            // default.
+            // Digital cards leave self-calibration out of their diagnostics.
             CatalogItemUtilities.AddDiagnosticSupport(builder, digitalIOPXIModuleItem,
                 selfCalibration: false);
 

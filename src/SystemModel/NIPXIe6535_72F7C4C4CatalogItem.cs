@@ -60,7 +60,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             builder.SetValue(digitalIOPXIModuleItem, SoftFrontPanelSymbols.SupportedSoftFrontPanels, instrumentTypeNames);
 
-            // The arrow icon is off, as in the other digital entries.
+            // Self-calibration is off, as in the other digital entries.
             CatalogItemUtilities.AddDiagnosticSupport(builder, digitalIOPXIModuleItem,
                 selfCalibration: false);
 

@@ -44,7 +44,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // Sized for five plain ports plus three wider port names.
             string[] portOrTristateNames = new string[8];
             // Writes indices 0 to 4 only. The wider names are assigned afterwards at 5 to 7 and
-            // would clash if portCount grew.
+            // would clash if count grew.
             CatalogItemUtilities.FillPortNames(portOrTristateNames, count: 5);
             portOrTristateNames[5] = "port0_16";
             portOrTristateNames[6] = "port0_32";
@@ -63,7 +63,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             builder.SetValue(digitalIOPXIModuleItem, SoftFrontPanelSymbols.SupportedSoftFrontPanels, instrumentTypeNames);
 
-            // The arrow icon is turned off for digital cards.
+            // Self-calibration is turned off for digital cards.
             CatalogItemUtilities.AddDiagnosticSupport(builder, digitalIOPXIModuleItem,
                 selfCalibration: false);
 

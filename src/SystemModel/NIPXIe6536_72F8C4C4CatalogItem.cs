@@ -41,7 +41,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                 (0, 8), (1, 8), (2, 8), (3, 8), (4, 6));
             // Holds five plain port names followed by three wider names.
             string[] portOrTristateNames = new string[8];
-            // Covers indices 0 to 4. Indices 5 to 7 are assigned next, so portCount must not
+            // Covers indices 0 to 4. Indices 5 to 7 are assigned next, so count must not
             // exceed 5.
             CatalogItemUtilities.FillPortNames(portOrTristateNames, count: 5);
             portOrTristateNames[5] = "port0_16";
@@ -61,7 +61,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             builder.SetValue(digitalIOPXIModuleItem, SoftFrontPanelSymbols.SupportedSoftFrontPanels, instrumentTypeNames);
 
-            // Digital entries turn off the arrow icon position.
+            // Digital entries turn off self-calibration.
             CatalogItemUtilities.AddDiagnosticSupport(builder, digitalIOPXIModuleItem,
                 selfCalibration: false);
 

@@ -44,7 +44,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // Eight entries: five filled by the helper, then three wider port names.
             string[] portOrTristateNames = new string[8];
             // Only indices 0 to 4 are expected from this call. Indices 5 to 7 are written next, so
-            // portCount must stay at 5.
+            // count must stay at 5.
             CatalogItemUtilities.FillPortNames(portOrTristateNames, count: 5);
             portOrTristateNames[5] = "port0_16";
             portOrTristateNames[6] = "port0_32";
@@ -63,7 +63,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             builder.SetValue(digitalIOPXIModuleItem, SoftFrontPanelSymbols.SupportedSoftFrontPanels, instrumentTypeNames);
 
-            // Digital entries pass false for the arrow icon position.
+            // Digital entries pass false for self-calibration.
             CatalogItemUtilities.AddDiagnosticSupport(builder, digitalIOPXIModuleItem,
                 selfCalibration: false);
 

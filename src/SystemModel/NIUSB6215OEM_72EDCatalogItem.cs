@@ -56,8 +56,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                 "NationalInstruments.InstrumentFramework.DigitalOutput",
             };
             builder.SetValue(device, SoftFrontPanelSymbols.SupportedSoftFrontPanels, softFrontPanels);
-            // This device reports that it can run diagnostics on a chassis; the digital-only entry
-            // passes false here.
+            // This device's diagnostics include self-calibration; the digital-only entry passes
+            // false here.
             CatalogItemUtilities.AddDiagnosticSupport(builder, device, selfCalibration: true);
             // One power-up state per output line, in the same order as digitalLineNames. The four
             // literal values must match the four port1 lines; if the line count changes, this

@@ -50,7 +50,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                 "NationalInstruments.InstrumentFramework.DigitalOutput" 
             };
             builder.SetValue(device, SoftFrontPanelSymbols.SupportedSoftFrontPanels, softFrontPanels);
-            // False because this device reports no chassis diagnostic capability.
+            // False: this device's diagnostics leave out self-calibration.
             CatalogItemUtilities.AddDiagnosticSupport(builder, device, selfCalibration: false);
             
             // 96 states, one for each line in digitalLineNames (12 × 8).

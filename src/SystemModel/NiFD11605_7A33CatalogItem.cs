@@ -53,7 +53,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // Only the analog input panel is listed, matching the voltage input channels above.
             builder.SetValue(process, SoftFrontPanelSymbols.SupportedSoftFrontPanels, new[] { AnalogInputInstrumentType });
 
-            // IsSubSystem is false here, the same as the chassis items.
+            // Self-calibration is left out here, the same as the chassis items.
             CatalogItemUtilities.AddDiagnosticSupport(builder, process, selfCalibration: false);
 
             // Set after the root exists; the value is true, so the hardware alias of this bank is

@@ -95,7 +95,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                                             };
             builder.SetValue(device, SoftFrontPanelSymbols.SupportedSoftFrontPanels, softFrontPanel);
 
-            // softConnectSupport is true for the M Series items and false for the sound and
+            // Self-calibration is included for the M Series items and left out for the sound and
             // vibration item.
             CatalogItemUtilities.AddDiagnosticSupport(builder, device, selfCalibration: true);
 
@@ -328,7 +328,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                                             };
             builder.SetValue(device, SoftFrontPanelSymbols.SupportedSoftFrontPanels, softFrontPanel);
 
-            // SoftConnect support is turned off for this device, unlike the M Series items.
+            // Self-calibration is left out for this device, unlike the M Series items.
             CatalogItemUtilities.AddDiagnosticSupport(builder, device, selfCalibration: false);
         }
     }

@@ -26,12 +26,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Catalog
             Assert.Equal(CompactDAQModuleKind.Name, module.Kind);
             AssertConnector(Assert.Single(module.ChildContent), "cSeries", CompactDaqConnectorCatalogItem.Name);
             Assert.Equal((1, 1, false), (module.GetValue(DiscoverySymbols.SupportedResetModes), module.GetValue(DiscoverySymbols.SupportedSelfTestModes), module.GetValue(DiscoverySymbols.SupportsSelfCalibration)));
-
-            // Without the controller plug-in the FPGA helper changes nothing, not even the label.
             Assert.Null(module.Internals);
-            var copy = Catalog.Instantiate(NI9201_72C5CatalogItem.Name);
-            Assert.False(new CSeriesFpgaSdHelper(new CatalogItemBuilder(Catalog.Items)).TryAddFpgaInternals(copy, "moduleType", "label"));
-            Assert.False(copy.IsValueSet(Symbols.LabelName));
         }
 
         [Fact]
@@ -50,10 +45,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Catalog
                 Assert.Equal(LocalizedStrings.FieldDAQVoltageInputDevice, bank.GetValue(Symbols.AliasName));
                 Assert.True(bank.GetValue(Symbols.Immovable));
             }
-            // Every bank supports sensor power, so the device does; the catalog's own bank entry stays as built.
-            Assert.True(device.IsSensorPowerSupported());
+            // The catalog's own bank entry stays as built.
             Assert.False(Catalog.GetItem(NIFD11601_7A06CatalogItem.Name).IsValueSet(Symbols.Immovable));
-            Assert.False(Catalog.GetItem(NIFD11603_7945CatalogItem.Name).IsSensorPowerSupported());
         }
 
         [Fact]

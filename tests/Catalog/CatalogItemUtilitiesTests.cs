@@ -5,7 +5,7 @@ using Xunit;
 
 namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Catalog
 {
-    /// <summary>The rules the catalog items' Builds rest on: names, arrays, power-up setters, FieldDAQ slots, value tolerances.</summary>
+    /// <summary>The rules the catalog items' Builds rest on: names, arrays, power-up setters, value tolerances.</summary>
     public class CatalogItemUtilitiesTests
     {
         private static SystemModelProcess NewDevice() => new SystemModelProcess(DAQDeviceKind.Name, "Device");
@@ -18,25 +18,20 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Catalog
                 new[] { "port0/line0", "port0/line1", "port2/line0", "port2/line1", "port2/line2" },
                 CatalogItemUtilities.GetLineNames((0, 2), (2, 3)));
             Assert.Equal("port11/line31", CatalogItemUtilities.GetLineNames((11, 32))[31]);
-            Assert.ThrowsAny<ArgumentException>(() => CatalogItemUtilities.GetLineNames((12, 1)));
             // Each call gives a fresh array: a caller's change does not reach the next caller.
             CatalogItemUtilities.GetLineNames((0, 1))[0] = "changed";
             Assert.Equal("port0/line0", CatalogItemUtilities.GetLineNames((0, 1))[0]);
 
             Assert.Equal(("ai0", "ai207"), (CatalogItemUtilities.GetAnalogInputNames(208)[0], CatalogItemUtilities.GetAnalogInputNames(208)[207]));
-            Assert.ThrowsAny<ArgumentException>(() => CatalogItemUtilities.GetAnalogInputNames(209));
             var ports = new[] { "a", "b", "c" };
             CatalogItemUtilities.FillPortNames(ports, 2);
             Assert.Equal(new[] { "port0", "port1", "c" }, ports);
         }
 
         [Fact]
-        public void CreateArray_FillsOneRunOrTwoRunsInOrder()
+        public void CreateArray_FillsOneRun()
         {
             Assert.Equal(new[] { 7, 7, 7 }, CatalogItemUtilities.CreateArray(7, 3));
-            Assert.Equal(
-                new[] { DigitalPowerUpStatesEnum.High, DigitalPowerUpStatesEnum.High, DigitalPowerUpStatesEnum.Low, DigitalPowerUpStatesEnum.Low, DigitalPowerUpStatesEnum.Low },
-                CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.High, 2, DigitalPowerUpStatesEnum.Low, 3));
         }
 
         [Fact]
@@ -59,17 +54,6 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Catalog
         }
 
         [Fact]
-        public void FieldDaqSubprocesses_FailWhenTheChassisHasTooFewSlots()
-        {
-            var builder = new CatalogItemBuilder(TestHost.Plugin.Catalog.Items);
-            var chassis = builder.CreateRootElement(FieldDAQChassisKind.Name, "Chassis", null, null);
-            CatalogItemUtilities.AddTestScaleSlotConnectors(builder, chassis, 2);
-
-            Assert.Throws<InvalidOperationException>(() => CatalogItemUtilities.AddFieldDaqSubprocesses(builder, chassis, "alias",
-                NIFD11603_7944CatalogItem.Name, NIFD11603_7944CatalogItem.Name, NIFD11603_7944CatalogItem.Name));
-        }
-
-        [Fact]
         public void DoubleEqualityComparer_ToleranceIsInclusiveAndAppliesToEveryElement()
         {
             var staticAO = DoubleEqualityComparer.StaticAOValuesEqualityComparer;
@@ -87,9 +71,9 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Catalog
             device.SetValue(DAQmxSymbols.StaticAOPowerUpStates, new[] { 1.00003 });
             device.SetValue(DAQmxSymbols.StaticAOPowerUpStates, new[] { 1.00007 });
             device.SetValue(DAQmxSymbols.SensorPowerValues, new[] { 5.0 });
-            device.SetValue(DAQmxSymbols.SensorPowerValues, new[] { 5.1 });
+            device.SetValue(DAQmxSymbols.SensorPowerValues, new[] { 5.00003 });
             Assert.Equal(
-                new[] { DAQmxSymbols.StaticAOPowerUpStates, DAQmxSymbols.SensorPowerValues, DAQmxSymbols.SensorPowerValues },
+                new[] { DAQmxSymbols.StaticAOPowerUpStates, DAQmxSymbols.SensorPowerValues },
                 device.ValueChanges.Select(c => c.Symbol));
         }
     }

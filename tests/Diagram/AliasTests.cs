@@ -61,14 +61,14 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Diagram
                 "NIcDAQ9178_74A4 cDAQ2",
                 "NI9205_7265 Other in cDAQ2 slot 1",
                 "NIPCIe6321_7427C4C4 Dev1",
-                "NITS15000_7ADC TS1",
-                "NITS15100_7AD5 Mod1 in TS1 slot 1",
+                "NITS15000_7ADC TS1 discovered",
+                "NITS15100_7AD5 Mod1 in TS1 slot 1 discovered",
                 "NITS15110_7AD6 - in TS1 slot 2");
             var aliases = document.Single<HardwareAliasService>("cDAQ1");
 
-            // TestScale modules clash within their chassis like cDAQ modules do.
+            // TestScale modules clash within their chassis like cDAQ modules do, on the diagram and among the discovered hardware.
             Assert.False(aliases.ValidateHardwareAlias("Mod1", document.Elements[8], out _));
-            Assert.Equal("Mod2", aliases.GetDefaultHardwareAlias(document.Elements[8]));
+            Assert.Equal("Mod1_2", aliases.GetDefaultHardwareAlias("localhost", document.Elements[8], document.Find("TS1").FindMatchingDiscoveryContent(), 1));
 
             Assert.True(aliases.ValidateHardwareAlias("Mod1", document.Find("Other"), out _));
             Assert.True(aliases.ValidateHardwareAlias("Mod1", document.Find("Dev1"), out _));

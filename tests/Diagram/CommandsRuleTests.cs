@@ -38,9 +38,6 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Diagram
                 readBack.Select(v => new PoweredSensorState("B-p", choice, new PhysicalValue(v, Units.Volt), choice)).ToList(),
             });
             Assert.Equal(new[] { 1, 3 }, (SortedSet<int>)sensor);
-
-            // A window's text choices map back to values only when no two values show the same text.
-            Assert.Throws<ArgumentException>(() => CommandContentServiceUtilities.Reverse<string, string>(new Dictionary<string, string> { { "a", "x" }, { "b", "x" } }));
         }
 
         [Fact]

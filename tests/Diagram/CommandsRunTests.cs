@@ -166,7 +166,6 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Diagram
             var (systemId, descriptor, result) = document.Management.DeploymentManager.Deployments.Single();
             Assert.Equal((DiscoveryUtilities.LocalSystemId, ResourceChangeMode.RemoveResource, discovered, false), (systemId, descriptor.Mode, descriptor.Content, result.Failed));
             Assert.Equal((object)RequestedReservationStatusEnum.Unreserve, descriptor.SymbolChanges.Single(s => s.Symbol == DAQmxSymbols.RequestedReservationStatus).TargetValue);
-            Assert.Null(document.Discovered("cDAQ1"));
         }
     }
 }

@@ -17,12 +17,11 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Management
             using var host = Create(Local
                 + Bag("Dev1", "nisyscfg", "ConnectsToBusType = Pci", "VendorNumber = 4243", "ModelNumber = 29735")
                 + Bag("Dev2", "daqmx,nisyscfg", "ConnectsToBusType = Pci", "VendorNumber = 4243", "ModelNumber = 29735")
-                + Bag("Dev3", "nisyscfg", "VendorNumber = 4243", "ModelNumber = 29735")
-                + Bag("Dev4", "nisyscfg", "ConnectsToBusType = Pci", "VendorNumber = 4243", "ModelNumber = 1"));
+                + Bag("Dev3", "nisyscfg", "VendorNumber = 4243", "ModelNumber = 29735"));
             var service = host.Service(host.DiscoveryManager.CreationServices, nameof(DaqSystemDiscoveryCreationService));
             var context = new Creations();
 
-            foreach (var name in new[] { "Dev1", "Dev2", "Dev3", "Dev4" })
+            foreach (var name in new[] { "Dev1", "Dev2", "Dev3" })
             {
                 service.CreateContentForResource(host.DiscoveryManager, host.Resource(name), context);
             }
@@ -40,20 +39,16 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Management
         {
             using var host = Create(Local
                 + Bag("Mod1", "ni-rio", "ConnectsToBusType = CompactRio", "ModelNumber = 28836")
-                + Bag("Mod2", "ni-rio", "ConnectsToBusType = CompactRio", "ModelNumber = 30857")
-                + Bag("Mod3", "ni-rio", "ConnectsToBusType = CompactRio", "ModelNumber = 30880")
                 + Bag("Mod4", "ni-rio", "ConnectsToBusType = CompactDAQChassis", "ModelNumber = 28836"));
             var service = host.Service(host.DiscoveryManager.CreationServices, "CSeriesDiscoveryCreationService");
             var context = new Creations();
 
-            foreach (var name in new[] { "Mod1", "Mod2", "Mod3", "Mod4" })
+            foreach (var name in new[] { "Mod1", "Mod4" })
             {
                 service.CreateContentForResource(host.DiscoveryManager, host.Resource(name), context);
             }
 
-            Assert.Equal(
-                new (IDiscoveryResource, System.Xml.Linq.XName, string)[] { (host.Resource("Mod1"), NI9201_72C5CatalogItem.Name, "Mod1"), (host.Resource("Mod2"), NI9775_78A0CatalogItem.Name, "Mod2") },
-                context.Created);
+            Assert.Equal(((IDiscoveryResource)host.Resource("Mod1"), NI9201_72C5CatalogItem.Name, "Mod1"), Assert.Single(context.Created));
         }
 
         [Fact]

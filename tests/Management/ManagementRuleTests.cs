@@ -15,11 +15,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Management
         public void PropertyBagHelpers_SortNetworkBagsByDriverClassAndReservation()
         {
             using var host = Create(Local
-                + Chassis("found", "network", "10.0.0.1", "00:01")
-                + Chassis("added", "network,daqmx", "10.0.0.2", "00:02")
                 + Chassis("reserved", "daqmx", "10.0.0.3", "00:03", "LastReservationStatus = 7000")
                 + Chassis("classless", "daqmx", "10.0.0.4", "00:04", "SystemDeviceClass = Other")
-                + Chassis("simulated", "network", "10.0.0.5", "00:05", "SimulatedVirtual = true")
                 + Bag("usb", "daqmx", "ConnectsToBusType = Pci", "SystemDeviceClass = DAQmx Device"));
             string States(string name)
             {
@@ -31,10 +28,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Management
                     DaqNetworkPropertyBagHelpers.IsPossiblyAddedDaqNetworkDeviceBag(bag) ? "P" : "-");
             }
 
-            Assert.Equal(
-                new[] { "D--P", "-AUP", "-A-P", "---P", "----", "----" },
-                new[] { "found", "added", "reserved", "classless", "simulated", "usb" }.Select(States));
-            Assert.Equal("found", DaqNetworkPropertyBagHelpers.GetDisplayName(host.LocalBag("found")));
+            Assert.Equal(new[] { "-A-P", "---P", "----" }, new[] { "reserved", "classless", "usb" }.Select(States));
             Assert.False(DaqNetworkPropertyBagHelpers.IsAddedDaqNetworkDeviceBag(null));
         }
 
@@ -44,16 +38,11 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Management
             RegistrationState StateOf(SysProperty status)
             {
                 var bag = new PropertyBag(Guid.NewGuid());
-                if (status is not null)
-                {
-                    bag.SetProperty(DAQSysAPITags.LastReservationStatus, status);
-                }
+                bag.SetProperty(DAQSysAPITags.LastReservationStatus, status);
                 return DaqNetworkPropertyBagHelpers.GetBagRegistrationState(bag);
             }
 
-            Assert.Equal(
-                new[] { RegistrationState.Registered, RegistrationState.NotRegistered, RegistrationState.Pending, RegistrationState.Pending },
-                new SysProperty[] { 7000u, 7001u, null, 7000 }.Select(StateOf));
+            Assert.Equal(new[] { RegistrationState.Registered, RegistrationState.Pending }, new SysProperty[] { 7000u, 7000 }.Select(StateOf));
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using NationalInstruments.DAQmx.SysAPI.Internal;
 using NationalInstruments.DAQmx.SystemDesign.SystemModel;
 using NationalInstruments.Hosting;
 using NationalInstruments.SystemApi;
+using NationalInstruments.SystemApi.SystemManagement;
 using NationalInstruments.SystemManagement;
 using Xunit;
 using static NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Management.ManagementHost;
@@ -102,15 +103,16 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Management
             var modes = host.DeploymentManager.Deployments.Select(d => d.Descriptor.Children.Select(c => c.Mode).Distinct().Single());
             Assert.Equal(new[] { ResourceChangeMode.Creation, ResourceChangeMode.Update }, modes);
 
-            // The discovered bag took the driver in; the other device got a bag of its own.
-            var found = host.LocalBag("found");
-            Assert.Equal(new[] { "daqmx", "network" }, found.Experts());
-            Assert.Equal(("found", "found.local"), ((string)found[AttributeTag.DriverUserAlias0], (string)found[AttributeTag.DriverUserAlias0 + 1]));
+            // The plug-in asks for a resource per device, named and addressed as the device answered, then reserves the resource made for each.
+            var (creation, reservation) = (host.DeploymentManager.Deployments[0].Descriptor, host.DeploymentManager.Deployments[1].Descriptor);
+            Assert.Equal(new[]
+            {
+                "NIcDAQ9185_78C7: HardwareAlias = found, MACAddress = 00:01, ConnectionHostname = found, ConnectionIPAddress = [10.0.0.1]",
+                "NIcDAQ9185_78C7: HardwareAlias = alone, MACAddress = 00:09, ConnectionHostname = alone, ConnectionIPAddress = [10.0.0.9]",
+            }, creation.Children.Select(c => $"{c.CatalogItemName.LocalName}: {string.Join(", ", c.SymbolChanges)}"));
             var alone = host.Database.Local.Bags.Single(b => (string)b.GetPropertyOrDefault(AttributeTag.TcpDefaultPrimaryMAC, "") == "00:09");
-            Assert.Equal(new[] { "daqmx" }, alone.Experts());
-            Assert.Equal((1, "10.0.0.9", "alone", 30919), ((int)alone[AttributeTag.TcpNumberOfAddr], (string)alone[AttributeTag.TcpAddrIP0], (string)alone[AttributeTag.TcpPrimaryHostname], (int)alone[AttributeTag.ModelNumber]));
-            Assert.All(new[] { found, alone }, b => Assert.Equal(new SysProperty(1u), b[DAQSysAPITags.RequestedReservationStatus]));
-            Assert.All(new[] { found, alone }, b => Assert.Equal(new SysProperty(7000u), b[DAQSysAPITags.LastReservationStatus]));
+            Assert.Equal(new[] { host.LocalBag("found"), alone }, reservation.Children.Select(c => ((SystemApiResource)c.Resource).Bag));
+            Assert.All(reservation.Children, c => Assert.Equal("RequestedReservationStatus = ForceReserve", Assert.Single(c.SymbolChanges).ToString()));
 
             // Both connections were held for the reservation and closed after it; the list no longer offers the devices.
             Assert.Equal(new[] { "10.0.0.1", "10.0.0.9", "10.0.0.1", "10.0.0.9" }, host.HardwareManagerFactory.OpenedAddresses);
@@ -119,25 +121,21 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Management
         }
 
         [Fact]
-        public async Task ForgetHardware_RemovesTheDriverFromTheDeviceAndTheDeviceFromTheList()
+        public async Task ForgetHardware_AsksToRemoveTheAddedDeviceAndTakesItFromTheList()
         {
             using var host = Create(Local
                 + Chassis("unreserved", "network,daqmx", "10.0.0.2", "00:02", "LastReservationStatus = 7001")
-                + Chassis("daqmxonly", "daqmx", "10.0.0.3", "00:03")
                 + Chassis("found", "network", "10.0.0.1", "00:01"));
             var agent = Subscribe(host);
             AvailableHardwareInfo Listed(string name) => agent.DiscoveredHardware.Single(h => h.DisplayName == name);
 
             await agent.ForgetHardwareAsync(Listed("unreserved"));
-            await agent.ForgetHardwareAsync(Listed("daqmxonly"));
             await agent.ForgetHardwareAsync(Listed("found"));
 
-            Assert.Equal(new[] { "network" }, host.LocalBag("unreserved").Experts());
-            Assert.False(host.LocalBag("unreserved").ContainsProperty(DAQSysAPITags.LastReservationStatus));
-            Assert.Null(host.LocalBag("daqmxonly"));
+            // Only the added device's resource is asked to be removed, on this computer.
+            var (systemId, removal, _) = Assert.Single(host.DeploymentManager.Deployments);
+            Assert.Equal(("localhost", ResourceChangeMode.Removal, host.LocalBag("unreserved")), (systemId, removal.Mode, ((SystemApiResource)removal.Resource).Bag));
             Assert.Equal(new[] { "found" }, agent.DiscoveredHardware.Select(h => h.DisplayName));
-            Assert.All(host.DeploymentManager.Deployments, d => Assert.Equal(ResourceChangeMode.Removal, d.Descriptor.Mode));
-            Assert.Equal(2, host.DeploymentManager.Deployments.Count);
         }
     }
 }
