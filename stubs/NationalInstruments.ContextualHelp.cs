@@ -1,6 +1,5 @@
-// Stand-in for the host application: info tips (rich tooltips). The real host is not here; the
-// stand-in keeps which provider is set up on which element instead of showing a tooltip.
-using System.Runtime.CompilerServices;
+// Stand-in for the host application: info tips (rich tooltips). The real host and its renderer are
+// not here; setting up or removing a tip shows nothing.
 using System.Windows;
 
 namespace NationalInstruments.ContextualHelp
@@ -31,23 +30,16 @@ namespace NationalInstruments.ContextualHelp
         public virtual string Description { get; }
     }
 
-    /// <summary>Sets up and removes the info tips of elements.</summary>
+    /// <summary>Sets up and removes the info tips of elements (no tooltip is shown here).</summary>
     public static class InfoTipHelper
     {
-        private static readonly ConditionalWeakTable<FrameworkElement, InfoTipProvider> _infoTips = new ConditionalWeakTable<FrameworkElement, InfoTipProvider>();
-
         /// <summary>Shows <paramref name="provider"/>'s tip on <paramref name="element"/> (replacing any tip it had).</summary>
         public static void SetupInfoTip(FrameworkElement element, InfoTipProvider provider)
         {
-            _infoTips.AddOrUpdate(element, provider);
         }
 
         public static void RemoveInfoTip(FrameworkElement element)
         {
-            _infoTips.Remove(element);
         }
-
-        /// <summary>The provider set up on <paramref name="element"/>, or null.</summary>
-        public static InfoTipProvider GetInfoTip(FrameworkElement element) => _infoTips.TryGetValue(element, out var provider) ? provider : null;
     }
 }
