@@ -24,9 +24,10 @@ namespace NationalInstruments.Hosting
     /// system, or with "in PARENT" under the element of that alias (written on an earlier line), with "slot N" into the
     /// parent's slot (an accessory: accessory slot) numbered N. "discovered" adds matching discovered hardware (a copy
     /// with the same hardware alias, in the local system, under its parent's discovered copy when the parent has one)
-    /// with a property bag of its own. SYMBOL=VALUE sets a value (SYMBOL is the local name of a symbol of an exported
-    /// symbol set, of Symbols or of DiscoverySymbols; the value is read by the symbol's serializer, or else taken as
-    /// text or JSON) before the discovered copy is made. "#" starts a comment.
+    /// with a property bag of its own, which names the device as the driver would (DriverItemName0: its alias).
+    /// SYMBOL=VALUE sets a value (SYMBOL is the local name of a symbol of an exported symbol set, of Symbols or of
+    /// DiscoverySymbols; the value is read by the symbol's serializer, or else taken as text or JSON) before the
+    /// discovered copy is made. "#" starts a comment.
     /// </summary>
     public sealed class SystemDocument : IDisposable
     {
@@ -201,11 +202,12 @@ namespace NationalInstruments.Hosting
             ((SystemModelProcess)container).AddSubprocess(element);
         }
 
-        /// <summary>Adds discovered hardware for an element: under the parent's discovered copy (same slot), else as a discovered root; with a bag of its own.</summary>
+        /// <summary>Adds discovered hardware for an element: under the parent's discovered copy (same slot), else as a discovered root; with a bag of its own, named by the alias.</summary>
         private void AddDiscovered(SystemModelProcess twin, ISystemModelContent discoveredParent, int? slot)
         {
             var database = Management.Database;
             var bag = new PropertyBag(Guid.NewGuid(), twin.Name);
+            bag.SetProperty(AttributeTag.DriverItemName0, twin.Name, false);
             var itemName = Management.Catalog.FindName(twin.GetValue(Symbols.CatalogItemName));
             var identity = itemName == null ? null : HardwareIdentifierMetadata.GetFrom(((ICatalog)Management.Catalog).GetMetadata(itemName));
             if (identity != null)

@@ -1,7 +1,5 @@
 using NationalInstruments.DAQmx.SystemDesign.SystemDiagram;
 using NationalInstruments.SoftFrontPanel.Design;
-using NationalInstruments.SourceModel;
-using NationalInstruments.SystemApi;
 using NationalInstruments.SystemDiagram.Design.Activity;
 using Xunit;
 
@@ -18,12 +16,10 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Diagram
                 "NIUSB6363RTSI_74FF Usb1 in Bench ModelName=USB-6363 discovered IsTestPanelSupported=true",
                 "NIcDAQ9178_74A4 cDAQ1 ModelName=cDAQ-9178 discovered",
                 "NI9469_75EB Sync1 in cDAQ1 slot 1 discovered");
-            var bag = (PropertyBag)document.Management.DiscoveryManager.GetResourceForContent(document.Discovered("Usb1")).Bag;
-            bag.SetProperty(AttributeTag.DriverItemName0, "Dev1", false);
 
             var panel = document.Pane("Usb1", "DaqDeviceCommandContentService").Command("DAQmx.LaunchSoftFrontPanel");
             document.Run(panel.Command, panel.CreateParameter(), CommandsHost.Selection(document.Find("Usb1")), _ => { });
-            Assert.Equal("/host:Bench /dev:Dev1", UtilityLauncherCommand.Launches[^1].Arguments);
+            Assert.Equal("/host:Bench /dev:Usb1", UtilityLauncherCommand.Launches[^1].Arguments);
 
             var sync = document.Pane("Sync1", "CompactDaqSyncModuleCommandContentService").Command(CompactDaqSyncModuleCommandContentService.ConfigureSynchronization.UniqueId);
             document.Run(sync.Command, sync.CreateParameter(), CommandsHost.Selection(document.Find("Sync1")), _ => { });
