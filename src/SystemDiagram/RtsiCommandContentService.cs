@@ -123,7 +123,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
 			foreach (var connectedDevice in connectedDevices)
 			{
 				// Changes are keyed on the discovery content, so the child descriptor below
-				// targets the device while the new values come from its discovery counterpart.
+				// targets the device's discovery counterpart, which also supplies the new values.
 				var discoveryContent = DiagramDiscoveryUtilities.FindMatchingDiscoveryContent(connectedDevice);
 				// We want to make these changes on the discovery content, so hardware matchmaking can create a module if needed.
 				var index = GetRtsiIndex(discoveryContent);
@@ -136,7 +136,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
 
 				builder = builder.WithChild(ResourceChangeDescriptor.CreateBuilder()
 				   .WithMode(ResourceChangeMode.Diagram_SystemEditor_CreateIfNeeded)
-				   .WithContent(connectedDevice)
+				   .WithContent(discoveryContent)
 				   .WithSymbolValueChange(DAQmxSymbols.ConnectsToSyncNames, newValues));
 			}
 			// The cable is deleted after the device link changes are added, so the descriptor

@@ -150,6 +150,11 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Diagram
             Assert.Equal(document.Discovered("Dev1"), removal.Children[0].Content);
             Assert.Equal(new[] { "PXI_Trig0", string.Empty }, (IEnumerable<string>)removal.Children[0].SymbolChanges.Single(s => s.Symbol == DAQmxSymbols.ConnectsToSyncNames).TargetValue);
             Assert.Equal(document.Discovered("RTSI0"), removal.Children[1].Content);
+
+            // A cable not discovered yet: the link change still goes to the device's discovered hardware.
+            using var designed = DiagramHost.Open("Desktop PC discovered", $"NIPCI6221_70AF Dev1 in PC discovered {Rtsi} ConnectsToSyncNames=[\"RTSI0\"]", "RtsiCable RTSI0 in PC ProvidesSyncName=RTSI0");
+            removal = await designed.Get("RTSI0").QueryService<ContentRemovalService>().Single().CreateRemoveResourceChangeDescriptorAsync(designed.Get("RTSI0"), null);
+            Assert.Equal(designed.Discovered("Dev1"), removal.Children[0].Content);
         }
 
         [Fact]
