@@ -77,8 +77,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemManagement
                 return status;
             }
 
-            // Otherwise assume the resource is offline because the chassis is online.
-            return ResourceConnectionStatus.Offline;
+            // Otherwise assume the resource is ready because the chassis is online.
+            return ResourceConnectionStatus.Ready;
         }
     }
 }

@@ -53,7 +53,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.Plugin.Tests.Management
             ResourceConnectionStatus Status(string name) => service.GetResourceConnectionStatus(host.DiscoveryManager, host.Resource(name));
 
             Assert.Equal(
-                new[] { ResourceConnectionStatus.Offline, ResourceConnectionStatus.Locked, ResourceConnectionStatus.NotConnected, ResourceConnectionStatus.Unknown, ResourceConnectionStatus.Unknown, ResourceConnectionStatus.Unknown },
+                new[] { ResourceConnectionStatus.Ready, ResourceConnectionStatus.Locked, ResourceConnectionStatus.NotConnected, ResourceConnectionStatus.Unknown, ResourceConnectionStatus.Unknown, ResourceConnectionStatus.Unknown },
                 new[] { "inReady", "inLocked", "absent", "inUsb", "simulated", "notModule" }.Select(Status));
             Assert.True(service.CanRefreshResourceStatus(host.DiscoveryManager, host.Resource("inReady")));
             Assert.False(service.CanRefreshResourceStatus(host.DiscoveryManager, host.Resource("notModule")));
