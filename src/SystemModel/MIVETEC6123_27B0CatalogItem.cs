@@ -14,7 +14,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
     /// The MIVETEC6123_27B0 Catalog Item.
     /// </summary>
     [WithHardwareIdentifierMetadata(0x001, 0x1093, 0x27B0)]
-    [WithHardwareDetectionMetadata(HardwareDetection.None)]
+    [WithHardwareDetectionMetadata(HardwareDetection.Discover)]
     [WithModuleMetadata(typeof(PxiHybridConnectorCatalogItem), (int) ModuleConnector.Connector0, (int) ModuleAttachMode.Default)]
     [ExportItemToCatalog(typeof(MIVETEC6123_27B0CatalogItem))]
     public class MIVETEC6123_27B0CatalogItem : ICatalogItemExport<SSeriesPXIModuleKind>
