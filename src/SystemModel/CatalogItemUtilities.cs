@@ -1,521 +1,416 @@
-using System.ComponentModel.Composition;
-using System.Xml.Linq;
-using NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources;
-using NationalInstruments.PlatformFramework;
-using NationalInstruments.Pxi.SystemModel;
-using NationalInstruments.SoftFrontPanel.SystemModel;
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using NationalInstruments.SourceModel;
+using NationalInstruments.SourceModel.Envoys;
 using NationalInstruments.SystemManagement;
 using NationalInstruments.SystemModel;
+using NationalInstruments.SystemModel.Envoys;
 
 namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 {
     /// <summary>
-    /// Exports an NIPXIe-4467 module, which supports AI/AO.
+    /// Shared builders for catalog items; name arrays are built once and copied, so callers get
+    /// fresh arrays they may change.
     /// </summary>
-    [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}")]
-    [ExportItemToCatalog(typeof(NIPXIe4467_7AC7C4C4CatalogItem))]
-    [WithPlatformSupportMetadata(PlatformSupportType.Desktop | PlatformSupportType.NILinuxRealTime)]
-    [WithHardwareDetectionMetadata(HardwareDetection.Detectable)]
-    [WithHardwareIdentifierMetadata(1, 4243, 2059912388, 31431)]
-    [WithModuleMetadata(typeof(PxiePeripheralConnectorCatalogItem))]
-    public class NIPXIe4467_7AC7C4C4CatalogItem : ICatalogItemExport<DSAPXIeModuleKind>
+    internal static class CatalogItemUtilities
     {
         /// <summary>
-        /// The local name for this module.
+        /// Bounds of the line cache; a port number of 12 or more, or more than 32 lines on a port,
+        /// falls outside it.
         /// </summary>
-        private const string LocalName = "NIPXIe4467_7AC7C4C4";
+        private const int MaxPorts = 12;
+        private const int MaxLinesPerPort = 32;
+
+        // Generic name caches
+        private static readonly string[] _analogInputChannels = GetSequentialNames("ai", 208);
+        /// <summary>
+        /// Each Get*Names count must not exceed its cache size (ai 208, ao 64, ctr 8, port 12), or
+        /// Array.Copy throws.
+        /// </summary>
+        private static readonly string[] _analogOutputChannels = GetSequentialNames("ao", 64);
+        private static readonly string[] _counterChannels = GetSequentialNames("ctr", 8);
+        private static readonly string[] _ports = GetSequentialNames("port", MaxPorts);
+        /// <summary>
+        /// Flat cache of 12 x 32 = 384 names; port p line l sits at index p * 32 + l.
+        /// </summary>
+        private static readonly string[] _lines = GetLineNamesCache(MaxPorts, MaxLinesPerPort);
 
         /// <summary>
-        /// The name of this module, of the form "{namespace}NIPXIe4467_7AC7C4C4".
+        /// Soft front panel identifiers, matched as exact strings against SupportedSoftFrontPanels.
         /// </summary>
-        public static readonly XName Name = XName.Get("NIPXIe4467_7AC7C4C4", "http://www.ni.com/DAQmx.SystemDesigner.Plugin/SystemModel");
+        public const string AnalogInputPanel = "NationalInstruments.InstrumentFramework.AnalogInput";
+        public const string AnalogOutputPanel = "NationalInstruments.InstrumentFramework.AnalogOutput";
+
+        public const string DigitalInputPanel = "NationalInstruments.InstrumentFramework.DigitalInput";
+
+        public const string DigitalOutputPanel = "NationalInstruments.InstrumentFramework.DigitalOutput";
+
+        public const string CounterInputPanel = "NationalInstruments.InstrumentFramework.CounterInput";
+
+        public const string CounterOutputPanel = "NationalInstruments.InstrumentFramework.CounterOutput";
 
         /// <summary>
-        /// Builds the catalog item.
+        /// The plug-in's system model XML namespace, read under these names by some catalog items.
         /// </summary>
-        /// <param name="builder">The catalog item builder.</param>
-        public void Build(ICatalogItemBuilder builder)
+        public const string DAQmxNamespace = DAQmxSystemDesignerPluginSystemModelNamespaceSchema.ParsableNamespaceName;
+        public const string DAQmxPluginNamespaceUrl = DAQmxNamespace;
+        public const string DeviceCatalogItemNamespaceName = DAQmxNamespace;
+
+        /// <summary>
+        /// Returns first <paramref name="count"/> analog input channel names, named "ai0" - "ai&lt;<paramref name="count"/>-1&gt;"
+        /// </summary>
+        public static string[] GetAnalogInputNames(int count) => GetChannelNames(_analogInputChannels, count);
+        
+        /// <summary>
+        /// Returns first <paramref name="count"/> analog output channel names, named "ao0" - "ao&lt;<paramref name="count"/>-1&gt;"
+        /// </summary>
+        public static string[] GetAnalogOutputNames(int count) => GetChannelNames(_analogOutputChannels, count);
+
+        /// <summary>
+        /// Returns first <paramref name="count"/> counter channel names, named "ctr0" - "ctr&lt;<paramref name="count"/>-1&gt;"
+        /// </summary>
+        public static string[] GetCounterNames(int count) => GetChannelNames(_counterChannels, count);
+
+        /// <summary>
+        /// Returns first <paramref name="count"/> port names, named "port0" - "port&lt;<paramref name="count"/>-1&gt;"
+        /// </summary>
+        public static string[] GetPortNames(int count) => GetChannelNames(_ports, count);
+
+        /// <summary>
+        /// Fills <paramref name="destinationArray"/> with the first <paramref name="count"/> port names, named "port0" - "port&lt;<paramref name="count"/>-1&gt;"
+        /// </summary>
+        public static void FillPortNames(string[] destinationArray, int count) => FillChannelNames(destinationArray, _ports, count);
+
+        /// <summary>
+        /// Returns line names for the given digital line/port info.
+        /// (e.g. { (0, 8), (2, 8) } represents 8 lines on port0 and 8 lines on port2.)
+        /// </summary>
+        public static string[] GetLineNames(params (int PortNumber, int NumberOfLines)[] info)
         {
-            // The module is created before any values are set, because every later SetValue call
-            // targets the node returned here.
-            var module = builder.BuildPxieModule(DSAPXIeModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.PXISoundAndVibrationModule, LocalName);
-
-            builder.SetValue(module, DAQmxSymbols.AIChannels, new string[] { "ai0", "ai1" });
-            builder.SetValue(module, DAQmxSymbols.AOChannels, new string[] { "ao0", "ao1" });
-
-            var supportedSoftFrontPanels = new string[]
+            // First pass sizes the result so it is allocated exactly once; e.g. (0,8),(2,8) gives
+            // 16.
+            int numberOfLines = 0;
+            foreach (var lineInfo in info)
             {
-                "NationalInstruments.InstrumentFramework.AnalogInput", "NationalInstruments.InstrumentFramework.AnalogOutput",
-            };
-            // Each soft front panel listed here should match a channel type set above, AI and AO
-            // in this case.
-            builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
+                var (_, LinesOnPort) = lineInfo;
+                numberOfLines += LinesOnPort;
+            }
 
-            // This module passes true here. The flag is set per module, and among the test scale
-            // entries only the 15100 passes true.
-            CatalogItemUtilities.AddDiagnosticSupport(builder, module, true);
-        }
-    }
-
-    /// <summary>
-    /// Exports an NICSC-3059 module, which supports AI.
-    /// </summary>
-    [PartMetadata("LicenseIdentifier", "{D040593E-F184-4AE5-9FEF-C98560B096D8}")]
-    [ExportItemToCatalog(typeof(NICSC3059_743CCatalogItem), AccessModifier = CatalogAccessModifier.Private)]
-    [WithHardwareDetectionMetadata(HardwareDetection.Detectable)]
-    [WithHardwareIdentifierMetadata(1, 4243, 29756)]
-    [WithModuleMetadata(typeof(PxiHybridConnectorCatalogItem))]
-    public class NICSC3059_743CCatalogItem : ICatalogItemExport<DSAPXIModuleKind>
-    {
-        /// <summary>
-        /// The local name for this module.
-        /// </summary>
-        private const string LocalName = "NICSC3059_743C";
-
-        /// <summary>
-        /// The name of this module, of the form "{namespace}NICSC3059_743C".
-        /// </summary>
-        public static readonly XName Name = XName.Get("NICSC3059_743C", "http://www.ni.com/DAQmx.SystemDesigner.Plugin/SystemModel");
-
-        /// <summary>
-        /// Builds the catalog item.
-        /// </summary>
-        /// <param name="builder">The catalog item builder.</param>
-        public void Build(ICatalogItemBuilder builder)
-        {
-            // This entry is built with BuildPxi1Module, while the 4467 entry uses BuildPxieModule.
-            // The builder call differs along with the module kind and the connector named in the
-            // attributes.
-            var module = builder.BuildPxi1Module(DSAPXIModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.PXISoundAndVibrationModule, LocalName);
-
-            // GetAnalogInputNames builds the channel list from a count instead of literal names.
-            // This module passes 8.
-            builder.SetValue(module, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(8));
-
-            var supportedSoftFrontPanels = new string[]
+            // No arguments gives an empty array.
+            var lineNames = new string[numberOfLines];
+            int index = 0;
+            foreach (var lineInfo in info)
             {
-                "NationalInstruments.InstrumentFramework.AnalogInput"
-            };
-            // Only the analog input panel is listed, matching the AI channels set above.
-            builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
-
-            // This module passes true, the same as the other sound and vibration entry.
-            CatalogItemUtilities.AddDiagnosticSupport(builder, module, true);
+                var (PortNumber, LinesOnPort) = lineInfo;
+                var portIndex = PortNumber;
+                // Start of this port in the cache; port 2 begins at 2 * 32 = 64, so (2,8) copies
+                // port2/line0 to port2/line7.
+                var lineIndex = portIndex * MaxLinesPerPort;
+                // Line counts above 32 would run into the next port's names, and past the cache
+                // end Array.Copy throws.
+                Array.Copy(_lines, lineIndex, lineNames, index, LinesOnPort);
+                index += LinesOnPort;
+            }
+            
+            return lineNames;
         }
-    }
-
-    /// <summary>
-    /// Exports the NI-RTSI Cable
-    /// </summary>
-    [ExportItemToCatalog(typeof(RtsiCatalogItem))]
-    [WithHardwareDetectionMetadata(HardwareDetection.Undetectable)]
-    [WithHardwareIdentifierMetadata("National Instruments", DiscoveryName)]
-    public class RtsiCatalogItem : ICatalogItemExport<RtsiKind>
-    {
+        
         /// <summary>
-        /// The local name for this module.
+        /// Copies the first <paramref name="count"/> names into a right sized string[], avoiding the need to parse or create more strings.
         /// </summary>
-        private const string LocalName = "RtsiCable";
-
-        /// <summary>
-        /// The name of this module, of the form
-        /// "{http://www.ni.com/SystemDesigner/Common/SystemModel}RtsiCable".
-        /// </summary>
-        public static readonly XName Name = XName.Get("RtsiCable", "http://www.ni.com/SystemDesigner/Common/SystemModel");
-
-        /// <summary>
-        /// The hardware identifier name exposed by Rtsi Cable.
-        /// </summary>
-        public const string DiscoveryName = "NI-RTSI Cable";
-
-        /// <summary>
-        /// Builds the catalog item.
-        /// </summary>
-        /// <param name="builder">The catalog item builder.</param>
-        public void Build(ICatalogItemBuilder builder)
+        private static string[] GetChannelNames(string[] namesCache, int count)
         {
-            // This entry uses the module helper directly, instead of a builder shortcut such as
-            // BuildPxieModule.
-            var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
-            // The cable gets a root node only. It sets no channels, soft front panels or
-            // diagnostic support, and the class is marked undetectable.
-            moduleHelper.CreateRoot(RtsiKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.RtsiCableDisplayName, LocalName);
+            // A count of zero gives an empty array; a negative count throws.
+            var channelArray = new string[count];
+            Array.Copy(namesCache, channelArray, count);
+            return channelArray;
         }
-    }
-
-    /// <summary>
-    /// Exports an NITS-15100 test scale module, which supports AI.
-    /// </summary>
-    [ExportItemToCatalog(typeof(NITS15100_7AD5CatalogItem))]
-    [WithHardwareDetectionMetadata(HardwareDetection.Detectable)]
-    [WithHardwareIdentifierMetadata(9, 4243, 31445)]
-    [WithModuleMetadata(typeof(TestScaleConnectorCatalogItem))]
-    public class NITS15100_7AD5CatalogItem : ICatalogItemExport<TestScaleModuleKind>
-    {
-        /// <summary>
-        /// The local name for this module.
-        /// </summary>
-        private const string LocalName = "NITS15100_7AD5";
 
         /// <summary>
-        /// The name of this module, of the form "{namespace}NITS15100_7AD5".
+        /// Copies the first <paramref name="count"/> names into <paramref name="destinationArray"/>, avoiding the need to parse or create more strings.
         /// </summary>
-        public static readonly XName Name = XName.Get("NITS15100_7AD5", "http://www.ni.com/DAQmx.SystemDesigner.Plugin/SystemModel");
-
-        /// <summary>
-        /// Builds the catalog item.
-        /// </summary>
-        /// <param name="builder">The catalog item builder.</param>
-        public void Build(ICatalogItemBuilder builder)
+        private static void FillChannelNames(string[] destinationArray, string[] namesCache, int count)
         {
-            var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
-            // organizerVersion: 1 is the organizer version of the root. AddModuleConnector at the
-            // end of Build adds the module's slot connector.
-            var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScaleVoltageInputModule, LocalName, organizerVersion: 1);
+            // destinationArray must have room for count names; any further elements are left
+            // unchanged.
+            Array.Copy(namesCache, destinationArray, count);
+        }
 
-            // AI channels
-            builder.SetValue(module, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(32));
-            // Internal channels are kept under their own symbol, apart from the 32 user channels,
-            // and all carry a leading underscore. Edit this list only to match what the device
-            // exposes, and never move these names into AIChannels.
-            builder.SetValue(module, DAQmxSymbols.AIInternalChannels, new string[] { "_ai0_vs_calSrcHi", "_ai8_vs_calSrcHi", "_aignd_vs_aignd", "_aignd_vs_aisense", "_aignd_vs_calSrcHi", "_boardTempSensor_vs_aignd", "_calSrcHi_vs_aignd", "_calSrcHi_vs_calSrcHi", "_calSrcMid_vs_aignd", "_calref_vs_aignd", "_calref_vs_calSrcHi" });
+        /// <summary>
+        /// Returns an array of <paramref name="count"/> strings, named as <paramref name="prefix"/> + the index (e.g. ("ai", 4) returns { "ai0", "ai1", "ai2", "ai3" })
+        /// </summary>
+        private static string[] GetSequentialNames(string prefix, int count)
+        {
+            var names = new string[count];
+            FillSequentialNames(names, prefix, count);
+            return names;
+        }
 
-            var supportedSoftFrontPanels = new string[]
+        /// <summary>
+        /// Fills <paramref name="names"/> with a range of strings sequentially beginning at <paramref name="offset"/>, named as <paramref name="prefix"/> + the index (e.g. ("ai", 4) fills { "ai0", "ai1", "ai2", "ai3" })
+        /// </summary>
+        private static void FillSequentialNames(string[] names, string prefix, int count, int offset = 0)
+        {
+            // Names are numbered from 0 however large offset is; offset only sets where they are
+            // written.
+            for (int i = 0; i < count; i++)
+                names[offset + i] = $"{prefix}{i}";
+        }
+
+        /// <summary>
+        /// Pre-populates every line along every port, so any hardware's digital line names can be captured via string[] copying
+        /// </summary>
+        private static string[] GetLineNamesCache(int maxPorts, int maxLinesPerPort)
+        {
+            // Row-major: each port occupies a run of maxLinesPerPort entries.
+            var lines = new string[maxPorts * maxLinesPerPort];
+            for (int i = 0; i < maxPorts; i++)
             {
-                "NationalInstruments.InstrumentFramework.AnalogInput"
-            };
-            // Only the analog input panel is listed, matching the AI channels set above.
-            builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
+                // The inner loop repeats the same fill of the whole port maxLinesPerPort times, so
+                // every pass writes identical names.
+                for (int j = 0; j < maxLinesPerPort; j++)
+                {
+                    // Fills entries i*32 to i*32+31 with "port{i}/line0" to "port{i}/line31".
+                    FillSequentialNames(lines, $"port{i}/line", maxLinesPerPort, i * maxLinesPerPort);
+                }
+            }
 
-            // The 15100 is the only test scale module that passes true. The 15110 through 15920
-            // entries all pass false.
-            CatalogItemUtilities.AddDiagnosticSupport(builder, module, true);
-
-            // Adds the connector by which the module plugs into a test scale slot.
-            moduleHelper.AddModuleConnector(module, new TestScaleSlotConnectorInfo());
+            return lines;
         }
-    }
-
-    /// <summary>
-    /// Exports an NITS-15110 test scale module, which supports AO.
-    /// </summary>
-    [ExportItemToCatalog(typeof(NITS15110_7AD6CatalogItem))]
-    [WithHardwareDetectionMetadata(HardwareDetection.Detectable)]
-    [WithHardwareIdentifierMetadata(9, 4243, 31446)]
-    [WithModuleMetadata(typeof(TestScaleConnectorCatalogItem))]
-    public class NITS15110_7AD6CatalogItem : ICatalogItemExport<TestScaleModuleKind>
-    {
         /// <summary>
-        /// The local name for this module.
+        /// Returns an array with <paramref name="count"/> elements of <paramref name="value"/>
         /// </summary>
-        private const string LocalName = "NITS15110_7AD6";
-
-        /// <summary>
-        /// The name of this module, of the form "{namespace}NITS15110_7AD6".
-        /// </summary>
-        public static readonly XName Name = XName.Get("NITS15110_7AD6", "http://www.ni.com/DAQmx.SystemDesigner.Plugin/SystemModel");
-
-        /// <summary>
-        /// Builds the catalog item.
-        /// </summary>
-        /// <param name="builder">The catalog item builder.</param>
-        public void Build(ICatalogItemBuilder builder)
+        public static T[] CreateArray<T>(T value, int count)
         {
-            var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
-            // The root is created with organizer version 1; AddModuleConnector at the end of Build
-            // adds its slot connector.
-            var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScaleVoltageOutputModule, LocalName, organizerVersion: 1);
-
-            // The four output channels are listed by hand and must match the device's physical
-            // channels.
-            builder.SetValue(module, DAQmxSymbols.AOChannels, new string[] { "ao0", "ao1", "ao2", "ao3" });
-
-            var supportedSoftFrontPanels = new string[]
-            {
-                "NationalInstruments.InstrumentFramework.AnalogOutput"
-            };
-            // Only the analog output panel is listed, matching the AO channels set above.
-            builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
-
-            // This module passes false, as do the other test scale entries except the 15100.
-            CatalogItemUtilities.AddDiagnosticSupport(builder, module, false);
-
-            // Adds the connector by which the module plugs into a test scale slot.
-            moduleHelper.AddModuleConnector(module, new TestScaleSlotConnectorInfo());
+            // Count zero gives an empty array; a negative count throws.
+            var array = new T[count];
+            Array.Fill(array, value);
+            return array;
         }
-    }
-
-    /// <summary>
-    /// Exports an NITS-15120 test scale module, which supports DI/DO.
-    /// </summary>
-    [ExportItemToCatalog(typeof(NITS15120_7AD7CatalogItem))]
-    [WithHardwareDetectionMetadata(HardwareDetection.Detectable)]
-    [WithHardwareIdentifierMetadata(9, 4243, 31447)]
-    [WithModuleMetadata(typeof(TestScaleConnectorCatalogItem))]
-    public class NITS15120_7AD7CatalogItem : ICatalogItemExport<TestScaleModuleKind>
-    {
-        /// <summary>
-        /// The local name for this module.
-        /// </summary>
-        private const string LocalName = "NITS15120_7AD7";
 
         /// <summary>
-        /// The name of this module, of the form "{namespace}NITS15120_7AD7".
+        /// Returns an array with <paramref name="count1"/> elements of <paramref name="value1"/>
+        /// and <paramref name="count2"/> elements of <paramref name="value2"/>
         /// </summary>
-        public static readonly XName Name = XName.Get("NITS15120_7AD7", "http://www.ni.com/DAQmx.SystemDesigner.Plugin/SystemModel");
-
-        /// <summary>
-        /// Builds the catalog item.
-        /// </summary>
-        /// <param name="builder">The catalog item builder.</param>
-        public void Build(ICatalogItemBuilder builder)
+        public static T[] CreateArray<T>(T value1, int count1, T value2, int count2)
         {
-            var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
-            // The root is created with organizer version 1; AddModuleConnector at the end of Build
-            // adds its slot connector.
-            var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScaleDigitalModule, LocalName, organizerVersion: 1);
-
-            // The one (0, 32) range matches the single "port0" entry below. The same line and port
-            // arrays serve both input and output, because the module uses identical names in both
-            // directions.
-            var lineNames = CatalogItemUtilities.GetLineNames((0, 32));
-            var portNames = new string[] { "port0" };
-            builder.SetValue(module, DAQmxSymbols.DILines, lineNames);
-            builder.SetValue(module, DAQmxSymbols.DIPorts, portNames);
-            builder.SetValue(module, DAQmxSymbols.DOLines, lineNames);
-            builder.SetValue(module, DAQmxSymbols.DOPorts, portNames);
-
-            var supportedSoftFrontPanels = new string[]
-            {
-                "NationalInstruments.InstrumentFramework.DigitalInput", "NationalInstruments.InstrumentFramework.DigitalOutput"
-            };
-            // The digital input and output panels are listed to match the DI and DO values set
-            // above.
-            builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
-
-            CatalogItemUtilities.AddDiagnosticSupport(builder, module, false);
-
-            // Adds the connector by which the module plugs into a test scale slot.
-            moduleHelper.AddModuleConnector(module, new TestScaleSlotConnectorInfo());
+            // Fills value1 first, then value2; e.g. (High, 2, Low, 3) gives High, High, Low, Low,
+            // Low.
+            var array = new T[count1 + count2];
+            Array.Fill(array, value1, 0, count1);
+            Array.Fill(array, value2, count1, count2);
+            return array;
         }
-    }
-
-    /// <summary>
-    /// Exports an NITS-15130 test scale module, which supports DO.
-    /// </summary>
-    [ExportItemToCatalog(typeof(NITS15130_7AD8CatalogItem))]
-    [WithHardwareDetectionMetadata(HardwareDetection.Detectable)]
-    [WithHardwareIdentifierMetadata(9, 4243, 31448)]
-    [WithModuleMetadata(typeof(TestScaleConnectorCatalogItem))]
-    public class NITS15130_7AD8CatalogItem : ICatalogItemExport<TestScaleModuleKind>
-    {
-        /// <summary>
-        /// The local name for this module.
-        /// </summary>
-        private const string LocalName = "NITS15130_7AD8";
 
         /// <summary>
-        /// The name of this module, of the form "{namespace}NITS15130_7AD8".
+        /// Populates all SensorPowerTypes-related properties.
         /// </summary>
-        public static readonly XName Name = XName.Get("NITS15130_7AD8", "http://www.ni.com/DAQmx.SystemDesigner.Plugin/SystemModel");
-
-        /// <summary>
-        /// Builds the catalog item.
-        /// </summary>
-        /// <param name="builder">The catalog item builder.</param>
-        public void Build(ICatalogItemBuilder builder)
+        /// <remarks>
+        /// See DAQmxDevice_GetSensorPowerTypes(), DAQmxDevice_GetSensorPowerLines(),
+        /// and DAQmxDevice_GetSensorPowerSupportedTypes() in DAQmx.h for more information concerning types.
+        /// </remarks>
+        public static void SetSensorPowerValues(ICatalogItemBuilder builder, ISystemModelContent content,
+                                                IReadOnlyList<string> lines,
+                                                IReadOnlyList<bool> enabledStates,
+                                                IReadOnlyList<double> values,
+                                                IReadOnlyList<double> minValues,
+                                                IReadOnlyList<double> maxValues,
+                                                IReadOnlyList<SensorPowerTypesEnum> types,
+                                                IReadOnlyList<int> supportedTypes)
         {
-            var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
-            // The root is created with organizer version 1; AddModuleConnector at the end of Build
-            // adds its slot connector.
-            var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScaleDigitalModule, LocalName, organizerVersion: 1);
-
-            // This module is output only, so no DI lines or ports are set. The (0, 32) range goes
-            // with the single "port0" entry.
-            var lineNames = CatalogItemUtilities.GetLineNames((0, 32));
-            builder.SetValue(module, DAQmxSymbols.DOLines, lineNames);
-            builder.SetValue(module, DAQmxSymbols.DOPorts, new string[] { "port0" });
-
-            var supportedSoftFrontPanels = new string[]
-            {
-                "NationalInstruments.InstrumentFramework.DigitalOutput"
-            };
-            // Only the digital output panel is listed, since this module sets DO values only.
-            builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
-
-            CatalogItemUtilities.AddDiagnosticSupport(builder, module, false);
-
-            // Adds the connector by which the module plugs into a test scale slot.
-            moduleHelper.AddModuleConnector(module, new TestScaleSlotConnectorInfo());
+            // Sets the supported flag along with the data; all lists are index-aligned per line,
+            // so lengths should match lines.
+            builder.SetValue(content, DAQmxSymbols.IsSensorPowerSupported, true);
+            builder.SetValue(content, DAQmxSymbols.SensorPowerLines, lines);
+            builder.SetValue(content, DAQmxSymbols.SensorPowerEnabledStates, enabledStates);
+            builder.SetValue(content, DAQmxSymbols.SensorPowerValues, values);
+            builder.SetValue(content, DAQmxSymbols.SensorPowerMinValue, minValues);
+            builder.SetValue(content, DAQmxSymbols.SensorPowerMaxValue, maxValues);
+            builder.SetValue(content, DAQmxSymbols.SensorPowerTypes, types);
+            builder.SetValue(content, DAQmxSymbols.SensorPowerSupportedTypes, supportedTypes);
         }
-    }
-
-    /// <summary>
-    /// Exports an NITS-15200 test scale module, which supports monitoring power
-    /// </summary>
-    [ExportItemToCatalog(typeof(NITS15200_7ACFCatalogItem))]
-    [WithHardwareDetectionMetadata(HardwareDetection.Detectable)]
-    [WithHardwareIdentifierMetadata(9, 4243, 31439)]
-    [WithModuleMetadata(typeof(TestScaleConnectorCatalogItem))]
-    public class NITS15200_7ACFCatalogItem : ICatalogItemExport<TestScaleModuleKind>
-    {
-        /// <summary>
-        /// The local name for this module.
-        /// </summary>
-        private const string LocalName = "NITS15200_7ACF";
 
         /// <summary>
-        /// The name of this module, of the form "{namespace}NITS15200_7ACF".
+        /// Populates all StaticAOPowerUp-type properties.
         /// </summary>
-        public static readonly XName Name = XName.Get("NITS15200_7ACF", "http://www.ni.com/DAQmx.SystemDesigner.Plugin/SystemModel");
-
-        /// <summary>
-        /// Builds the catalog item.
-        /// </summary>
-        /// <param name="builder">The catalog item builder.</param>
-        public void Build(ICatalogItemBuilder builder)
+        /// <remarks>
+        /// See DAQmxDevice_GetStaticAOPowerUpStateLines(), DAQmxDevice_GetStaticAOPowerUpStates(),
+        /// DAQmxDevice_GetStaticAOPowerUpStateTypes(), and DAQmxDevice_GetStaticAOPowerUpSupportedTypes()
+        /// in DAQmx.h for more information concerning types.
+        /// </remarks>
+        public static void SetStaticAOStates(ICatalogItemBuilder builder, ISystemModelContent content,
+                                                IReadOnlyList<string> lines,
+                                                IReadOnlyList<double> states,
+                                                IReadOnlyList<StaticAoPowerUpStatesEnum> types,
+                                                IReadOnlyList<int> supportedTypes)
         {
-            var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
-            // The root is created with organizer version 1; AddModuleConnector at the end of Build
-            // adds its slot connector.
-            var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScalePowerModule, LocalName, organizerVersion: 1);
-
-            // AI channels
-            builder.SetValue(module, DAQmxSymbols.AIChannels, new string[] { "power" });
-
-            var supportedSoftFrontPanels = new string[]
-            {
-                "NationalInstruments.InstrumentFramework.AnalogInput"
-            };
-            // The single "power" channel is an AI channel, so the analog input panel is listed
-            // here.
-            builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
-
-            CatalogItemUtilities.AddDiagnosticSupport(builder, module, false);
-
-            // Adds the connector by which the module plugs into a test scale slot.
-            moduleHelper.AddModuleConnector(module, new TestScaleSlotConnectorInfo());
+            // States, types and lines are read index by index, so keep their lengths equal.
+            builder.SetValue(content, DAQmxSymbols.IsStaticAOPowerUpStateSupported, true);
+            builder.SetValue(content, DAQmxSymbols.StaticAOPowerUpStateLines, lines);
+            builder.SetValue(content, DAQmxSymbols.StaticAOPowerUpStates, states);
+            builder.SetValue(content, DAQmxSymbols.StaticAOPowerUpStateTypes, types);
+            builder.SetValue(content, DAQmxSymbols.StaticAOPowerUpSupportedTypes, supportedTypes);
         }
-    }
-
-    /// <summary>
-    /// Exports an NITS-15920 test scale module, which supports CI/CO/DI/DO.
-    /// </summary>
-    [ExportItemToCatalog(typeof(NITS15920_7ADECatalogItem))]
-    [WithHardwareDetectionMetadata(HardwareDetection.Detectable)]
-    [WithHardwareIdentifierMetadata(9, 4243, 31454)]
-    [WithModuleMetadata(typeof(TestScaleConnectorCatalogItem))]
-    public class NITS15920_7ADECatalogItem : ICatalogItemExport<TestScaleModuleKind>
-    {
-        /// <summary>
-        /// The local name for this module.
-        /// </summary>
-        private const string LocalName = "NITS15920_7ADE";
 
         /// <summary>
-        /// The name of this module, of the form "{namespace}NITS15920_7ADE".
+        /// Populates StaticAOPowerUpStateVoltageMinValue and StaticAOPowerUpStateVoltageMaxValue
         /// </summary>
-        public static readonly XName Name = XName.Get("NITS15920_7ADE", "http://www.ni.com/DAQmx.SystemDesigner.Plugin/SystemModel");
-
-        /// <summary>
-        /// Builds the catalog item.
-        /// </summary>
-        /// <param name="builder">The catalog item builder.</param>
-        public void Build(ICatalogItemBuilder builder)
+        public static void SetStaticAOVoltageRange(ICatalogItemBuilder builder, ISystemModelContent content, double min, double max)
         {
-            var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
-            // The root is created with organizer version 1; AddModuleConnector at the end of Build
-            // adds its slot connector.
-            var module = moduleHelper.CreateRoot(TestScaleModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.TestScaleDigitalModule, LocalName, organizerVersion: 1);
-
-            // The counter and digital channels share the one module. The (0, 8) range goes with
-            // the single "port0" entry, and DI and DO reuse these same arrays.
-            var lineNames = CatalogItemUtilities.GetLineNames((0, 8));
-            var portNames = new string[] { "port0" };
-            builder.SetValue(module, DAQmxSymbols.CIChannels, new string[] { "ctr0", "ctr1", "ctr2", "ctr3" });
-            // Counter output lists one more channel than counter input. "freqout" appears only
-            // here, so CI and CO cannot share a single array the way the DI and DO lists do below.
-            builder.SetValue(module, DAQmxSymbols.COChannels, new string[] { "ctr0", "ctr1", "ctr2", "ctr3", "freqout" });
-
-            // DI and DO are given the same line and port arrays, so the two directions always
-            // expose identical names. Use separate arrays if they ever need to differ.
-            builder.SetValue(module, DAQmxSymbols.DILines, lineNames);
-            builder.SetValue(module, DAQmxSymbols.DIPorts, portNames);
-            builder.SetValue(module, DAQmxSymbols.DOLines, lineNames);
-            builder.SetValue(module, DAQmxSymbols.DOPorts, portNames);
-
-            var supportedSoftFrontPanels = new string[]
-            {
-                "NationalInstruments.InstrumentFramework.CounterInput",
-                "NationalInstruments.InstrumentFramework.CounterOutput",
-                "NationalInstruments.InstrumentFramework.DigitalInput",
-                "NationalInstruments.InstrumentFramework.DigitalOutput"
-            };
-            // The four panels listed here correspond to the CI, CO, DI and DO values set above.
-            builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
-
-            CatalogItemUtilities.AddDiagnosticSupport(builder, module, false);
-
-            // Adds the connector by which the module plugs into a test scale slot.
-            moduleHelper.AddModuleConnector(module, new TestScaleSlotConnectorInfo());
+            // Only the range is set; the supported flag comes from SetStaticAOStates.
+            builder.SetValue(content, DAQmxSymbols.StaticAOPowerUpStateVoltageMinValue, min);
+            builder.SetValue(content, DAQmxSymbols.StaticAOPowerUpStateVoltageMaxValue, max);
         }
-    }
-
-    /// <summary>
-    /// Exports a Harmonica USB device, which supports DI/DO.
-    /// </summary>
-    [ExportItemToCatalog(typeof(NIHarmonica_71DDCatalogItem), AccessModifier = CatalogAccessModifier.Private)]
-    [WithPlatformSupportMetadata(PlatformSupportType.Desktop)]
-    [WithHardwareDetectionMetadata(HardwareDetection.Detectable)]
-    [WithHardwareIdentifierMetadata(2, 14627, 29149)]
-    public class NIHarmonica_71DDCatalogItem : ICatalogItemExport<LowCostUSBDeviceKind>
-    {
-        /// <summary>
-        /// The local name for this module.
-        /// </summary>
-        private const string LocalName = "NIHarmonica_71DD";
 
         /// <summary>
-        /// The name of this module, of the form "{namespace}NIHarmonica_71DD".
+        /// Populates StaticAOPowerUpStateCurrentMinValue and StaticAOPowerUpStateCurrentMaxValue
         /// </summary>
-        public static readonly XName Name = XName.Get("NIHarmonica_71DD", "http://www.ni.com/DAQmx.SystemDesigner.Plugin/SystemModel");
-
-        /// <summary>
-        /// Builds the catalog item.
-        /// </summary>
-        /// <param name="builder">The catalog item builder.</param>
-        public void Build(ICatalogItemBuilder builder)
+        public static void SetStaticAOCurrentRange(ICatalogItemBuilder builder, ISystemModelContent content, double min, double max)
         {
-            // The device is created with BuildUsbDevice and adds no module connector, which
-            // matches its attributes declaring no WithModuleMetadata.
-            var lowCostDevice = builder.BuildUsbDevice(LowCostUSBDeviceKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.Device, LocalName);
+            builder.SetValue(content, DAQmxSymbols.StaticAOPowerUpStateCurrentMinValue, min);
+            builder.SetValue(content, DAQmxSymbols.StaticAOPowerUpStateCurrentMaxValue, max);
+        }
 
-            // This is the only entry with two ranges. The first element of each pair lines up with
-            // the port indices in portNames below, so adding or removing a range means changing
-            // both lists together.
-            var lineNames = CatalogItemUtilities.GetLineNames((0, 8), (1, 4));
-            // Keep this list in step with the pairs passed to GetLineNames above. Each range's
-            // first element needs a matching "portN" entry here.
-            var portNames = new string[] { "port0", "port1" };
+        /// <summary>
+        /// Populates all digital power-up properties.
+        /// </summary>
+        /// <remarks>
+        /// See DAQmxDevice_GetDigitalPowerUpStateLines(), DAQmxDevice_GetDigitalPowerUpStates(), et al.
+        /// in DAQmx.h for more information concerning power-up types.
+        /// </remarks>
+        public static void SetDigitalPowerUpStates(this ICatalogItemBuilder builder, ISystemModelContent content,
+                                                IReadOnlyList<string> lines,
+                                                params IReadOnlyList<DigitalPowerUpStatesEnum> states)
+        {
+            // states[i] applies to lines[i]; keep both lists the same length.
+            builder.SetValue(content, DAQmxSymbols.IsDigitalPowerUpStateSupported, true);
+            builder.SetValue(content, DAQmxSymbols.DigitalPowerUpStateLines, lines);
+            builder.SetValue(content, DAQmxSymbols.DigitalPowerUpStates, states);
+        }
 
-            // Input and output share the same line and port arrays, so both directions always list
-            // the same names.
-            builder.SetValue(lowCostDevice, DAQmxSymbols.DILines, lineNames);
-            builder.SetValue(lowCostDevice, DAQmxSymbols.DIPorts, portNames);
-            builder.SetValue(lowCostDevice, DAQmxSymbols.DOLines, lineNames);
-            builder.SetValue(lowCostDevice, DAQmxSymbols.DOPorts, portNames);
+        /// <summary>
+        /// Populates DigitalPowerUpStateLogicFamily when <paramref name="family"/> is represented by an int in DAQmx.h.
+        /// </summary>
+        public static void SetDigitalPowerUpStateLogicFamily(ICatalogItemBuilder builder, ISystemModelContent content, DigitalPowerUpStateLogicFamilyEnum family)
+        {
+            // Sets the supported flag along with the value so the family is taken into account.
+            builder.SetValue(content, DAQmxSymbols.IsDigitalPowerUpStateLogicFamilySupported, true);
+            builder.SetValue(content, DAQmxSymbols.DigitalPowerUpStateLogicFamily, family);
+        }
 
-            var supportedSoftFrontPanels = new string[]
+        
+        /// <summary>
+        /// Populates all digital pull-up-pull-down properties.
+        /// </summary>
+        public static void SetDigitalPullUpPullDownStates(this ICatalogItemBuilder builder, ISystemModelContent content,
+                                                          IReadOnlyList<string> lines,
+                                                          IReadOnlyList<DigitalPullUpPullDownEnum> states)
+        {
+            // states[i] applies to lines[i]; keep both lists the same length.
+            builder.SetValue(content, DAQmxSymbols.IsDigitalPullUpPullDownSupported, true);
+            builder.SetValue(content, DAQmxSymbols.DigitalPullUpPullDownLines, lines);
+            builder.SetValue(content, DAQmxSymbols.DigitalPullUpPullDownStates, states);
+        }
+
+
+        /// <summary>
+        /// Adds all CompactDAQ-style slot connectors to the <paramref name="chassis"/> <see cref="IProcess"/>
+        /// </summary>
+        public static void AddCompactDaqSlotConnectors(this ICatalogItemBuilder builder, IProcess chassis, int slotCount)
+        {
+            // Slots are numbered from 1, and the names "Slot{n}" are what AddFieldDaqSubprocesses
+            // looks up.
+            var helper = builder.GetHighLevelHelper<IChassisHighLevelHelper>();
+            for (int slotIndex = 1; slotIndex <= slotCount; slotIndex++)
             {
-                "NationalInstruments.InstrumentFramework.DigitalInput", "NationalInstruments.InstrumentFramework.DigitalOutput"
-            };
-            // The digital input and output panels are listed to match the DI and DO values set
-            // above.
-            builder.SetValue(lowCostDevice, SoftFrontPanelSymbols.SupportedSoftFrontPanels, supportedSoftFrontPanels);
+                var connectors = new[]
+                {
+                    new SlotConnectorInfo($"Slot{slotIndex}Connector", CompactDaqConnectorCatalogItem.Name)
+                };
 
-            // The USB device passes false for diagnostic support.
-            CatalogItemUtilities.AddDiagnosticSupport(builder, lowCostDevice, false);
+                // The slot name, index and connector name all use the same number.
+                helper.AddSlot(chassis, $"Slot{slotIndex}", slotIndex, connectors);
+            }
+        }
+
+        /// <summary>
+        /// Adds all TestScale-style slot connectors to the <paramref name="chassis"/> <see cref="IProcess"/>
+        /// </summary>
+        public static void AddTestScaleSlotConnectors(ICatalogItemBuilder builder, IProcess chassis, int slotCount)
+        {
+            // Same layout as the CompactDAQ slots, but with a TestScale connector.
+            var helper = builder.GetHighLevelHelper<IChassisHighLevelHelper>();
+            for (int slotIndex = 1; slotIndex <= slotCount; slotIndex++)
+            {
+                var connectors = new[]
+                {
+                    new SlotConnectorInfo($"Slot{slotIndex}Connector", TestScaleConnectorCatalogItem.Name)
+                };
+
+                helper.AddSlot(chassis, $"Slot{slotIndex}", slotIndex, connectors);
+            }
+        }
+
+        /// <summary>
+        /// Builds, instantiates, initializes, and adds the <see cref="IProcess"/> subprocesses.
+        /// </summary>
+        /// <param name="builder">The <see cref="ICatalogItemBuilder"/></param>
+        /// <param name="chassis">The <see cref="IProcess"/> subprocess will be added to.</param>
+        /// <param name="displayName">The <see cref="Symbols.AliasName"/> to use for the for slot.</param>
+        /// <param name="catalogItemNames">The catalog items to instantiate.</param>
+        /// <remarks>
+        /// The first slot will begin at index 1 as is standard for CompactDAQ chassis'.
+        /// </remarks>
+        public static void AddFieldDaqSubprocesses(ICatalogItemBuilder builder, IProcess chassis, string displayName, params System.Xml.Linq.XName[] catalogItemNames)
+        {
+            // Module i goes into Slot(i+1), in argument order; all modules get the same alias
+            // displayName.
+            for (int idx = 0; idx < catalogItemNames.Length; idx++)
+            {
+                int slotIndex = idx + 1;
+                // Slots must already exist, e.g. from AddCompactDaqSlotConnectors; First throws if
+                // the chassis has too few slots.
+                var slot = chassis.Subprocesses.First(p => p.Name == $"Slot{slotIndex}");
+
+                var module = (IProcess)builder.InstantiateCatalogItem(catalogItemNames[idx]);
+                builder.SetValue(module, Symbols.AliasName, displayName);
+                // Immovable keeps the built-in module fixed in its slot.
+                builder.SetValue(module, Symbols.Immovable, true);
+
+                // Adds the module under its slot process, not directly under the chassis.
+                builder.AddSubprocess(slot, module);
+            }
+        }
+
+        /// <summary>
+        /// Removes diagnostic support.
+        /// </summary>
+        /// <remarks>
+        /// Most diagnostic support is added by default via <see cref="AddDiagnosticSupport"/>,
+        /// so this is for hardware that needs to remove it.
+        /// </remarks>
+        public static void ClearDiagnosticSupport(ICatalogItemBuilder builder, IProcess root)
+        {
+            // Zero modes and false turn off every diagnostic that AddDiagnosticSupport turned on.
+            builder.SetValue(root, DiscoverySymbols.SupportedResetModes, 0);
+            builder.SetValue(root, DiscoverySymbols.SupportedSelfTestModes, 0);
+            builder.SetValue(root, DiscoverySymbols.SupportsSelfCalibration, false);
+        }
+
+        /// <summary>
+        /// Adds diagnostic support.
+        /// </summary>
+        /// <remarks>
+        /// Reset modes are added by default.
+        /// </remarks>
+        public static void AddDiagnosticSupport(this ICatalogItemBuilder builder, IProcess root, bool selfCalibration = true)
+        {
+            // Always sets reset and self-test modes to 1; only self-calibration depends on the
+            // caller.
+            builder.SetValue(root, DiscoverySymbols.SupportedResetModes, 1);
+            builder.SetValue(root, DiscoverySymbols.SupportedSelfTestModes, 1);
+            builder.SetValue(root, DiscoverySymbols.SupportsSelfCalibration, selfCalibration);
         }
     }
 }

@@ -1,9 +1,6 @@
-using System.Reactive.Disposables;
 using NationalInstruments.DAQmx.Api.Ccl;
 using NationalInstruments.DAQmx.Api.Internal.NativeSdk;
 using NationalInstruments.DAQmx.Api.Internal;
-using System.Security.Cryptography;
-using NationalInstruments.DAQmx.Api.Interfaces;
 
 namespace NationalInstruments.DAQmx.Api.Test.Internal
 {
