@@ -100,9 +100,9 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetDigitalPowerUpStates(moduleProcess, CatalogItemUtilities.GetLineNames((0, 32), (1, 8), (2, 8)), CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Tristate, 48));
 
             // Accessory slots are added through this helper rather than the builder itself.
-            var module = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
+            var moduleHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
             // Slot 0 offers one accessory more than slot 1.
-            module.AddAccessorySlot(
+            moduleHelper.AddAccessorySlot(
                 moduleProcess,
                 "Connector0",
                 0,
@@ -110,7 +110,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                 LocalizedStrings.Connector0);
 
             // Slot 1 lists the same accessories as slot 0 except the last one.
-            module.AddAccessorySlot(
+            moduleHelper.AddAccessorySlot(
                 moduleProcess,
                 "Connector1",
                 1,

@@ -30,7 +30,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // Three ports of eight lines each give 24 line names, shared by digital input, digital
             // output and the power-up states below.
             string[] names = CatalogItemUtilities.GetLineNames(new (int port, int lineCount)[] { (0, 8), (1, 8), (2, 8) });
-            string[] strArray2 = new string[] { "port0", "port1", "port2" };
+            string[] portNames = new string[] { "port0", "port1", "port2" };
             // Eighty analog input channel names are generated here rather than listed.
             builder.SetValue(item, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(80));
             builder.SetValue(item, DAQmxSymbols.AIInternalChannels, new string[] {
@@ -41,9 +41,9 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(item, DAQmxSymbols.CIChannels, new string[] { "ctr0", "ctr1" });
             builder.SetValue(item, DAQmxSymbols.COChannels, new string[] { "ctr0", "ctr1", "freqout" });
             builder.SetValue(item, DAQmxSymbols.DILines, names);
-            builder.SetValue(item, DAQmxSymbols.DIPorts, strArray2);
+            builder.SetValue(item, DAQmxSymbols.DIPorts, portNames);
             builder.SetValue(item, DAQmxSymbols.DOLines, names);
-            builder.SetValue(item, DAQmxSymbols.DOPorts, strArray2);
+            builder.SetValue(item, DAQmxSymbols.DOPorts, portNames);
             string[] values = new string[] { "NationalInstruments.InstrumentFramework.AnalogInput", "NationalInstruments.InstrumentFramework.AnalogOutput", "NationalInstruments.InstrumentFramework.CounterInput", "NationalInstruments.InstrumentFramework.CounterOutput", "NationalInstruments.InstrumentFramework.DigitalInput", "NationalInstruments.InstrumentFramework.DigitalOutput" };
             builder.SetValue(item, SoftFrontPanelSymbols.SupportedSoftFrontPanels, values);
             builder.AddDiagnosticSupport(item, true);

@@ -42,14 +42,14 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(moduleProcess, DAQmxSymbols.DILines, CatalogItemUtilities.GetLineNames((0,8),(1,8),(2,8),(3,8),(4,8),(5,8),(6,8),(7,8)));
 
             // DiPorts
-            var doPortNames = new string[10];
+            var diPortNames = new string[10];
             // Slots 0 to 7 receive single-port names; the last two are set below.
-            CatalogItemUtilities.FillPortNames(doPortNames, 8);
+            CatalogItemUtilities.FillPortNames(diPortNames, 8);
             // The two groupings span ports 0 to 3 and ports 4 to 7.
-            doPortNames[8] = "port0_32";
-            doPortNames[9] = "port4_32";
-            // The array is named for output but is set as input ports here; ten names in all.
-            builder.SetValue(moduleProcess, DAQmxSymbols.DIPorts, doPortNames);
+            diPortNames[8] = "port0_32";
+            diPortNames[9] = "port4_32";
+            // The array is set as input ports here; ten names in all.
+            builder.SetValue(moduleProcess, DAQmxSymbols.DIPorts, diPortNames);
 
             // SoftFrontPanelSupport
             string[] fpClasses = new[]

@@ -41,14 +41,14 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             IProcess moduleProcess = builder.BuildPxi1Module(DigitalIOPXIModuleKind.Name, LocalizedStrings.PXIDigitalIOModule, LocalName);
 
             // Board
-            var diLines = CatalogItemUtilities.GetLineNames((4, 8), (5, 8), (6, 8), (7, 8));
+            var doLines = CatalogItemUtilities.GetLineNames((4, 8), (5, 8), (6, 8), (7, 8));
 
             // DiLines
             builder.SetValue(moduleProcess, DAQmxSymbols.DILines, CatalogItemUtilities.GetLineNames((0, 8), (1, 8), (2, 8), (3, 8)));
             // DiPorts
             builder.SetValue(moduleProcess, DAQmxSymbols.DIPorts, new[] { "port0", "port1", "port2", "port3", "port0_32" });
             // DoLines
-            builder.SetValue(moduleProcess, DAQmxSymbols.DOLines, diLines);
+            builder.SetValue(moduleProcess, DAQmxSymbols.DOLines, doLines);
             // DoPorts
             builder.SetValue(moduleProcess, DAQmxSymbols.DOPorts, new[] { "port4", "port5", "port6", "port7", "port4_32" });
 
@@ -64,9 +64,9 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             //diag
             builder.AddDiagnosticSupport(moduleProcess, false);
 
-            // diLines actually holds the output lines of ports 4 to 7, so the 32 Low states cover
+            // doLines holds the output lines of ports 4 to 7, so the 32 Low states cover
             // exactly the 4 x 8 output lines, one state per line in order.
-            builder.SetDigitalPowerUpStates(moduleProcess, diLines, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Low, 32));
+            builder.SetDigitalPowerUpStates(moduleProcess, doLines, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Low, 32));
         }
     }
 
