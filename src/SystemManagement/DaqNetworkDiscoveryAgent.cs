@@ -211,25 +211,25 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemManagement
         // in the discovered list.
         if (IsUnassociatedDaqNetworkDevice(info))
         {
-          AvailableHardwareInfo dataCenterHardware = null;
+          AvailableHardwareInfo staleHardware = null;
           lock (_lock)
           {
             var index = FindMatchingDiscoveredHardware(info);
             if (index >= 0)
             {
-              var dataCenterInfo = DiscoveredHardware[index];
+              var matchingDiscoveredInfo = DiscoveredHardware[index];
               // A match by display name and serial number at a different address is the stale
               // entry; a match at the same address is left alone.
-              if (info.NetworkConnectionAddress != dataCenterInfo.NetworkConnectionAddress)
-                dataCenterHardware = dataCenterInfo;
+              if (info.NetworkConnectionAddress != matchingDiscoveredInfo.NetworkConnectionAddress)
+                staleHardware = matchingDiscoveredInfo;
             }
           }
 
           // The forget and the wait happen outside the lock because both await, and a lock cannot
           // be held across an await.
-          if (dataCenterHardware != null)
+          if (staleHardware != null)
           {
-            await ForgetHardwareAsync(dataCenterHardware);
+            await ForgetHardwareAsync(staleHardware);
             // Waits until the unassociated resource for this device disappears, so the creation
             // step that follows does not see the stale one and skip creating a new resource.
             await WaitForUnassociatedResourceAsync(info, r => r == null);
@@ -517,11 +517,11 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemManagement
     private DaqNetworkAvailableHardwareInfo GetDiscoveredAddableHardwareInfo(IReadOnlyPropertyBag bag)
     {
       var unassociatedInfo = GetUnassociatedDaqNetworkDevice(bag);
-      var isAddedDaqDevice = DaqNetworkPropertyBagHelpers.IsDiscoveredButNotAddedDaqNetworkDeviceBag(bag);
+      var isDiscoveredButNotAddedDaqDevice = DaqNetworkPropertyBagHelpers.IsDiscoveredButNotAddedDaqNetworkDeviceBag(bag);
 
       // Bags that are neither discovered-but-not-added, added-but-not-reserved, nor tied to an
       // unassociated resource do not produce an addable entry.
-      if (!isAddedDaqDevice && !DaqNetworkPropertyBagHelpers.IsAddedButNotReservedDaqNetworkDeviceBag(bag) && unassociatedInfo == null)
+      if (!isDiscoveredButNotAddedDaqDevice && !DaqNetworkPropertyBagHelpers.IsAddedButNotReservedDaqNetworkDeviceBag(bag) && unassociatedInfo == null)
       {
         // The Bag represents a pre-existing DAQmx Network Device.
         return null;

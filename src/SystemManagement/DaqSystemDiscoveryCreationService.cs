@@ -63,9 +63,9 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemManagement
             XName requiredKind = DaqmxPidAdjustmentCatalog.LongPidDevices[deviceKey];
 
             // This method will return an empty string if there is no DiscoveryAddressItemUniqueName.  This happens for panel mount devices.
-            string drivenTempMDevice = bag.GetDiscoveryAddressItemUniqueName();
+            string discoveryAddressItemUniqueName = bag.GetDiscoveryAddressItemUniqueName();
 
-            context.CreateContentForResource(resource, requiredKind, drivenTempMDevice);
+            context.CreateContentForResource(resource, requiredKind, discoveryAddressItemUniqueName);
         }
 
         // Returns 0 both when the driver is not nisyscfg and when no model number is present, and

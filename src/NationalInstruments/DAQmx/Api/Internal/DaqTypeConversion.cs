@@ -55,11 +55,11 @@ namespace NationalInstruments.DAQmx.Api.Internal
             // Floor, not truncation, keeps the remainder non-negative for times before 1904. For
             // example, -0.25 s becomes msb -1 with a remainder of 0.75.
             cviTime.msb = (Int64)Math.Floor(timeElapsedSince1904.TotalSeconds);
-            var temp =
-                Math.Abs(timeElapsedSince1904.Subtract(TimeSpan.FromSeconds((Int64)cviTime.msb)).TotalSeconds);
+            var fractionalSeconds =
+                Math.Abs(timeElapsedSince1904.Subtract(TimeSpan.FromSeconds(cviTime.msb)).TotalSeconds);
             // The fraction is scaled by 2^64. For example, 1.25 s after the epoch gives msb 1 and
             // lsb 0.25 × 2^64 = 4611686018427387904.
-            cviTime.lsb = (UInt64)(temp*18446744073709551616.0);
+            cviTime.lsb = (UInt64)(fractionalSeconds*18446744073709551616.0);
             return cviTime;
         }
     }

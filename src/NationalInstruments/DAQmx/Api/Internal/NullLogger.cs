@@ -1,5 +1,3 @@
-using System.Reactive.Disposables;
-
 namespace NationalInstruments.DAQmx.Api.Internal
 {
 	#region Documentation File Generator
