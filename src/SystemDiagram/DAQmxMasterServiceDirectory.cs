@@ -8,7 +8,6 @@ using NationalInstruments.DAQmx.SystemDesign.SystemModel;
 using NationalInstruments.MetaDiagram.Design;
 using NationalInstruments.Pxi.SystemModel;
 using NationalInstruments.SystemManagement;
-using ExceptionBuilder = NationalInstruments.DAQmx.SystemDesign.SystemManagement;
 
 namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
 {

@@ -29,7 +29,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
                 return;
             }
 
-            string userAlias = ((ISystemModelContent) process).GetUserAlias();
+            string userAlias = process.GetUserAlias();
             if (NameValidator.ValidateName(userAlias, NameValidationType.Device) != NameValidationErrorCode.NoError)
             {
                 reporter.SetErrorOnResource(process, DaqHardwareAliasCheckerErrorMessage.InvalidAlias);
@@ -51,7 +51,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
                 // CompactDaq or TestScale modules, then set a warning on the content's alias.
                 if (process.Tree.SelfAndDescendantContent.Contains(existingProcess) &&
                     existingProcess.GetUserAlias().Equals(userAlias) &&
-                    existingProcess.IsUnderChassis((ISystemModelContent)chassis) &&
+                    existingProcess.IsUnderChassis(chassis) &&
                     process.IsCompactDaqOrTestScaleModuleKind() &&
                     existingProcess.IsCompactDaqOrTestScaleModuleKind())
                 {

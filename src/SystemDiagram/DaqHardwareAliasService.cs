@@ -178,7 +178,7 @@ internal class DaqHardwareAliasService : HardwareAliasService
         // null parent.
         ISystemModelContent parentChassis = content.AncestorContent.OfKind<ChassisKind>().FirstOrDefault();
         IEnumerable<ISystemModelContent> allDaqHardware =
-            ((ISystemModelContent)content.Tree).SelfAndDescendantContent.Where(
+            content.Tree.SelfAndDescendantContent.Where(
                 c => c != content && (c.IsDaqKind() || c.IsCompactDaqOrTestScaleModuleKind()));
         return IsAliasTaken(alias, allDaqHardware, parentChassis);
     }

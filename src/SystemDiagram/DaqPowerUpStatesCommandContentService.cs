@@ -497,8 +497,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
 
         private static async Task SetPowerUpStateAsync(ISystemModelContent singleSelectedContent, DigitalLogicLevelState result)
         {
-            var configination = _stringToDigitalLogicFamilyValue[result.Value.SelectedItem];
-            await SystemDiagramCommandHelpers.SetValueOnContentAsync(singleSelectedContent, DAQmxSymbols.DigitalPowerUpStateLogicFamily, configination);
+            var logicFamily = _stringToDigitalLogicFamilyValue[result.Value.SelectedItem];
+            await SystemDiagramCommandHelpers.SetValueOnContentAsync(singleSelectedContent, DAQmxSymbols.DigitalPowerUpStateLogicFamily, logicFamily);
             await RefreshPowerUpStateDataAsync(singleSelectedContent);
         }
 

@@ -143,7 +143,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemDiagram
             //      Bank-based Sensor Power
             //          1) Gathering up the list of contents (PSST contents map 1:1 with discovery contents)
             //          2) Use the discovery contents' OperationTrackable to indicate the Device currently writing to PSST
-            var singleSelectedContent = (IProcess)CommandContentServiceUtilities.FindSingleSelectedContent(parameter.Parameter, selection);
+            var singleSelectedContent = CommandContentServiceUtilities.FindSingleSelectedContent(parameter.Parameter, selection);
             var contentList = GetAssociatedContents(singleSelectedContent);
             // The refresh starts here and the spinner waits on it, so the table is built only
             // after the values are re-read.

@@ -1,4 +1,3 @@
-using System.Windows.Markup;
 using System.ComponentModel.Composition;
 using NationalInstruments.DAQmx.SystemDesign.SctWindow.Plugin.DefaultInstantiation;
 using NationalInstruments.DAQmx.SystemDesign.SystemModel;
