@@ -298,7 +298,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // This one array is stored as the line list for both input and output. If input and
             // output ever need different lines, give each direction its own array.
             var edgeChannelLines = CatalogItemUtilities.GetLineNames((0, 4));
-            var digitalPortLines = new[]
+            var digitalPorts = new[]
             {
                 "port0"
             };
@@ -327,9 +327,9 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             builder.SetValue( moduleElement, DAQmxSymbols.DILines, edgeChannelLines );
             // One port array serves both directions, just as the line array does above.
-            builder.SetValue( moduleElement, DAQmxSymbols.DIPorts, digitalPortLines );
+            builder.SetValue( moduleElement, DAQmxSymbols.DIPorts, digitalPorts );
             builder.SetValue( moduleElement, DAQmxSymbols.DOLines, edgeChannelLines );
-            builder.SetValue( moduleElement, DAQmxSymbols.DOPorts, digitalPortLines );
+            builder.SetValue( moduleElement, DAQmxSymbols.DOPorts, digitalPorts );
 
             // Counter and digital panels are listed together because this module declares both
             // counter channels and digital lines. Drop a panel if its channel kind is removed.

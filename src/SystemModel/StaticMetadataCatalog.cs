@@ -41,7 +41,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             var lines = CatalogItemUtilities.GetLineNames((0, 32), (1, 8), (2, 8));
             // These port names are reused for both the DI and DO ports. Their order matches the
             // port indices given to GetLineNames.
-            var linenames = new[] { "port0", "port1", "port2" };
+            var portNames = new[] { "port0", "port1", "port2" };
 
             builder.SetValue(product, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(32));
             // The internal channel list names ao0 to ao3 and must agree with AOChannels below. The
@@ -72,9 +72,9 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // entry than CIChannels.
             builder.SetValue(product, DAQmxSymbols.COChannels, new[] { "ctr0", "ctr1", "freqout" });
             builder.SetValue(product, DAQmxSymbols.DILines, lines);
-            builder.SetValue(product, DAQmxSymbols.DIPorts, linenames);
+            builder.SetValue(product, DAQmxSymbols.DIPorts, portNames);
             builder.SetValue(product, DAQmxSymbols.DOLines, lines);
-            builder.SetValue(product, DAQmxSymbols.DOPorts, linenames);
+            builder.SetValue(product, DAQmxSymbols.DOPorts, portNames);
             // These panel identifiers cover analog, counter and digital input and output, one per
             // channel type set above.
             string[] supportedSoftFrontPanels =
@@ -122,7 +122,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // Each of the three ports has 8 lines, 24 in total. These 24 lines are shared by DI,
             // DO and the power-up states.
             var lines = CatalogItemUtilities.GetLineNames((0, 8), (1, 8), (2, 8));
-            var linenames = new[] { "port0", "port1", "port2" };
+            var portNames = new[] { "port0", "port1", "port2" };
 
             builder.SetValue(product, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(16));
             // This list has two analog output self-test entries, ao0 and ao1, which matches the
@@ -149,9 +149,9 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(product, DAQmxSymbols.CIChannels, new[] { "ctr0", "ctr1" });
             builder.SetValue(product, DAQmxSymbols.COChannels, new[] { "ctr0", "ctr1", "freqout" });
             builder.SetValue(product, DAQmxSymbols.DILines, lines);
-            builder.SetValue(product, DAQmxSymbols.DIPorts, linenames);
+            builder.SetValue(product, DAQmxSymbols.DIPorts, portNames);
             builder.SetValue(product, DAQmxSymbols.DOLines, lines);
-            builder.SetValue(product, DAQmxSymbols.DOPorts, linenames);
+            builder.SetValue(product, DAQmxSymbols.DOPorts, portNames);
             string[] supportedSoftFrontPanels =
             {
                 "NationalInstruments.InstrumentFramework.AnalogInput",
@@ -190,7 +190,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             // The widths are 32 + 8 + 8, the same as the non-OEM 6229 entry, 48 lines in total.
             var lines = CatalogItemUtilities.GetLineNames((0, 32), (1, 8), (2, 8));
-            var linenames = new[] { "port0", "port1", "port2" };
+            var portNames = new[] { "port0", "port1", "port2" };
 
             builder.SetValue(product, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(32));
             builder.SetValue(product, DAQmxSymbols.AIInternalChannels, new[]
@@ -217,9 +217,9 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(product, DAQmxSymbols.CIChannels, new[] { "ctr0", "ctr1" });
             builder.SetValue(product, DAQmxSymbols.COChannels, new[] { "ctr0", "ctr1", "freqout" });
             builder.SetValue(product, DAQmxSymbols.DILines, lines);
-            builder.SetValue(product, DAQmxSymbols.DIPorts, linenames);
+            builder.SetValue(product, DAQmxSymbols.DIPorts, portNames);
             builder.SetValue(product, DAQmxSymbols.DOLines, lines);
-            builder.SetValue(product, DAQmxSymbols.DOPorts, linenames);
+            builder.SetValue(product, DAQmxSymbols.DOPorts, portNames);
             string[] supportedSoftFrontPanels =
             {
                 "NationalInstruments.InstrumentFramework.AnalogInput",
@@ -261,7 +261,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             // The widths are 8 + 8 + 8, the same as the 6221 OEM entry, 24 lines in total.
             var lines = CatalogItemUtilities.GetLineNames((0, 8), (1, 8), (2, 8));
-            var linenames = new[] { "port0", "port1", "port2" };
+            var portNames = new[] { "port0", "port1", "port2" };
 
             builder.SetValue(product, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(16));
             builder.SetValue(product, DAQmxSymbols.AIInternalChannels, new[]
@@ -286,9 +286,9 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(product, DAQmxSymbols.CIChannels, new[] { "ctr0", "ctr1" });
             builder.SetValue(product, DAQmxSymbols.COChannels, new[] { "ctr0", "ctr1", "freqout" });
             builder.SetValue(product, DAQmxSymbols.DILines, lines);
-            builder.SetValue(product, DAQmxSymbols.DIPorts, linenames);
+            builder.SetValue(product, DAQmxSymbols.DIPorts, portNames);
             builder.SetValue(product, DAQmxSymbols.DOLines, lines);
-            builder.SetValue(product, DAQmxSymbols.DOPorts, linenames);
+            builder.SetValue(product, DAQmxSymbols.DOPorts, portNames);
             string[] supportedSoftFrontPanels =
             {
                 "NationalInstruments.InstrumentFramework.AnalogInput",
