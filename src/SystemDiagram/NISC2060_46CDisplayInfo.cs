@@ -1,5 +1,4 @@
 using System.ComponentModel.Composition;
-using Microsoft.Win32;
 using NationalInstruments.DAQmx.SystemDesign.SystemModel;
 using NationalInstruments.MetaDiagram.SourceModel;
 using NationalInstruments.SourceModel;

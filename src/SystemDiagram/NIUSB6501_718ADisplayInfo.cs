@@ -1,4 +1,3 @@
-using Microsoft.Win32;
 using NationalInstruments.DAQmx.SystemDesign.SystemModel;
 using NationalInstruments.MetaDiagram.SourceModel;
 using NationalInstruments.SourceModel;
