@@ -41,7 +41,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             IProcess lowCostUsbDevice = SM.CatalogItemBuilderExtensions.BuildUsbDevice(builder, LowCostUSBDeviceKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.MultifunctionIODevice, "NIUSB6009OEM2_71D8");
             // Line names for port0 with 8 lines and port1 with 4 lines, 12 in total; the same
             // array serves both input and output lines.
-            string[] diPorts = CatalogItemUtilities.GetLineNames((0, 8), (1, 4));
+            string[] lines = CatalogItemUtilities.GetLineNames((0, 8), (1, 4));
             string[] ports = new string[] {
                     "port0",
                     "port1"};
@@ -55,9 +55,9 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                         "ctr0"});
             // Input and output use the same line and port arrays, so every listed line is
             // bidirectional; changing one list alone makes the two directions disagree.
-            builder.SetValue<System.Collections.Generic.IReadOnlyList<string>>(lowCostUsbDevice, DAQmxSymbols.DILines, diPorts);
+            builder.SetValue<System.Collections.Generic.IReadOnlyList<string>>(lowCostUsbDevice, DAQmxSymbols.DILines, lines);
             builder.SetValue<System.Collections.Generic.IReadOnlyList<string>>(lowCostUsbDevice, DAQmxSymbols.DIPorts, ports);
-            builder.SetValue<System.Collections.Generic.IReadOnlyList<string>>(lowCostUsbDevice, DAQmxSymbols.DOLines, diPorts);
+            builder.SetValue<System.Collections.Generic.IReadOnlyList<string>>(lowCostUsbDevice, DAQmxSymbols.DOLines, lines);
             builder.SetValue<System.Collections.Generic.IReadOnlyList<string>>(lowCostUsbDevice, DAQmxSymbols.DOPorts, ports);
             // Each panel listed here needs a matching channel list set above, since analog,
             // counter and digital panels are all offered.

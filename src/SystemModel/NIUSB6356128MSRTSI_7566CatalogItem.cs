@@ -40,24 +40,24 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         {
             // Built before any SetValue call, because each value below is attached to this
             // element.
-            var er = builder.BuildUsbDevice(XSeriesUSBDeviceKind.Name, LocalizedStrings.MultifunctionIODevice, LocalName);
+            var device = builder.BuildUsbDevice(XSeriesUSBDeviceKind.Name, LocalizedStrings.MultifunctionIODevice, LocalName);
 
             // Each pair is (port, line count): three ports of 8 lines, 24 names in total.
             var portLines = CatalogItemUtilities.GetLineNames((0, 8), (1, 8), (2, 8));
             var ports = new string[] { "port0", "port1", "port2" };
 
             // Eight analog input channel names.
-            builder.SetValue(er, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(8));
-            builder.SetValue(er, DAQmxSymbols.AOChannels, new string[] { "ao0", "ao1" });
-            builder.SetValue(er, DAQmxSymbols.CIChannels, new string[] { "ctr0", "ctr1", "ctr2", "ctr3" });
+            builder.SetValue(device, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(8));
+            builder.SetValue(device, DAQmxSymbols.AOChannels, new string[] { "ao0", "ao1" });
+            builder.SetValue(device, DAQmxSymbols.CIChannels, new string[] { "ctr0", "ctr1", "ctr2", "ctr3" });
             // freqout appears only among output counters, not among input counters.
-            builder.SetValue(er, DAQmxSymbols.COChannels, new string[] { "ctr0", "ctr1", "ctr2", "ctr3", "freqout" });
+            builder.SetValue(device, DAQmxSymbols.COChannels, new string[] { "ctr0", "ctr1", "ctr2", "ctr3", "freqout" });
 
             // Digital input and output reuse one set of line and port names.
-            builder.SetValue(er, DAQmxSymbols.DILines, portLines);
-            builder.SetValue(er, DAQmxSymbols.DIPorts, ports);
-            builder.SetValue(er, DAQmxSymbols.DOLines, portLines);
-            builder.SetValue(er, DAQmxSymbols.DOPorts, ports);
+            builder.SetValue(device, DAQmxSymbols.DILines, portLines);
+            builder.SetValue(device, DAQmxSymbols.DIPorts, ports);
+            builder.SetValue(device, DAQmxSymbols.DOLines, portLines);
+            builder.SetValue(device, DAQmxSymbols.DOPorts, ports);
 
             var instrumentTypes = new string[]
             {
@@ -70,12 +70,12 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             };
 
             // One soft front panel for each channel type set above.
-            builder.SetValue(er, SoftFrontPanelSymbols.SupportedSoftFrontPanels, instrumentTypes);
+            builder.SetValue(device, SoftFrontPanelSymbols.SupportedSoftFrontPanels, instrumentTypes);
 
-            CatalogItemUtilities.AddDiagnosticSupport(builder, er, true);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, device, true);
             // The 24 High states line up one to one with the 24 names in portLines, so both counts
             // must change together.
-            CatalogItemUtilities.SetDigitalPowerUpStates(builder, er, portLines, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.High, 24));
+            CatalogItemUtilities.SetDigitalPowerUpStates(builder, device, portLines, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.High, 24));
         }
     }
 }

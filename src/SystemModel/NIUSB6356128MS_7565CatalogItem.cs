@@ -39,25 +39,25 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         public void Build(ICatalogItemBuilder builder)
         {
             // Every value below is set on this element, so it must be built first.
-            var er = builder.BuildUsbDevice(XSeriesUSBDeviceKind.Name, LocalizedStrings.MultifunctionIODevice, LocalName);
+            var device = builder.BuildUsbDevice(XSeriesUSBDeviceKind.Name, LocalizedStrings.MultifunctionIODevice, LocalName);
 
             // Each pair is (port, line count), giving 3 × 8 = 24 line names across port0 to port2.
             var portLines = CatalogItemUtilities.GetLineNames((0, 8), (1, 8), (2, 8));
             var ports = new string[] { "port0", "port1", "port2" };
 
             // Eight analog input channel names.
-            builder.SetValue(er, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(8));
-            builder.SetValue(er, DAQmxSymbols.AOChannels, new string[] { "ao0", "ao1" });
-            builder.SetValue(er, DAQmxSymbols.CIChannels, new string[] { "ctr0", "ctr1", "ctr2", "ctr3" });
+            builder.SetValue(device, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(8));
+            builder.SetValue(device, DAQmxSymbols.AOChannels, new string[] { "ao0", "ao1" });
+            builder.SetValue(device, DAQmxSymbols.CIChannels, new string[] { "ctr0", "ctr1", "ctr2", "ctr3" });
             // Output counters also list freqout, which the input counter list leaves out.
-            builder.SetValue(er, DAQmxSymbols.COChannels, new string[] { "ctr0", "ctr1", "ctr2", "ctr3", "freqout" });
+            builder.SetValue(device, DAQmxSymbols.COChannels, new string[] { "ctr0", "ctr1", "ctr2", "ctr3", "freqout" });
 
             // Input and output share the same line and port arrays, so each line works in either
             // direction.
-            builder.SetValue(er, DAQmxSymbols.DILines, portLines);
-            builder.SetValue(er, DAQmxSymbols.DIPorts, ports);
-            builder.SetValue(er, DAQmxSymbols.DOLines, portLines);
-            builder.SetValue(er, DAQmxSymbols.DOPorts, ports);
+            builder.SetValue(device, DAQmxSymbols.DILines, portLines);
+            builder.SetValue(device, DAQmxSymbols.DIPorts, ports);
+            builder.SetValue(device, DAQmxSymbols.DOLines, portLines);
+            builder.SetValue(device, DAQmxSymbols.DOPorts, ports);
 
             var instrumentTypes = new string[]
             {
@@ -70,12 +70,12 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             };
 
             // One soft front panel for each channel type listed above.
-            builder.SetValue(er, SoftFrontPanelSymbols.SupportedSoftFrontPanels, instrumentTypes);
+            builder.SetValue(device, SoftFrontPanelSymbols.SupportedSoftFrontPanels, instrumentTypes);
 
-            CatalogItemUtilities.AddDiagnosticSupport(builder, er, true);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, device, true);
             // The 24 states pair with the 24 lines from portLines, so changing a port's line count
             // means changing this count too.
-            CatalogItemUtilities.SetDigitalPowerUpStates(builder, er, portLines, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.High, 24));
+            CatalogItemUtilities.SetDigitalPowerUpStates(builder, device, portLines, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.High, 24));
         }
     }
 }

@@ -1,7 +1,6 @@
 namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 {
     using System.ComponentModel.Composition;
-    using System.Linq.Expressions;
     using System.Xml.Linq;
     using NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources;
     using NationalInstruments.SoftFrontPanel.SystemModel;

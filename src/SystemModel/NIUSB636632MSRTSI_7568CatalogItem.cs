@@ -38,24 +38,24 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         public void Build(ICatalogItemBuilder builder)
         {
             // All later values attach to this element, so it is built before them.
-            var er = builder.BuildUsbDevice(XSeriesUSBDeviceKind.Name, LocalizedStrings.MultifunctionIODevice, LocalName);
+            var device = builder.BuildUsbDevice(XSeriesUSBDeviceKind.Name, LocalizedStrings.MultifunctionIODevice, LocalName);
 
             // Pairs give (port, line count); three 8-line ports yield 24 line names.
             var portLines = CatalogItemUtilities.GetLineNames((0, 8), (1, 8), (2, 8));
             var ports = new string[] { "port0", "port1", "port2" };
 
             // Eight analog input channel names.
-            builder.SetValue(er, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(8));
-            builder.SetValue(er, DAQmxSymbols.AOChannels, new string[] { "ao0", "ao1" });
-            builder.SetValue(er, DAQmxSymbols.CIChannels, new string[] { "ctr0", "ctr1", "ctr2", "ctr3" });
+            builder.SetValue(device, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(8));
+            builder.SetValue(device, DAQmxSymbols.AOChannels, new string[] { "ao0", "ao1" });
+            builder.SetValue(device, DAQmxSymbols.CIChannels, new string[] { "ctr0", "ctr1", "ctr2", "ctr3" });
             // freqout is an output-only counter entry, absent from the input list.
-            builder.SetValue(er, DAQmxSymbols.COChannels, new string[] { "ctr0", "ctr1", "ctr2", "ctr3", "freqout" });
+            builder.SetValue(device, DAQmxSymbols.COChannels, new string[] { "ctr0", "ctr1", "ctr2", "ctr3", "freqout" });
 
             // Input and output share one line array and one port array.
-            builder.SetValue(er, DAQmxSymbols.DILines, portLines);
-            builder.SetValue(er, DAQmxSymbols.DIPorts, ports);
-            builder.SetValue(er, DAQmxSymbols.DOLines, portLines);
-            builder.SetValue(er, DAQmxSymbols.DOPorts, ports);
+            builder.SetValue(device, DAQmxSymbols.DILines, portLines);
+            builder.SetValue(device, DAQmxSymbols.DIPorts, ports);
+            builder.SetValue(device, DAQmxSymbols.DOLines, portLines);
+            builder.SetValue(device, DAQmxSymbols.DOPorts, ports);
 
             var instrumentTypes = new string[]
             {
@@ -68,12 +68,12 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             };
 
             // One soft front panel for each channel type set above.
-            builder.SetValue(er, SoftFrontPanelSymbols.SupportedSoftFrontPanels, instrumentTypes);
+            builder.SetValue(device, SoftFrontPanelSymbols.SupportedSoftFrontPanels, instrumentTypes);
 
-            CatalogItemUtilities.AddDiagnosticSupport(builder, er, true);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, device, true);
             // 24 High states, one per line in portLines, so a change to the line layout needs this
             // count updated as well.
-            CatalogItemUtilities.SetDigitalPowerUpStates(builder, er, portLines, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.High, 24));
+            CatalogItemUtilities.SetDigitalPowerUpStates(builder, device, portLines, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.High, 24));
         }
     }
 }

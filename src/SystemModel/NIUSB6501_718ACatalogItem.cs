@@ -38,7 +38,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         {
             IProcess lowCostUsbDevice = SM.CatalogItemBuilderExtensions.BuildUsbDevice(builder, LowCostUSBDeviceKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.DigitalIODevice, "NIUSB6501_718A");
             // Three ports of 8 lines each, 24 line names in all, shared by input and output.
-            string[] diPorts = CatalogItemUtilities.GetLineNames((0, 8), (1, 8), (2, 8));
+            string[] lines = CatalogItemUtilities.GetLineNames((0, 8), (1, 8), (2, 8));
             string[] ports = new string[] {
                     "port0",
                     "port1",
@@ -46,9 +46,9 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // A single counter input channel, which backs the CounterInput panel below.
             builder.SetValue<System.Collections.Generic.IReadOnlyList<string>>(lowCostUsbDevice, DAQmxSymbols.CIChannels, new string[] {
                         "ctr0"});
-            builder.SetValue<System.Collections.Generic.IReadOnlyList<string>>(lowCostUsbDevice, DAQmxSymbols.DILines, diPorts);
+            builder.SetValue<System.Collections.Generic.IReadOnlyList<string>>(lowCostUsbDevice, DAQmxSymbols.DILines, lines);
             builder.SetValue<System.Collections.Generic.IReadOnlyList<string>>(lowCostUsbDevice, DAQmxSymbols.DIPorts, ports);
-            builder.SetValue<System.Collections.Generic.IReadOnlyList<string>>(lowCostUsbDevice, DAQmxSymbols.DOLines, diPorts);
+            builder.SetValue<System.Collections.Generic.IReadOnlyList<string>>(lowCostUsbDevice, DAQmxSymbols.DOLines, lines);
             builder.SetValue<System.Collections.Generic.IReadOnlyList<string>>(lowCostUsbDevice, DAQmxSymbols.DOPorts, ports);
             // Only counter and digital panels, matching the channel lists set above.
             string[] supportedSoftFrontPanels = new string[] {

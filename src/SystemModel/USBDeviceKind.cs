@@ -224,9 +224,9 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         {
             IProcess device = builder.BuildUsbDevice(MSeriesUSBDeviceKind.Name, LocalizedStrings.MultifunctionIODevice, LocalName);
             
-            // In this item diLines holds only the port 1 lines. It feeds the output lines and the
+            // In this item doLines holds only the port 1 lines. It feeds the output lines and the
             // power-up states, while digital input is built separately from port 0.
-            string[] diLines = CatalogItemUtilities.GetLineNames(
+            string[] doLines = CatalogItemUtilities.GetLineNames(
                                     (1, 8));
 
             // Thirty-two analog inputs here, compared with sixteen on the 6212 and 6216 items.
@@ -250,14 +250,14 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(device, DAQmxSymbols.AOChannels, new[] { "ao0", "ao1" });
             builder.SetValue(device, DAQmxSymbols.CIChannels, new[] { "ctr0", "ctr1" });
             builder.SetValue(device, DAQmxSymbols.COChannels, new[] { "ctr0", "ctr1", "freqout" });
-            // Input uses port 0, a different port from diLines, so input and output here are
+            // Input uses port 0, a different port from doLines, so input and output here are
             // separate sets of 8 lines.
             builder.SetValue(device, DAQmxSymbols.DILines, CatalogItemUtilities.GetLineNames((0, 8)));
             builder.SetValue(device, DAQmxSymbols.DIPorts, new[] { "port0" });
 
-            // Output lines come from diLines (port 1), which pairs with the "port1" entry on the
+            // Output lines come from doLines (port 1), which pairs with the "port1" entry on the
             // next line.
-            builder.SetValue(device, DAQmxSymbols.DOLines, diLines);
+            builder.SetValue(device, DAQmxSymbols.DOLines, doLines);
             builder.SetValue(device, DAQmxSymbols.DOPorts, new[] { "port1" });
 
             string[] softFrontPanel = new[] {
@@ -272,12 +272,12 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             CatalogItemUtilities.AddDiagnosticSupport(builder, device, selfCalibration: true);
 
-            // The eight Low states apply to the 8 lines in diLines, so only the port 1 output
-            // lines get power-up states. If diLines grows, the count must grow with it.
+            // The eight Low states apply to the 8 lines in doLines, so only the port 1 output
+            // lines get power-up states. If doLines grows, the count must grow with it.
             CatalogItemUtilities.SetDigitalPowerUpStates(
                     builder,
                     device,
-                    diLines,
+                    doLines,
                     CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Low, count: 8));
         }
     }
@@ -366,9 +366,9 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                                             LocalizedStrings.MultifunctionIODevice,
                                             LocalName);
             
-            // As in the 6218 BNC item, diLines holds only the port 1 lines. They are used for
+            // As in the 6218 BNC item, doLines holds only the port 1 lines. They are used for
             // output and for power-up states.
-            string[] diLines = CatalogItemUtilities.GetLineNames(
+            string[] doLines = CatalogItemUtilities.GetLineNames(
                                     (1, 8));
 
             builder.SetValue(device, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(32));
@@ -395,7 +395,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(device, DAQmxSymbols.DILines, CatalogItemUtilities.GetLineNames((0, 8)));
             builder.SetValue(device, DAQmxSymbols.DIPorts, new[] { "port0" });
 
-            builder.SetValue(device, DAQmxSymbols.DOLines, diLines);
+            builder.SetValue(device, DAQmxSymbols.DOLines, doLines);
             builder.SetValue(device, DAQmxSymbols.DOPorts, new[] { "port1" });
 
             string[] softFrontPanel = new[] {
@@ -410,11 +410,11 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             CatalogItemUtilities.AddDiagnosticSupport(builder, device, selfCalibration: true);
 
-            // Eight Low states, one for each port 1 line in diLines.
+            // Eight Low states, one for each port 1 line in doLines.
             CatalogItemUtilities.SetDigitalPowerUpStates(
                     builder,
                     device,
-                    diLines,
+                    doLines,
                     CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Low, count: 8));
         }
     }
