@@ -130,17 +130,6 @@ namespace NationalInstruments.SystemManagement
         public HardwareDetection HardwareDetection { get; }
     }
 
-    /// <summary>Short form of <see cref="WithHardwareDetectionMetadataAttribute"/>.</summary>
-    [MetadataAttribute]
-    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
-    public class WithHardwareDetectionAttribute : WithHardwareDetectionMetadataAttribute
-    {
-        public WithHardwareDetectionAttribute(HardwareDetection hardwareDetection = default)
-            : base(hardwareDetection)
-        {
-        }
-    }
-
     /// <summary>Catalog metadata: the platforms the item supports.</summary>
     [MetadataAttribute]
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
@@ -152,17 +141,6 @@ namespace NationalInstruments.SystemManagement
         }
 
         public PlatformSupportType SupportedPlatforms { get; }
-    }
-
-    /// <summary>Short form of <see cref="WithPlatformSupportMetadataAttribute"/>.</summary>
-    [MetadataAttribute]
-    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
-    public class WithPlatformSupportAttribute : WithPlatformSupportMetadataAttribute
-    {
-        public WithPlatformSupportAttribute(PlatformSupportType target)
-            : base(target)
-        {
-        }
     }
 
     /// <summary>Catalog metadata: the software package that delivers the item.</summary>

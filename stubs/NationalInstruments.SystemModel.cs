@@ -585,17 +585,6 @@ namespace NationalInstruments.SystemModel
         public string ProductName { get; }
     }
 
-    /// <summary>Short form of <see cref="WithHardwareIdentifierMetadataAttribute"/>.</summary>
-    [MetadataAttribute]
-    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
-    public class WithHardwareIdentifierAttribute : WithHardwareIdentifierMetadataAttribute
-    {
-        public WithHardwareIdentifierAttribute(int vendorId, int deviceId, int subsystemId, params int[] additionalIds)
-            : base(vendorId, deviceId, subsystemId, additionalIds)
-        {
-        }
-    }
-
     /// <summary>Catalog metadata of a module: the connector catalog item it plugs into.</summary>
     [MetadataAttribute]
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]

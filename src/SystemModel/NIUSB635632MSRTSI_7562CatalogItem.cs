@@ -12,11 +12,11 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
     /// <summary>
     /// Catalog item for the USB-635632MSRTSI
     /// </summary>
-    [WithHardwareIdentifier((ushort)0x2, (ushort)0x3923, (ushort)0x7562)]
-    [WithHardwareDetection(HardwareDetection.Automatic)]
+    [WithHardwareIdentifierMetadata((ushort)0x2, (ushort)0x3923, (ushort)0x7562)]
+    [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     [ExportItemToCatalog(typeof(NIUSB635632MSRTSI_7562CatalogItem), AccessModifier = CatalogAccessModifier.Private)]
     [PackageIdentifierString(PackageIdentifierString)]
-    [WithPlatformSupport(PlatformSupportType.AnyPlatformTarget)]
+    [WithPlatformSupportMetadata(PlatformSupportType.AnyPlatformTarget)]
     public class NIUSB635632MSRTSI_7562CatalogItem : ICatalogItemExport<XSeriesUSBDeviceKind>
     {
         /// <summary>

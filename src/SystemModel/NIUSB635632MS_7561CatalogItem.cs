@@ -12,11 +12,11 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
     /// <summary>
     /// Catalog item for the USB-635632MS
     /// </summary>
-    [WithHardwareIdentifier((ushort)0x2, (ushort)0x3923, (ushort)0x7561)]
-    [WithHardwareDetection(HardwareDetection.Automatic)]
+    [WithHardwareIdentifierMetadata((ushort)0x2, (ushort)0x3923, (ushort)0x7561)]
+    [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     [ExportItemToCatalog(typeof(NIUSB635632MS_7561CatalogItem))]
     [PackageIdentifierString(PackageIdentifierString)]
-    [WithPlatformSupport(PlatformSupportType.AnyPlatformTarget)]
+    [WithPlatformSupportMetadata(PlatformSupportType.AnyPlatformTarget)]
     public class NIUSB635632MS_7561CatalogItem : ICatalogItemExport<XSeriesUSBDeviceKind>
     {
         /// <summary>

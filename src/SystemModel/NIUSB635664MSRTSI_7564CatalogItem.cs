@@ -12,11 +12,11 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
     /// <summary>
     /// Catalog item for the USB-635664MSRTSI
     /// </summary>
-    [WithHardwareIdentifier((ushort)0x2, (ushort)0x3923, (ushort)0x7564)]
-    [WithHardwareDetection(HardwareDetection.Automatic)]
+    [WithHardwareIdentifierMetadata((ushort)0x2, (ushort)0x3923, (ushort)0x7564)]
+    [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     [ExportItemToCatalog(typeof(NIUSB635664MSRTSI_7564CatalogItem), AccessModifier = CatalogAccessModifier.Private)]
     [PackageIdentifierString(PackageIdentifierString)]
-    [WithPlatformSupport(PlatformSupportType.AnyPlatformTarget)]
+    [WithPlatformSupportMetadata(PlatformSupportType.AnyPlatformTarget)]
     public class NIUSB635664MSRTSI_7564CatalogItem : ICatalogItemExport<XSeriesUSBDeviceKind>
     {
         /// <summary>

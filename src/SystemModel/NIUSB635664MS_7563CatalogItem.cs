@@ -12,11 +12,11 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
     /// <summary>
     /// Catalog item for the USB-635664MS
     /// </summary>
-    [WithHardwareIdentifier((ushort)0x2, (ushort)0x3923, (ushort)0x7563)]
-    [WithHardwareDetection(HardwareDetection.Automatic)]
+    [WithHardwareIdentifierMetadata((ushort)0x2, (ushort)0x3923, (ushort)0x7563)]
+    [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     [ExportItemToCatalog(typeof(NIUSB635664MS_7563CatalogItem))]
     [PackageIdentifierString(PackageIdentifierString)]
-    [WithPlatformSupport(PlatformSupportType.AnyPlatformTarget)]
+    [WithPlatformSupportMetadata(PlatformSupportType.AnyPlatformTarget)]
     public class NIUSB635664MS_7563CatalogItem : ICatalogItemExport<XSeriesUSBDeviceKind>
     {
         /// <summary>

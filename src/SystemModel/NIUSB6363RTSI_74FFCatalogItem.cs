@@ -12,11 +12,11 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
     /// <summary>
     /// Catalog item for the USB-6363 RTSI
     /// </summary>
-    [WithHardwareIdentifier((ushort)0x2, (ushort)0x3923, (ushort)0x74FF)]
-    [WithHardwareDetection(HardwareDetection.Automatic)]
+    [WithHardwareIdentifierMetadata((ushort)0x2, (ushort)0x3923, (ushort)0x74FF)]
+    [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     [PackageIdentifierString(PackageIdentifierString)]
     [ExportItemToCatalog(typeof(NIUSB6363RTSI_74FFCatalogItem), AccessModifier = CatalogAccessModifier.Private)]
-    [WithPlatformSupport(PlatformSupportType.AnyPlatformTarget)]
+    [WithPlatformSupportMetadata(PlatformSupportType.AnyPlatformTarget)]
     public class NIUSB6363RTSI_74FFCatalogItem : ICatalogItemExport<XSeriesUSBDeviceKind>
     {
         /// <summary>
