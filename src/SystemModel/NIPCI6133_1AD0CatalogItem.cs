@@ -49,7 +49,7 @@ public class NIPCI6133_1AD0CatalogItem : ICatalogItemExport<SSeriesPCIModuleKind
 
         // One array fills both the DI and DO lines, so input and output always list the same eight
         // lines of port0; if one of them changes, the other changes with it.
-        string[] diports = CatalogItemUtilities.GetLineNames((0, 8));
+        string[] lineNames = CatalogItemUtilities.GetLineNames((0, 8));
         string[] ports = { "port0" };
 
         builder.SetValue(module, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(8));
@@ -57,9 +57,9 @@ public class NIPCI6133_1AD0CatalogItem : ICatalogItemExport<SSeriesPCIModuleKind
         // The counter outputs list freqout as well as the two counters, so COChannels deliberately
         // has one more entry than CIChannels.
         builder.SetValue(module, DAQmxSymbols.COChannels, new[] { "ctr0", "ctr1", "freqout" });
-        builder.SetValue(module, DAQmxSymbols.DILines, diports);
+        builder.SetValue(module, DAQmxSymbols.DILines, lineNames);
         builder.SetValue(module, DAQmxSymbols.DIPorts, ports);
-        builder.SetValue(module, DAQmxSymbols.DOLines, diports);
+        builder.SetValue(module, DAQmxSymbols.DOLines, lineNames);
         builder.SetValue(module, DAQmxSymbols.DOPorts, ports);
 
         string[] softFrontPanel =

@@ -28,7 +28,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             var root = moduleHelper.CreateRoot(SSeriesPCIModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.MultifunctionIODevice, LocalName);
 
             // A single 8-line port, shared by the digital input and output lists.
-            var digitalPortNameArray = CatalogItemUtilities.GetLineNames(new[]
+            var digitalLineNameArray = CatalogItemUtilities.GetLineNames(new[]
             {
             (0,8)
             });
@@ -49,10 +49,10 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                 "freqout"}
                 );
 
-            builder.SetValue(root, DAQmxSymbols.DILines, digitalPortNameArray);
+            builder.SetValue(root, DAQmxSymbols.DILines, digitalLineNameArray);
             builder.SetValue(root, DAQmxSymbols.DIPorts, portNames);
 
-            builder.SetValue(root, DAQmxSymbols.DOLines, digitalPortNameArray);
+            builder.SetValue(root, DAQmxSymbols.DOLines, digitalLineNameArray);
             builder.SetValue(root, DAQmxSymbols.DOPorts, portNames);
 
             builder.SetValue(root, SoftFrontPanelSymbols.SupportedSoftFrontPanels,

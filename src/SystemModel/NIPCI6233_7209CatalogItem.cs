@@ -34,11 +34,11 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
 			// Output side is port 1 with 4 lines. These 4 lines also receive the power-up states.
 			IReadOnlyList<string> lines = CatalogItemUtilities.GetLineNames((1, 4 /* port 1 */));
-			// Despite its name, this holds the 6 input line names of port 0, not port names.
-			IReadOnlyList<string> portNames = CatalogItemUtilities.GetLineNames((0, 6 /* port 0 */));
+			// This holds the 6 input line names of port 0, not port names.
+			IReadOnlyList<string> inputLines = CatalogItemUtilities.GetLineNames((0, 6 /* port 0 */));
 
 			// Port-level names pair with the line lists above: port0 for input, port1 for output.
-			string[] originalPortNames = new string[]
+			string[] inputPortNames = new string[]
 			{
 				"port0",
 			};
@@ -100,8 +100,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 			builder.SetValue(module, DAQmxSymbols.COChannels, counterOutputs);
 			// Input is only the 6 port-0 lines and output only the 4 port-1 lines, so no line
 			// appears in both lists.
-			builder.SetValue(module, DAQmxSymbols.DILines, portNames);
-			builder.SetValue(module, DAQmxSymbols.DIPorts, originalPortNames);
+			builder.SetValue(module, DAQmxSymbols.DILines, inputLines);
+			builder.SetValue(module, DAQmxSymbols.DIPorts, inputPortNames);
 			builder.SetValue(module, DAQmxSymbols.DOLines, lines);
 			builder.SetValue(module, DAQmxSymbols.DOPorts, outputPortNames);
 

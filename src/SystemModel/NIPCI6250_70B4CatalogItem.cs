@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Xml.Linq;
 using NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources;
 using NationalInstruments.SourceModel;
@@ -49,14 +48,14 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 			// Split on commas, this gives the three entries port0, port1 and port2.
 			const string port70B4 = "port0,port1,port2";
             
-			builder.SetValue(module, DAQmxSymbols.AIChannels, (IReadOnlyList<string>)CatalogItemUtilities.GetAnalogInputNames(16));
-			builder.SetValue(module, DAQmxSymbols.AIInternalChannels, (IReadOnlyList<string>)new string[] { "_ai0_vs_calSrcHi", "_ai8_vs_calSrcHi", "_aignd_vs_aignd", "_aignd_vs_aisense", "_aignd_vs_aisense2", "_aignd_vs_calSrcHi", "_boardTempSensor_vs_aignd", "_calSrcHi_vs_aignd", "_calSrcHi_vs_calSrcHi", "_calSrcLo_vs_aignd", "_calSrcMid_vs_aignd", "_calref_vs_aignd", "_calref_vs_calSrcHi" });
-			builder.SetValue(module, DAQmxSymbols.CIChannels, (IReadOnlyList<string>)new string[] { "ctr0", "ctr1" });
-			builder.SetValue(module, DAQmxSymbols.COChannels, (IReadOnlyList<string>)new string[] { "ctr0", "ctr1", "freqout" });
-			builder.SetValue(module, DAQmxSymbols.DILines, (IReadOnlyList<string>)digitalLines70B4);
-			builder.SetValue(module, DAQmxSymbols.DIPorts, (IReadOnlyList<string>)port70B4.Split(','));
-			builder.SetValue(module, DAQmxSymbols.DOLines, (IReadOnlyList<string>)digitalLines70B4);
-			builder.SetValue(module, DAQmxSymbols.DOPorts, (IReadOnlyList<string>)port70B4.Split(','));
+			builder.SetValue(module, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(16));
+			builder.SetValue(module, DAQmxSymbols.AIInternalChannels, new string[] { "_ai0_vs_calSrcHi", "_ai8_vs_calSrcHi", "_aignd_vs_aignd", "_aignd_vs_aisense", "_aignd_vs_aisense2", "_aignd_vs_calSrcHi", "_boardTempSensor_vs_aignd", "_calSrcHi_vs_aignd", "_calSrcHi_vs_calSrcHi", "_calSrcLo_vs_aignd", "_calSrcMid_vs_aignd", "_calref_vs_aignd", "_calref_vs_calSrcHi" });
+			builder.SetValue(module, DAQmxSymbols.CIChannels, new string[] { "ctr0", "ctr1" });
+			builder.SetValue(module, DAQmxSymbols.COChannels, new string[] { "ctr0", "ctr1", "freqout" });
+			builder.SetValue(module, DAQmxSymbols.DILines, digitalLines70B4);
+			builder.SetValue(module, DAQmxSymbols.DIPorts, port70B4.Split(','));
+			builder.SetValue(module, DAQmxSymbols.DOLines, digitalLines70B4);
+			builder.SetValue(module, DAQmxSymbols.DOPorts, port70B4.Split(','));
 
 			var supportedAppStubSidepanels = new[]
 			{

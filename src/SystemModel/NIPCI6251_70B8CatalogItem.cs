@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Xml.Linq;
 using NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources;
 using NationalInstruments.SourceModel;
@@ -46,17 +45,17 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 			var digitalLines70B8 = CatalogItemUtilities.GetLineNames((0,8),(1,8),(2,8));
 			const string port70B8 = "port0,port1,port2";
             
-			builder.SetValue(module, DAQmxSymbols.AIChannels, (IReadOnlyList<string>)CatalogItemUtilities.GetAnalogInputNames(16));
+			builder.SetValue(module, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(16));
 			// Adds _ao0_vs_aognd and _ao1_vs_aognd to the shared internal list, one for each
 			// analog output channel set below.
-			builder.SetValue(module, DAQmxSymbols.AIInternalChannels, (IReadOnlyList<string>)new string[] { "_ai0_vs_calSrcHi", "_ai8_vs_calSrcHi", "_aignd_vs_aignd", "_aignd_vs_aisense", "_aignd_vs_aisense2", "_aignd_vs_calSrcHi", "_ao0_vs_aognd", "_ao1_vs_aognd", "_boardTempSensor_vs_aignd", "_calSrcHi_vs_aignd", "_calSrcHi_vs_calSrcHi", "_calSrcLo_vs_aignd", "_calSrcMid_vs_aignd", "_calref_vs_aignd", "_calref_vs_calSrcHi" });
-			builder.SetValue(module, DAQmxSymbols.AOChannels, (IReadOnlyList<string>)new string[] { "ao0", "ao1" });
-			builder.SetValue(module, DAQmxSymbols.CIChannels, (IReadOnlyList<string>)new string[] { "ctr0", "ctr1" });
-			builder.SetValue(module, DAQmxSymbols.COChannels, (IReadOnlyList<string>)new string[] { "ctr0", "ctr1", "freqout" });
-			builder.SetValue(module, DAQmxSymbols.DILines, (IReadOnlyList<string>)digitalLines70B8);
-			builder.SetValue(module, DAQmxSymbols.DIPorts, (IReadOnlyList<string>)port70B8.Split(','));
-			builder.SetValue(module, DAQmxSymbols.DOLines, (IReadOnlyList<string>)digitalLines70B8);
-			builder.SetValue(module, DAQmxSymbols.DOPorts, (IReadOnlyList<string>)port70B8.Split(','));
+			builder.SetValue(module, DAQmxSymbols.AIInternalChannels, new string[] { "_ai0_vs_calSrcHi", "_ai8_vs_calSrcHi", "_aignd_vs_aignd", "_aignd_vs_aisense", "_aignd_vs_aisense2", "_aignd_vs_calSrcHi", "_ao0_vs_aognd", "_ao1_vs_aognd", "_boardTempSensor_vs_aignd", "_calSrcHi_vs_aignd", "_calSrcHi_vs_calSrcHi", "_calSrcLo_vs_aignd", "_calSrcMid_vs_aignd", "_calref_vs_aignd", "_calref_vs_calSrcHi" });
+			builder.SetValue(module, DAQmxSymbols.AOChannels, new string[] { "ao0", "ao1" });
+			builder.SetValue(module, DAQmxSymbols.CIChannels, new string[] { "ctr0", "ctr1" });
+			builder.SetValue(module, DAQmxSymbols.COChannels, new string[] { "ctr0", "ctr1", "freqout" });
+			builder.SetValue(module, DAQmxSymbols.DILines, digitalLines70B8);
+			builder.SetValue(module, DAQmxSymbols.DIPorts, port70B8.Split(','));
+			builder.SetValue(module, DAQmxSymbols.DOLines, digitalLines70B8);
+			builder.SetValue(module, DAQmxSymbols.DOPorts, port70B8.Split(','));
 
 			// The AnalogOutput entry is listed here because AOChannels is set for this module.
 			var supportedAppStubSidepanels = new[]

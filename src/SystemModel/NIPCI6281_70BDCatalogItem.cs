@@ -28,7 +28,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             var root = moduleHelper.CreateRoot(MSeriesPCIModuleKind.Name, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.MultifunctionIODevice, LocalName);
 
             // Three 8-line ports give 24 lines, which sets the size of the power-up array below.
-            var digitalPortNameArray = CatalogItemUtilities.GetLineNames(new[]
+            var digitalLineNameArray = CatalogItemUtilities.GetLineNames(new[]
             {
             (0,8),
             (1,8),
@@ -76,10 +76,10 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                 "freqout"}
                 );
 
-            builder.SetValue(root, DAQmxSymbols.DILines, digitalPortNameArray);
+            builder.SetValue(root, DAQmxSymbols.DILines, digitalLineNameArray);
             builder.SetValue(root, DAQmxSymbols.DIPorts, portNames);
 
-            builder.SetValue(root, DAQmxSymbols.DOLines, digitalPortNameArray);
+            builder.SetValue(root, DAQmxSymbols.DOLines, digitalLineNameArray);
             builder.SetValue(root, DAQmxSymbols.DOPorts, portNames);
 
             builder.SetValue(root, SoftFrontPanelSymbols.SupportedSoftFrontPanels,
@@ -97,7 +97,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             // The 24 Tristate entries match the 24 line names (3 ports × 8); both counts must
             // change together.
-            CatalogItemUtilities.SetDigitalPowerUpStates(builder, root, digitalPortNameArray, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Tristate, 24));
+            CatalogItemUtilities.SetDigitalPowerUpStates(builder, root, digitalLineNameArray, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Tristate, 24));
 
             // Only one accessory connector is declared, with index 0.
             moduleHelper.AddAccessorySlot(root, "Connector0", 0, new[] { "68-Pin TB", "68-Pin SC", "Base 68-Pin BNC", "Extended 68-Pin BNC" }, NationalInstruments.DAQmx.SystemDesigner.Plugin.Resources.LocalizedStrings.Connector0);

@@ -29,7 +29,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             // Port 0 has 32 lines and ports 1 and 2 have 8 each, 48 lines in total; the power-up
             // array built below must keep that length.
-            var digitalPortNameArray = CatalogItemUtilities.GetLineNames(new[]
+            var digitalLineNameArray = CatalogItemUtilities.GetLineNames(new[]
             {
             (0,32),
             (1,8),
@@ -70,10 +70,10 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                 );
             // The same line and port names serve both input and output, since each line is listed
             // as usable in either direction.
-            builder.SetValue(root, DAQmxSymbols.DILines, digitalPortNameArray);
+            builder.SetValue(root, DAQmxSymbols.DILines, digitalLineNameArray);
             builder.SetValue(root, DAQmxSymbols.DIPorts, portNames);
 
-            builder.SetValue(root, DAQmxSymbols.DOLines, digitalPortNameArray);
+            builder.SetValue(root, DAQmxSymbols.DOLines, digitalLineNameArray);
             builder.SetValue(root, DAQmxSymbols.DOPorts, portNames);
 
             builder.SetValue(root, SoftFrontPanelSymbols.SupportedSoftFrontPanels,
@@ -87,9 +87,9 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                     });
 
             CatalogItemUtilities.AddDiagnosticSupport(builder, root, true);
-            // The 48 Tristate entries pair one to one with digitalPortNameArray (32 + 8 + 8), so
+            // The 48 Tristate entries pair one to one with digitalLineNameArray (32 + 8 + 8), so
             // changing a port width means changing this count too.
-            CatalogItemUtilities.SetDigitalPowerUpStates(builder, root, digitalPortNameArray, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Tristate, 48));
+            CatalogItemUtilities.SetDigitalPowerUpStates(builder, root, digitalLineNameArray, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Tristate, 48));
 
             var accessoryTypes = new[] {"68-Pin TB", "68-Pin SC", "Base 68-Pin BNC", "Extended 68-Pin BNC"};
 

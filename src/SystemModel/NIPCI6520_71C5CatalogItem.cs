@@ -34,9 +34,9 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 			IProcess module = helper.CreateRoot(DigitalIOPCIModuleKind.Name, LocalizedStrings.DigitalIODevice, LocalName, organizerVersion: 1);
 			// Input uses port 0 only, with 8 lines.
 			IReadOnlyList<string> diLines = CatalogItemUtilities.GetLineNames((0, 8 /* First 8 lines and 1 port from dio0 */));
-			// Despite its name, this list holds the 8 line names of port 1. It serves as the
+			// This list holds the 8 line names of port 1. It serves as the
 			// output lines and as the target of the power-up states.
-			IReadOnlyList<string> portNames = CatalogItemUtilities.GetLineNames((1, 8 /* 1 port from dio1 */));
+			IReadOnlyList<string> port1Lines = CatalogItemUtilities.GetLineNames((1, 8 /* 1 port from dio1 */));
 
 			// The input ports are port0 plus the port0_8 name. The output ports below mirror this
 			// pattern for port1.
@@ -47,7 +47,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 			};
 			// Output lines are port 1 only, so input and output share no line. This differs from
 			// the bidirectional boards.
-			IReadOnlyList<string> doLines = portNames;
+			IReadOnlyList<string> doLines = port1Lines;
 
 			string[] doPorts = new string[]
 			{
@@ -71,7 +71,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 			CatalogItemUtilities.AddDiagnosticSupport(builder, module, false);
 
 			// Device Feature: Power Up States
-			CatalogItemUtilities.SetDigitalPowerUpStates(builder, module, portNames, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Low, 8));
+			CatalogItemUtilities.SetDigitalPowerUpStates(builder, module, port1Lines, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Low, 8));
 
 			// One desktop slot.
 			helper.AddModuleConnector(module, new DesktopSlotConnectorInfo());

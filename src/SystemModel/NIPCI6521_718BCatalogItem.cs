@@ -29,11 +29,11 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 		
 			// Port1 lines are output only; input uses port0, so input and output get separate line
 			// sets here.
-			var line1 = CatalogItemUtilities.GetLineNames((1, 8));
+			var port1Lines = CatalogItemUtilities.GetLineNames((1, 8));
 			builder.SetValue(rootProcess, DAQmxSymbols.DILines, CatalogItemUtilities.GetLineNames((0, 8)));
             // Port0_8 exposes port0 as an eight-line wide port next to the plain port name.
             builder.SetValue(rootProcess, DAQmxSymbols.DIPorts, new string[] { "port0", "port0_8" });
-			builder.SetValue(rootProcess, DAQmxSymbols.DOLines, line1);
+			builder.SetValue(rootProcess, DAQmxSymbols.DOLines, port1Lines);
             builder.SetValue(rootProcess, DAQmxSymbols.DOPorts, new string[] { "port1", "port1_8" });
 			
 			var supportedSoftFrontPanels = new string[]
@@ -48,7 +48,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 			
 			// Power-up states cover only the eight output lines of port1, all Low; input lines get
 			// none.
-			CatalogItemUtilities.SetDigitalPowerUpStates(builder, rootProcess, line1, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Low, 8));
+			CatalogItemUtilities.SetDigitalPowerUpStates(builder, rootProcess, port1Lines, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Low, 8));
 			moduleHighLevelHelper.AddModuleConnector(process: rootProcess, slotConnectorInfo: new DesktopSlotConnectorInfo());
         }
         #endregion

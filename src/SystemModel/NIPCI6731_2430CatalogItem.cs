@@ -47,7 +47,7 @@ public class NIPCI6731_2430CatalogItem : ICatalogItemExport<AOSeriesPCIModuleKin
 
         // One array fills both the DI and DO lines, so input and output always list the same eight
         // lines of port0.
-        string[] diports = CatalogItemUtilities.GetLineNames((0, 8));
+        string[] lineNames = CatalogItemUtilities.GetLineNames((0, 8));
         string[] ports = { "port0" };
 
         // The four channels are written out by hand, so if the count changes, edit this list
@@ -57,9 +57,9 @@ public class NIPCI6731_2430CatalogItem : ICatalogItemExport<AOSeriesPCIModuleKin
         // The counter outputs list freqout as well as the two counters, so COChannels deliberately
         // has one more entry than CIChannels.
         builder.SetValue(module, DAQmxSymbols.COChannels, new[] { "ctr0", "ctr1", "freqout" });
-        builder.SetValue(module, DAQmxSymbols.DILines, diports);
+        builder.SetValue(module, DAQmxSymbols.DILines, lineNames);
         builder.SetValue(module, DAQmxSymbols.DIPorts, ports);
-        builder.SetValue(module, DAQmxSymbols.DOLines, diports);
+        builder.SetValue(module, DAQmxSymbols.DOLines, lineNames);
         builder.SetValue(module, DAQmxSymbols.DOPorts, ports);
 
         string[] softFrontPanel =

@@ -33,7 +33,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             IProcess device = moduleHelper.CreateRoot(DigitalIOPCIModuleKind.Name, LocalizedStrings.DigitalIODevice, LocalName);
 
             // Twelve ports of eight lines each, 96 lines in all; DI and DO share this one array.
-            var numberOfChannels = CatalogItemUtilities.GetLineNames(new[] { (0, 8), (1, 8), (2, 8), (3, 8), (4, 8), (5, 8), (6, 8), (7, 8), (8, 8), (9, 8), (10, 8), (11, 8) });
+            var lineNames = CatalogItemUtilities.GetLineNames(new[] { (0, 8), (1, 8), (2, 8), (3, 8), (4, 8), (5, 8), (6, 8), (7, 8), (8, 8), (9, 8), (10, 8), (11, 8) });
             // Twelve single ports plus seven combined-width ports, so the array size must stay 12
             // + 7 = 19.
             string[] allPorts = new string[19];
@@ -52,10 +52,10 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 
             // The same line and port arrays serve input and output, so a change here affects both
             // directions.
-            builder.SetValue(device, DAQmxSymbols.DILines, numberOfChannels);
+            builder.SetValue(device, DAQmxSymbols.DILines, lineNames);
             builder.SetValue(device, DAQmxSymbols.DIPorts, allPorts);
 
-            builder.SetValue(device, DAQmxSymbols.DOLines, numberOfChannels);
+            builder.SetValue(device, DAQmxSymbols.DOLines, lineNames);
             builder.SetValue(device, DAQmxSymbols.DOPorts, allPorts);
 
             // Only digital input and output panels are listed, matching the lines set above.

@@ -32,10 +32,10 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// <param name="builder"> Factory which is provided by the framework.  The builder may not build entities outside the transaction scope of this method. </param>
         public void Build(ICatalogItemBuilder builder)
         {
-            NationalInstruments.SystemModel.IModuleHighLevelHelper high =
+            NationalInstruments.SystemModel.IModuleHighLevelHelper moduleHelper =
                 builder.GetHighLevelHelper<NationalInstruments.SystemModel.IModuleHighLevelHelper>();
 
-            IProcess root = high.CreateRoot(MSeriesPCIModuleKind.Name,
+            IProcess root = moduleHelper.CreateRoot(MSeriesPCIModuleKind.Name,
                                                               LocalizedStrings.Device,
                                                               LocalName, null, 1);
 
@@ -107,7 +107,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // what the user sees.
             string connector0 = "Connector0";
             //Connector0 attributes
-            high.AddAccessorySlot(
+            moduleHelper.AddAccessorySlot(
                             root,
                             connector0,
                             0,
@@ -117,7 +117,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                             },
                             LocalizedStrings.Connector0);
 
-            high.AddModuleConnector(root, new NationalInstruments.Desktop.SystemModel.DesktopSlotConnectorInfo());
+            moduleHelper.AddModuleConnector(root, new NationalInstruments.Desktop.SystemModel.DesktopSlotConnectorInfo());
         }
     }
 }

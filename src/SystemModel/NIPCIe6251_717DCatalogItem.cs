@@ -33,8 +33,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 		
 			// Three ports of eight lines each, 24 lines in all; the power-up state array below
 			// must keep that same count.
-			var entLines = CatalogItemUtilities.GetLineNames((0, 8), (1, 8), (2, 8));
-			var entPorts = new string[] { "port0", "port1", "port2" };
+			var lineNames = CatalogItemUtilities.GetLineNames((0, 8), (1, 8), (2, 8));
+			var portNames = new string[] { "port0", "port1", "port2" };
 			
 			// Sixteen analog input channels, produced by the shared helper so names stay
 			// consistent across boards.
@@ -66,10 +66,10 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(rootProcess, DAQmxSymbols.COChannels, new string[] { "ctr0", "ctr1", "freqout" });           
             // The same line and port arrays serve both input and output, since every line is
             // bidirectional on this board.
-            builder.SetValue(rootProcess, DAQmxSymbols.DILines, entLines);
-            builder.SetValue(rootProcess, DAQmxSymbols.DIPorts, entPorts);
-            builder.SetValue(rootProcess, DAQmxSymbols.DOLines, entLines);
-            builder.SetValue(rootProcess, DAQmxSymbols.DOPorts, entPorts);
+            builder.SetValue(rootProcess, DAQmxSymbols.DILines, lineNames);
+            builder.SetValue(rootProcess, DAQmxSymbols.DIPorts, portNames);
+            builder.SetValue(rootProcess, DAQmxSymbols.DOLines, lineNames);
+            builder.SetValue(rootProcess, DAQmxSymbols.DOPorts, portNames);
 			
 			var supportedSoftFrontPanels = new string[]
             {
@@ -85,7 +85,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 			CatalogItemUtilities.AddDiagnosticSupport(builder, rootProcess, true);
 			
 			// One Tristate entry per line: 8 + 8 + 8 = 24, matching the lines passed in.
-			CatalogItemUtilities.SetDigitalPowerUpStates(builder, rootProcess, entLines, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Tristate, 24));
+			CatalogItemUtilities.SetDigitalPowerUpStates(builder, rootProcess, lineNames, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Tristate, 24));
 			
 			// The module helper doubles as the accessory connector helper; this board exposes a
 			// single 68-pin connector.

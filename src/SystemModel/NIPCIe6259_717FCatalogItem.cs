@@ -32,8 +32,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             IProcess rootProcess = moduleHighLevelHelper.CreateRoot(MSeriesPCIeModuleKind.Name, LocalizedStrings.MultifunctionIODevice, LocalName, null, 1);
 		
 			// Port0 carries 32 lines and ports 1 and 2 carry eight each, 48 lines in all.
-			var entLines = CatalogItemUtilities.GetLineNames((0, 32), (1, 8), (2, 8));
-			var entPorts = new string[] { "port0", "port1", "port2" };
+			var lineNames = CatalogItemUtilities.GetLineNames((0, 32), (1, 8), (2, 8));
+			var portNames = new string[] { "port0", "port1", "port2" };
 			
 			// Thirty-two analog input channels, twice the count of the sixteen-channel variant.
 			builder.SetValue(rootProcess, DAQmxSymbols.AIChannels, CatalogItemUtilities.GetAnalogInputNames(32));          
@@ -64,10 +64,10 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             builder.SetValue(rootProcess, DAQmxSymbols.COChannels, new string[] { "ctr0", "ctr1", "freqout" });           
             // Digital input and output share one line and port set, so both directions see all 48
             // lines.
-            builder.SetValue(rootProcess, DAQmxSymbols.DILines, entLines);
-            builder.SetValue(rootProcess, DAQmxSymbols.DIPorts, entPorts);
-            builder.SetValue(rootProcess, DAQmxSymbols.DOLines, entLines);
-            builder.SetValue(rootProcess, DAQmxSymbols.DOPorts, entPorts);
+            builder.SetValue(rootProcess, DAQmxSymbols.DILines, lineNames);
+            builder.SetValue(rootProcess, DAQmxSymbols.DIPorts, portNames);
+            builder.SetValue(rootProcess, DAQmxSymbols.DOLines, lineNames);
+            builder.SetValue(rootProcess, DAQmxSymbols.DOPorts, portNames);
 			
 			var supportedSoftFrontPanels = new string[]
             {
@@ -84,7 +84,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
 			
 			// Forty-eight Tristate entries, one per line from the 32 + 8 + 8 layout above; the two
 			// counts must stay equal.
-			CatalogItemUtilities.SetDigitalPowerUpStates(builder, rootProcess, entLines, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Tristate, 48));
+			CatalogItemUtilities.SetDigitalPowerUpStates(builder, rootProcess, lineNames, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Tristate, 48));
 			
 			// Two accessory connectors with identical families; each block keeps its own array and
 			// its own index, 0 and 1.

@@ -30,8 +30,8 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         /// <param name="builder"> Factory which is provided by the framework.  The builder may not build entities outside the transaction scope of this method. </param>
         public void Build(ICatalogItemBuilder builder)
         {
-            var high = builder.GetHighLevelHelper<NationalInstruments.SystemModel.IModuleHighLevelHelper>();
-            IProcess root = high.CreateRoot(DigitalIOPCIModuleKind.Name,
+            var moduleHelper = builder.GetHighLevelHelper<NationalInstruments.SystemModel.IModuleHighLevelHelper>();
+            IProcess root = moduleHelper.CreateRoot(DigitalIOPCIModuleKind.Name,
                                             LocalizedStrings.DigitalIODevice,
                                             LocalName, null, 1);
 
@@ -71,7 +71,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // states.
             CatalogItemUtilities.SetDigitalPowerUpStateLogicFamily(builder, root, DigitalPowerUpStateLogicFamilyEnum.LogicFamily3Point3V);
 
-            high.AddModuleConnector(root, new NationalInstruments.Desktop.SystemModel.DesktopSlotConnectorInfo());
+            moduleHelper.AddModuleConnector(root, new NationalInstruments.Desktop.SystemModel.DesktopSlotConnectorInfo());
         }
     }
 }

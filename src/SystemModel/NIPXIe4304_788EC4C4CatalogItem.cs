@@ -29,25 +29,25 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         public void Build(ICatalogItemBuilder builder)
         {
             // LocalName is passed as the item name and has to match the local part of Name.
-            var m = builder.BuildPxieModule(SCExpressPXIeModuleKind.Name, LocalizedStrings.PXIAnalogInputModule, LocalName);
+            var module = builder.BuildPxieModule(SCExpressPXIeModuleKind.Name, LocalizedStrings.PXIAnalogInputModule, LocalName);
 
             // Thirty-two analog input names come from the shared helper.
-            builder.SetValue(m, DAQmxSymbols.AIChannels, GetAnalogInputNames(32));
+            builder.SetValue(module, DAQmxSymbols.AIChannels, GetAnalogInputNames(32));
 
 
             // Only analog input is listed, matching the channel symbols set above.
-            builder.SetValue(m, SoftFrontPanelSymbols.SupportedSoftFrontPanels, new[]
+            builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, new[]
                     {
                         "NationalInstruments.InstrumentFramework.AnalogInput",
                     });
 
             // Add diagnostics
-            CatalogItemUtilities.AddDiagnosticSupport(builder, m, false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, module, false);
             var moduleHighLevelHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
             // A single slot at index 0 accepts only the listed filtered 32-channel accessory.
             moduleHighLevelHelper
                 .AddAccessorySlot(
-                     m,
+                     module,
                      name: "Connector0",
                      index: 0,
                      compatibleAccessories: new[] { "PXIe SC 32-chan filtered AI 42V" },

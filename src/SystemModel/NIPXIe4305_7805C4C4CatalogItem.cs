@@ -30,27 +30,27 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         {
             // LocalName is passed as the item name, so it has to match the local part of Name
             // declared below, or the entry and its XName diverge.
-            var m = builder.BuildPxieModule(SCExpressPXIeModuleKind.Name, LocalizedStrings.PXIAnalogInputModule, LocalName);
+            var module = builder.BuildPxieModule(SCExpressPXIeModuleKind.Name, LocalizedStrings.PXIAnalogInputModule, LocalName);
 
             // The count must equal the physical analog input count; here 32 names come from the
             // shared helper.
-            builder.SetValue(m, DAQmxSymbols.AIChannels, GetAnalogInputNames(32));
+            builder.SetValue(module, DAQmxSymbols.AIChannels, GetAnalogInputNames(32));
 
 
             // Only the analog input panel is listed, because this module exposes no other channel
             // types.
-            builder.SetValue(m, SoftFrontPanelSymbols.SupportedSoftFrontPanels, new[]
+            builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, new[]
                     {
                         "NationalInstruments.InstrumentFramework.AnalogInput",
                     });
 
             // Add diagnostics
-            CatalogItemUtilities.AddDiagnosticSupport(builder, m, false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, module, false);
 
             // PXIE-4305 has a single 32 channel accessory
             builder.GetHighLevelHelper<IModuleHighLevelHelper>()
                 .AddAccessorySlot(
-                     m,
+                     module,
                      name: "Connector0",
                      index: 0,
                      compatibleAccessories: new[] { "PXIe SC 32-chan filtered AI 42V" },

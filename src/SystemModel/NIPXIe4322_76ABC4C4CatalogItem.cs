@@ -29,9 +29,9 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             var instance = builder.BuildPxieModule(SCExpressPXIeModuleKind.Name, LocalizedStrings.PXIAnalogOutputModule, LocalName);
             // One list of eight names is used for both the channel list and the static AO states,
             // so the two stay aligned.
-            var aoLines = CatalogItemUtilities.GetAnalogOutputNames(8);
+            var aoChannels = CatalogItemUtilities.GetAnalogOutputNames(8);
 
-            builder.SetValue(instance, DAQmxSymbols.AOChannels, aoLines);
+            builder.SetValue(instance, DAQmxSymbols.AOChannels, aoChannels);
 
             var panels = new string[] { "NationalInstruments.InstrumentFramework.AnalogOutput" };
 
@@ -39,9 +39,9 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             CatalogItemUtilities.AddDiagnosticSupport(builder, instance, false);
 
             // Each of the three arrays holds one value per channel and must have the same length
-            // as aoLines (8). The arrays give an initial value of 0.0, a HighImpedance power-up
+            // as aoChannels (8). The arrays give an initial value of 0.0, a HighImpedance power-up
             // state and the value 7 for every channel.
-            CatalogItemUtilities.SetStaticAOStates(builder, instance, aoLines,
+            CatalogItemUtilities.SetStaticAOStates(builder, instance, aoChannels,
                 CatalogItemUtilities.CreateArray(0.0, 8),
                 CatalogItemUtilities.CreateArray(StaticAoPowerUpStatesEnum.HighImpedance, 8),
                 CatalogItemUtilities.CreateArray(7, 8));

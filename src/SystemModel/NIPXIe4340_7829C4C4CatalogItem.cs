@@ -28,25 +28,25 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         public void Build(ICatalogItemBuilder builder)
         {
             // LocalName is passed as the item name and has to match the local part of Name.
-            var m = builder.BuildPxieModule(SCExpressPXIeModuleKind.Name, LocalizedStrings.PXIDisplacementInputModule, LocalName);
+            var module = builder.BuildPxieModule(SCExpressPXIeModuleKind.Name, LocalizedStrings.PXIDisplacementInputModule, LocalName);
 
             // The four channel names are written out literally instead of coming from
             // GetAnalogInputNames, so a change in count means editing this list by hand.
-            builder.SetValue(m, DAQmxSymbols.AIChannels, new[] { "ai0", "ai1", "ai2", "ai3" });
+            builder.SetValue(module, DAQmxSymbols.AIChannels, new[] { "ai0", "ai1", "ai2", "ai3" });
 
             // Only analog input is listed, matching the channel symbols set above.
-            builder.SetValue(m, SoftFrontPanelSymbols.SupportedSoftFrontPanels, new[]
+            builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, new[]
                     {
                         "NationalInstruments.InstrumentFramework.AnalogInput",
                     });
 
             // Add diagnostics
-            CatalogItemUtilities.AddDiagnosticSupport(builder, m, true);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, module, true);
             // A single slot at index 0 accepts only the listed accessory string, which has to
             // match the accessory catalog name exactly.
             builder.GetHighLevelHelper<IModuleHighLevelHelper>()
                 .AddAccessorySlot(
-                     m,
+                     module,
                      name: "Connector0",
                      index: 0,
                      compatibleAccessories: new[] { "PXIe SC 4-chan AC LVDT" },

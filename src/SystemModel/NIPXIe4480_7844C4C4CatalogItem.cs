@@ -30,19 +30,19 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         {
             // The kind is DSAPXIeModuleKind, matching the ICatalogItemExport type argument; the
             // two have to stay the same.
-            var m = builder.BuildPxieModule(DSAPXIeModuleKind.Name, LocalizedStrings.PXISoundAndVibrationModule, LocalName);
+            var module = builder.BuildPxieModule(DSAPXIeModuleKind.Name, LocalizedStrings.PXISoundAndVibrationModule, LocalName);
 
             // Six analog input names come from the shared helper.
-            builder.SetValue(m, DAQmxSymbols.AIChannels, GetAnalogInputNames(6));
+            builder.SetValue(module, DAQmxSymbols.AIChannels, GetAnalogInputNames(6));
 
             // Only analog input is listed, matching the single channel symbol set above.
-            builder.SetValue(m, SoftFrontPanelSymbols.SupportedSoftFrontPanels, new[]
+            builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, new[]
                     {
                         "NationalInstruments.InstrumentFramework.AnalogInput",
                     });
 
             // Add diagnostics
-            CatalogItemUtilities.AddDiagnosticSupport(builder, m, false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, module, false);
 
 
         }

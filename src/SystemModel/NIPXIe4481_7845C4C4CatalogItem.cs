@@ -29,19 +29,19 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         public void Build(ICatalogItemBuilder builder)
         {
             // The kind has to match the ICatalogItemExport type argument, DSAPXIeModuleKind.
-            var m = builder.BuildPxieModule(DSAPXIeModuleKind.Name, LocalizedStrings.PXIAnalogInputModule, LocalName);
+            var module = builder.BuildPxieModule(DSAPXIeModuleKind.Name, LocalizedStrings.PXIAnalogInputModule, LocalName);
 
             // Six analog input names come from the shared helper.
-            builder.SetValue(m, DAQmxSymbols.AIChannels, GetAnalogInputNames(6));
+            builder.SetValue(module, DAQmxSymbols.AIChannels, GetAnalogInputNames(6));
 
             // Only analog input is listed, because no other channel symbols are set.
-            builder.SetValue(m, SoftFrontPanelSymbols.SupportedSoftFrontPanels, new[]
+            builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, new[]
                     {
                         "NationalInstruments.InstrumentFramework.AnalogInput",
                     });
 
             // Add diagnostics
-            CatalogItemUtilities.AddDiagnosticSupport(builder, m, false);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, module, false);
 
 
         }

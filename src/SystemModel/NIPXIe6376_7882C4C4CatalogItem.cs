@@ -29,19 +29,19 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         public void Build(ICatalogItemBuilder builder)
         {
             // The kind has to match the ICatalogItemExport type argument, XSeriesPXIeModuleKind.
-            var m = builder.BuildPxieModule(XSeriesPXIeModuleKind.Name, LocalizedStrings.PXIMultifunctionIOModule, LocalName);
+            var module = builder.BuildPxieModule(XSeriesPXIeModuleKind.Name, LocalizedStrings.PXIMultifunctionIOModule, LocalName);
 
-            builder.SetValue(m, DAQmxSymbols.AIChannels, GetAnalogInputNames(8));
+            builder.SetValue(module, DAQmxSymbols.AIChannels, GetAnalogInputNames(8));
 
             // There are two analog output channels, ao0 and ao1.
-            builder.SetValue(m, DAQmxSymbols.AOChannels, new[] { "ao0", "ao1" });
+            builder.SetValue(module, DAQmxSymbols.AOChannels, new[] { "ao0", "ao1" });
 
             // Counter input uses four counters, ctr0 through ctr3.
-            builder.SetValue(m, DAQmxSymbols.CIChannels, new[] { "ctr0", "ctr1", "ctr2", "ctr3" });
+            builder.SetValue(module, DAQmxSymbols.CIChannels, new[] { "ctr0", "ctr1", "ctr2", "ctr3" });
 
             // Counter output adds freqout after the four counters, so it lists five names against
             // four for counter input.
-            builder.SetValue(m, DAQmxSymbols.COChannels, new[] { "ctr0", "ctr1", "ctr2", "ctr3", "freqout" });
+            builder.SetValue(module, DAQmxSymbols.COChannels, new[] { "ctr0", "ctr1", "ctr2", "ctr3", "freqout" });
 
             // Each tuple gives a port number and its line count: 8+8+8 = 24 lines across ports 0
             // to 2.
@@ -50,13 +50,13 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             var portNames = new[] { "port0", "port1", "port2" };
 
             // The same line array backs both digital input and digital output.
-            builder.SetValue(m, DAQmxSymbols.DILines, lineNames);
-            builder.SetValue(m, DAQmxSymbols.DIPorts, portNames);
+            builder.SetValue(module, DAQmxSymbols.DILines, lineNames);
+            builder.SetValue(module, DAQmxSymbols.DIPorts, portNames);
 
-            builder.SetValue(m, DAQmxSymbols.DOLines, lineNames);
-            builder.SetValue(m, DAQmxSymbols.DOPorts, portNames);
+            builder.SetValue(module, DAQmxSymbols.DOLines, lineNames);
+            builder.SetValue(module, DAQmxSymbols.DOPorts, portNames);
 
-            builder.SetValue(m, SoftFrontPanelSymbols.SupportedSoftFrontPanels, new[]
+            builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, new[]
                     {
                         "NationalInstruments.InstrumentFramework.AnalogInput",
                         "NationalInstruments.InstrumentFramework.AnalogOutput",
@@ -67,15 +67,15 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                     });
 
             // Add diagnostics
-            CatalogItemUtilities.AddDiagnosticSupport(builder, m, true);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, module, true);
             // The power-up states array is matched to lineNames by position, so its length, 8+8+8
             // = 24, has to change whenever the tuples above change.
-            builder.SetDigitalPowerUpStates(m, lineNames, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Tristate, 8 + 8 + 8));
+            builder.SetDigitalPowerUpStates(module, lineNames, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Tristate, 8 + 8 + 8));
 
             // One 68-pin connector at index 0 accepts any of the five listed accessory names.
             builder.GetHighLevelHelper<IModuleHighLevelHelper>()
                 .AddAccessorySlot(
-                     m,
+                     module,
                      name: "Connector0",
                      index: 0,
                      compatibleAccessories: new[] { "68-Pin TB", "68-Pin SC", "Base 68-Pin BNC", "Extended 68-Pin BNC", "TB Requires PXI VHDCI" },

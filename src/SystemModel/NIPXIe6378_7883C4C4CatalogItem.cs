@@ -28,18 +28,18 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
         public void Build(ICatalogItemBuilder builder)
         {
             // The kind has to match the ICatalogItemExport type argument, XSeriesPXIeModuleKind.
-            var m = builder.BuildPxieModule(XSeriesPXIeModuleKind.Name, LocalizedStrings.PXIMultifunctionIOModule, LocalName);
+            var module = builder.BuildPxieModule(XSeriesPXIeModuleKind.Name, LocalizedStrings.PXIMultifunctionIOModule, LocalName);
 
             // There are sixteen analog input channels.
-            builder.SetValue(m, DAQmxSymbols.AIChannels, GetAnalogInputNames(16));
+            builder.SetValue(module, DAQmxSymbols.AIChannels, GetAnalogInputNames(16));
 
             // There are four analog output channels, ao0 to ao3.
-            builder.SetValue(m, DAQmxSymbols.AOChannels, new[] { "ao0", "ao1", "ao2", "ao3" });
+            builder.SetValue(module, DAQmxSymbols.AOChannels, new[] { "ao0", "ao1", "ao2", "ao3" });
 
-            builder.SetValue(m, DAQmxSymbols.CIChannels, new[] { "ctr0", "ctr1", "ctr2", "ctr3" });
+            builder.SetValue(module, DAQmxSymbols.CIChannels, new[] { "ctr0", "ctr1", "ctr2", "ctr3" });
 
             // Counter output lists the four counters plus freqout.
-            builder.SetValue(m, DAQmxSymbols.COChannels, new[] { "ctr0", "ctr1", "ctr2", "ctr3", "freqout" });
+            builder.SetValue(module, DAQmxSymbols.COChannels, new[] { "ctr0", "ctr1", "ctr2", "ctr3", "freqout" });
 
             // Port 0 has 32 lines and ports 1 and 2 have 8 each, for 48 lines in total.
             string[] lineNames = CatalogItemUtilities.GetLineNames((0, 32), (1, 8), (2, 8));
@@ -47,13 +47,13 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             var portNames = new[] { "port0", "port1", "port2" };
 
             // Digital input and digital output share the same line and port arrays.
-            builder.SetValue(m, DAQmxSymbols.DILines, lineNames);
-            builder.SetValue(m, DAQmxSymbols.DIPorts, portNames);
+            builder.SetValue(module, DAQmxSymbols.DILines, lineNames);
+            builder.SetValue(module, DAQmxSymbols.DIPorts, portNames);
 
-            builder.SetValue(m, DAQmxSymbols.DOLines, lineNames);
-            builder.SetValue(m, DAQmxSymbols.DOPorts, portNames);
+            builder.SetValue(module, DAQmxSymbols.DOLines, lineNames);
+            builder.SetValue(module, DAQmxSymbols.DOPorts, portNames);
 
-            builder.SetValue(m, SoftFrontPanelSymbols.SupportedSoftFrontPanels, new[]
+            builder.SetValue(module, SoftFrontPanelSymbols.SupportedSoftFrontPanels, new[]
                     {
                         "NationalInstruments.InstrumentFramework.AnalogInput",
                         "NationalInstruments.InstrumentFramework.AnalogOutput",
@@ -64,10 +64,10 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
                     });
 
             // Add diagnostics
-            CatalogItemUtilities.AddDiagnosticSupport(builder, m, true);
+            CatalogItemUtilities.AddDiagnosticSupport(builder, module, true);
             // The length is 32+8+8 = 48, one entry per line name; it has to track the tuples
             // above.
-            builder.SetDigitalPowerUpStates(m, lineNames, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Tristate, 32 + 8 + 8));
+            builder.SetDigitalPowerUpStates(module, lineNames, CatalogItemUtilities.CreateArray(DigitalPowerUpStatesEnum.Tristate, 32 + 8 + 8));
 
             // Both connectors share this list, so editing it changes both slots.
             string[] connectorsCompatibleAccessories = new string[] { "68-Pin TB", "68-Pin SC", "Base 68-Pin BNC", "Extended 68-Pin BNC" };
@@ -76,7 +76,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // The first slot takes index 0.
             moduleHighLevelHelper
                 .AddAccessorySlot(
-                     m,
+                     module,
                      name: "Connector0",
                      index: 0,
                      compatibleAccessories: connectorsCompatibleAccessories,
@@ -85,7 +85,7 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             // paired.
             moduleHighLevelHelper
                 .AddAccessorySlot(
-                     m,
+                     module,
                      name: "Connector1",
                      index: 1,
                      compatibleAccessories: connectorsCompatibleAccessories,

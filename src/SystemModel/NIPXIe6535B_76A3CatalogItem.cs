@@ -35,21 +35,21 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             string[] lineNames = CatalogItemUtilities.GetLineNames(
                 (0, 8), (1, 8), (2, 8), (3, 8), (4, 6));
             // Eight slots: five single-port names, then three wider port names at indices 5 to 7.
-            string[] portOrTristateNames = new string[8];
+            string[] portNames = new string[8];
             // Fills the first five entries. The wider names below are assigned afterwards, so
             // raising count above 5 would have them overwritten.
-            CatalogItemUtilities.FillPortNames(portOrTristateNames, count: 5);
-            portOrTristateNames[5] = "port0_16";
-            portOrTristateNames[6] = "port0_32";
-            portOrTristateNames[7] = "port2_16";
+            CatalogItemUtilities.FillPortNames(portNames, count: 5);
+            portNames[5] = "port0_16";
+            portNames[6] = "port0_32";
+            portNames[7] = "port2_16";
 
             // Input and output share the same line and port arrays, so every line is listed in
             // both directions.
             builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DILines, lineNames);
-            builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DIPorts, portOrTristateNames);
+            builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DIPorts, portNames);
 
             builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DOLines, lineNames);
-            builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DOPorts, portOrTristateNames);
+            builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DOPorts, portNames);
 
             string[] instrumentTypeNames = { "NationalInstruments.InstrumentFramework.DigitalInput",
                                     "NationalInstruments.InstrumentFramework.DigitalOutput"};

@@ -41,19 +41,19 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             string[] lineNames = CatalogItemUtilities.GetLineNames(
                 (0, 8), (1, 8), (2, 8), (3, 8), (4, 6));
             // Eight slots: five plain port names, then three wider names at indices 5 to 7.
-            string[] portOrTristateNames = new string[8];
+            string[] portNames = new string[8];
             // Fills the first five slots only. The assignments below rely on 5 to 7 being free.
-            CatalogItemUtilities.FillPortNames(portOrTristateNames, count: 5);
-            portOrTristateNames[5] = "port0_16";
-            portOrTristateNames[6] = "port0_32";
-            portOrTristateNames[7] = "port2_16";
+            CatalogItemUtilities.FillPortNames(portNames, count: 5);
+            portNames[5] = "port0_16";
+            portNames[6] = "port0_32";
+            portNames[7] = "port2_16";
 
             // Both directions share the same arrays, so every line appears as input and as output.
             builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DILines, lineNames);
-            builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DIPorts, portOrTristateNames);
+            builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DIPorts, portNames);
 
             builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DOLines, lineNames);
-            builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DOPorts, portOrTristateNames);
+            builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DOPorts, portNames);
 
             string[] instrumentTypeNames = { "NationalInstruments.InstrumentFramework.DigitalInput",
                                     "NationalInstruments.InstrumentFramework.DigitalOutput"};

@@ -42,21 +42,21 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             string[] lineNames = CatalogItemUtilities.GetLineNames(
                 (0, 8), (1, 8), (2, 8), (3, 8), (4, 6));
             // Sized for five plain ports plus three wider port names.
-            string[] portOrTristateNames = new string[8];
+            string[] portNames = new string[8];
             // Writes indices 0 to 4 only. The wider names are assigned afterwards at 5 to 7 and
             // would clash if count grew.
-            CatalogItemUtilities.FillPortNames(portOrTristateNames, count: 5);
-            portOrTristateNames[5] = "port0_16";
-            portOrTristateNames[6] = "port0_32";
-            portOrTristateNames[7] = "port2_16";
+            CatalogItemUtilities.FillPortNames(portNames, count: 5);
+            portNames[5] = "port0_16";
+            portNames[6] = "port0_32";
+            portNames[7] = "port2_16";
 
             // Input and output use identical arrays because each line is listed in both
             // directions.
             builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DILines, lineNames);
-            builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DIPorts, portOrTristateNames);
+            builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DIPorts, portNames);
 
             builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DOLines, lineNames);
-            builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DOPorts, portOrTristateNames);
+            builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DOPorts, portNames);
 
             string[] instrumentTypeNames = { "NationalInstruments.InstrumentFramework.DigitalInput",
                                     "NationalInstruments.InstrumentFramework.DigitalOutput"};

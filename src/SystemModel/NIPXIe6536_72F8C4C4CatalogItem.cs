@@ -40,21 +40,21 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             string[] lineNames = CatalogItemUtilities.GetLineNames(
                 (0, 8), (1, 8), (2, 8), (3, 8), (4, 6));
             // Holds five plain port names followed by three wider names.
-            string[] portOrTristateNames = new string[8];
+            string[] portNames = new string[8];
             // Covers indices 0 to 4. Indices 5 to 7 are assigned next, so count must not
             // exceed 5.
-            CatalogItemUtilities.FillPortNames(portOrTristateNames, count: 5);
-            portOrTristateNames[5] = "port0_16";
-            portOrTristateNames[6] = "port0_32";
-            portOrTristateNames[7] = "port2_16";
+            CatalogItemUtilities.FillPortNames(portNames, count: 5);
+            portNames[5] = "port0_16";
+            portNames[6] = "port0_32";
+            portNames[7] = "port2_16";
 
             // The input and output lists are the same arrays, so every line is listed in both
             // directions.
             builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DILines, lineNames);
-            builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DIPorts, portOrTristateNames);
+            builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DIPorts, portNames);
 
             builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DOLines, lineNames);
-            builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DOPorts, portOrTristateNames);
+            builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DOPorts, portNames);
 
             string[] instrumentTypeNames = { "NationalInstruments.InstrumentFramework.DigitalInput",
                                     "NationalInstruments.InstrumentFramework.DigitalOutput"};

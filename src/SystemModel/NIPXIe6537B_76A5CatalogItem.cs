@@ -42,21 +42,21 @@ namespace NationalInstruments.DAQmx.SystemDesign.SystemModel
             string[] lineNames = CatalogItemUtilities.GetLineNames(
                 (0, 8), (1, 8), (2, 8), (3, 8), (4, 6));
             // Eight entries: five filled by the helper, then three wider port names.
-            string[] portOrTristateNames = new string[8];
+            string[] portNames = new string[8];
             // Only indices 0 to 4 are expected from this call. Indices 5 to 7 are written next, so
             // count must stay at 5.
-            CatalogItemUtilities.FillPortNames(portOrTristateNames, count: 5);
-            portOrTristateNames[5] = "port0_16";
-            portOrTristateNames[6] = "port0_32";
-            portOrTristateNames[7] = "port2_16";
+            CatalogItemUtilities.FillPortNames(portNames, count: 5);
+            portNames[5] = "port0_16";
+            portNames[6] = "port0_32";
+            portNames[7] = "port2_16";
 
             // Input and output receive the same arrays, so every line is listed in both
             // directions.
             builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DILines, lineNames);
-            builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DIPorts, portOrTristateNames);
+            builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DIPorts, portNames);
 
             builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DOLines, lineNames);
-            builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DOPorts, portOrTristateNames);
+            builder.SetValue<IReadOnlyList<string>>(digitalIOPXIModuleItem, DAQmxSymbols.DOPorts, portNames);
 
             string[] instrumentTypeNames = { "NationalInstruments.InstrumentFramework.DigitalInput",
                                     "NationalInstruments.InstrumentFramework.DigitalOutput"};
